@@ -1,0 +1,6 @@
+namespace WelbeTro.BusinessRule
+{
+    public class brActivity
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace WelbeTro.Controls
+{
+    public class SoftKeyboardDisableEntry : Entry
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace WelbeTro.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Invalid : ContentPage
+	{
+		public Invalid ()
+		{
+            // Loads the failure button from Invalid.xaml, so it must run before anything touches
+            // the page content.
+            InitializeComponent ();
+            NotifyUser();
+        }
+
+        private void NotifyUser()
+        {
+            Label result = new Label();
+            result.Text = "Please contact Administrator";
+            result.BackgroundColor = Color.Red;
+
+        }
+    }
+}
