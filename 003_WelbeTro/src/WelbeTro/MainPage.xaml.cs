@@ -74,13 +74,12 @@ namespace WelbeTro
             GetSettings();
             MessagingCenter.Send<string>("false", "UPDATEMENUITEMS");
             MessagingCenter.Send<string>(mstrGUID, "GUIDTRIGGER");
-            // The passed-back string is stored in gstrData and split on ';' by Quit. Only the
-            // first message is kept because the handler unsubscribes itself.
+            // The passed-back string is stored in gstrData and split on ';' by Quit. Each login
+            // sends it again, so the latest login's ids are kept.
             MessagingCenter.Subscribe<string>(this, "PASSBACKTRIGGER", (strData) =>
             {
                 gstrData = strData;
 
-                MessagingCenter.Unsubscribe<string>(this, "PASSBACKTRIGGER"); //don't forget to unsubscribe it
             });
             NavigationPage.SetHasNavigationBar(this, false);
             MasterPage.ListView.ItemSelected += ListView_ItemSelected;
@@ -594,6 +593,7 @@ namespace WelbeTro
                         GUID = tableitem.GUID,
                         WCFServerVersion = tableitem.WCFServerVersion,
                         ScannerInputOptionIndicator = tableitem.ScannerInputOptionIndicator,
+                        InactivityTimerInterval = tableitem.InactivityTimerInterval,
                         TalnoLiaVersion = mstrDeviceVersion,
                         VersionCode = mintDeviceVersionCode
                     };

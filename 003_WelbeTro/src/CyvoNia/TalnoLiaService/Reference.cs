@@ -3,58 +3,57 @@ namespace CyvoNia.TalnoLiaService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Xml.Serialization.XmlSerializerFormatAttribute(SupportFaults=true)]
+    [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="TalnoLiaService.ITalnoLiaWCFService")]
-    public interface ITalnoLiaWCFService {
+    public partial interface ITalnoLiaWCFService {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/DeactivateServiceSettings")]
-        System.IAsyncResult BeginDeactivateServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, string intId, int intUserId, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginDeactivateServiceSettings(clsUser objUser, ref string exReturn, string intId, int intUserId, System.AsyncCallback callback, object asyncState);
 
         bool EndDeactivateServiceSettings(ref string exReturn, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/UpdateServiceSettings")]
-        System.IAsyncResult BeginUpdateServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, string intId, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateServiceSettings(clsUser objUser, ref string exReturn, string intId, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState);
 
         bool EndUpdateServiceSettings(ref string exReturn, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/AddServiceSettings")]
-        System.IAsyncResult BeginAddServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAddServiceSettings(clsUser objUser, ref string exReturn, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState);
 
         bool EndAddServiceSettings(ref string exReturn, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/GetAllServiceSettings")]
-        System.IAsyncResult BeginGetAllServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, bool blnActive, ref System.Data.DataSet dsData, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAllServiceSettings(clsUser objUser, ref string exReturn, bool blnActive, ref System.Data.DataSet dsData, System.AsyncCallback callback, object asyncState);
         
         bool EndGetAllServiceSettings(ref string exReturn, ref System.Data.DataSet dsData, System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/GetFTPServerSettings")]
-        System.IAsyncResult BeginGetFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, bool blnActiveOnly, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetFTPServerSettings(clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, bool blnActiveOnly, System.AsyncCallback callback, object asyncState);
 
         bool EndGetFTPServerSettings(ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/GetAssignedFTPServerSettings")]
-        System.IAsyncResult BeginGetAssignedFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAssignedFTPServerSettings(clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, System.AsyncCallback callback, object asyncState);
 
         bool EndGetAssignedFTPServerSettings(ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/InsertFTPServerSettings")]
-        System.IAsyncResult BeginInsertFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginInsertFTPServerSettings(clsUser objUser, ref string exReturn, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState);
 
         int EndInsertFTPServerSettings(ref string exReturn, System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/UpdateFTPServerSettings")]
-        System.IAsyncResult BeginUpdateFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, int intFTPServerSettingsID, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateFTPServerSettings(clsUser objUser, ref string exReturn, int intFTPServerSettingsID, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState);
 
         int EndUpdateFTPServerSettings(ref string exReturn, System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/UpdateFTPServerSettingAllocations")]
-        System.IAsyncResult BeginUpdateFTPServerSettingAllocations(CyvoNia.clsUser objUser, ref string exReturn, int intFSSID, System.Collections.ObjectModel.ObservableCollection<int> intCompanyIDs, int intAppUserId, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateFTPServerSettingAllocations(clsUser objUser, ref string exReturn, int intFSSID, System.Collections.ObjectModel.ObservableCollection<int> intCompanyIDs, int intAppUserId, System.AsyncCallback callback, object asyncState);
 
         int EndUpdateFTPServerSettingAllocations(ref string exReturn, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITalnoLiaWCFService/CopyUserPermissions")]
-        System.IAsyncResult BeginCopyUserPermissions(CyvoNia.clsUser objUser, ref string exReturn, int intAppUserId, System.Data.DataSet dsUsers, System.Data.DataSet dsCompanies, bool blnClearExistingPermissions, int intCopyUserid, System.Data.DataTable dtNonCoreUserColumns, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginCopyUserPermissions(clsUser objUser, ref string exReturn, int intAppUserId, System.Data.DataSet dsUsers, System.Data.DataSet dsCompanies, bool blnClearExistingPermissions, int intCopyUserid, System.Data.DataTable dtNonCoreUserColumns, System.AsyncCallback callback, object asyncState);
         
         string EndCopyUserPermissions(ref string exReturn, System.IAsyncResult result);
 
@@ -206,7 +205,7 @@ namespace CyvoNia.TalnoLiaService {
         
         private partial class TalnoLiaWCFServiceClientChannel : System.ServiceModel.ClientBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>.ChannelBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>, CyvoNia.TalnoLiaService.ITalnoLiaWCFService {
             
-            public System.IAsyncResult BeginDeactivateServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, string intId, int intUserId, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginDeactivateServiceSettings(clsUser objUser, ref string exReturn, string intId, int intUserId, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -225,7 +224,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginUpdateServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, string intId, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginUpdateServiceSettings(clsUser objUser, ref string exReturn, string intId, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[8];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -248,7 +247,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginAddServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginAddServiceSettings(clsUser objUser, ref string exReturn, string strServiceName, int intServiceTimer, int intServiceTimeout, int intRowsToRead, int intUserId, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[7];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -270,7 +269,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginGetAllServiceSettings(CyvoNia.clsUser objUser, ref string exReturn, bool blnActive, ref System.Data.DataSet dsData, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginGetAllServiceSettings(clsUser objUser, ref string exReturn, bool blnActive, ref System.Data.DataSet dsData, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -292,7 +291,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginGetFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, bool blnActiveOnly, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginGetFTPServerSettings(clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, bool blnActiveOnly, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -314,7 +313,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginGetAssignedFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginGetAssignedFTPServerSettings(clsUser objUser, ref string exReturn, ref System.Data.DataSet dsFTPServerSettings, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -335,7 +334,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginInsertFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginInsertFTPServerSettings(clsUser objUser, ref string exReturn, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[12];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -362,7 +361,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginUpdateFTPServerSettings(CyvoNia.clsUser objUser, ref string exReturn, int intFTPServerSettingsID, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginUpdateFTPServerSettings(clsUser objUser, ref string exReturn, int intFTPServerSettingsID, string strDescription, string strLocalFolderPath, string strFileExtension, string strFTPServer, string strFTPFilePath, string strFTPUser, string strFTPPassword, string strSSHSessionKey, int intAppUserId, int intFTPPort, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[13];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -390,7 +389,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginUpdateFTPServerSettingAllocations(CyvoNia.clsUser objUser, ref string exReturn, int intFSSID, System.Collections.ObjectModel.ObservableCollection<int> intCompanyIDs, int intAppUserId, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginUpdateFTPServerSettingAllocations(clsUser objUser, ref string exReturn, int intFSSID, System.Collections.ObjectModel.ObservableCollection<int> intCompanyIDs, int intAppUserId, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
                 _args[0] = objUser;
                 _args[1] = exReturn;
@@ -410,7 +409,7 @@ namespace CyvoNia.TalnoLiaService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginCopyUserPermissions(CyvoNia.clsUser objUser, ref string exReturn, int intAppUserId, System.Data.DataSet dsUsers, System.Data.DataSet dsCompanies, bool blnClearExistingPermissions, int intCopyUserid, System.Data.DataTable dtNonCoreUserColumns, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginCopyUserPermissions(clsUser objUser, ref string exReturn, int intAppUserId, System.Data.DataSet dsUsers, System.Data.DataSet dsCompanies, bool blnClearExistingPermissions, int intCopyUserid, System.Data.DataTable dtNonCoreUserColumns, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[8];
                 _args[0] = objUser;
                 _args[1] = exReturn;

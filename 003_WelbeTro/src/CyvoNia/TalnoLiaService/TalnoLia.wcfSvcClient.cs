@@ -2,8 +2,6 @@ namespace CyvoNia.TalnoLiaService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>, CyvoNia.TalnoLiaService.ITalnoLiaWCFService {
         public void CheckStepIssuesAsync(System.Data.DataSet dsAppSettings, int intFunctionAreaID, bool blnFlowStepProcessingIndicator, byte[] byteErrorImage, byte[] byteManipulateImage, System.Data.DataSet dsFlowStep, string strIssueList, object userState) {
             if ((this.onBeginCheckStepIssuesDelegate == null)) {

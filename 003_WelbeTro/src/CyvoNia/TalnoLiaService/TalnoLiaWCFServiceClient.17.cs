@@ -5,8 +5,6 @@ namespace CyvoNia.TalnoLiaService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>, CyvoNia.TalnoLiaService.ITalnoLiaWCFService {
         
         private System.ServiceModel.ClientBase<ITalnoLiaWCFService>.BeginOperationDelegate onBeginInsertUpdateQMTestMethodExpectedResultDelegate;

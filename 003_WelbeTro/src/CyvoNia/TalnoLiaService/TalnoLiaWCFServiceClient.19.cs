@@ -1,6 +1,4 @@
 namespace CyvoNia.TalnoLiaService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         private BeginOperationDelegate onBeginAddFlowStepDelegate;
         

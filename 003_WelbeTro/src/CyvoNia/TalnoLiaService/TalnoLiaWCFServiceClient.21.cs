@@ -1,7 +1,5 @@
 namespace CyvoNia.TalnoLiaService
 {
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : global::System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService
     {
         /// <summary>

@@ -2,8 +2,6 @@ namespace CyvoNia.TalnoLiaService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         
         public void AddFunctionAreaFlowStepAsync(System.Data.DataSet DsApplicationSetting, string Name, string Description, bool ActiveIndicator, int AuditAppUserId, string strProgressViewName, bool blnShowProgressGridIndicator, bool blnFullScreenMessageIndicator, string strColourButtonStoredProcedure, bool blnClearScreenMessageNoLogonIndicator, bool blnRunUnattended, bool blnReadyForUse, bool blnOfflineMode, string strPanelName, int intRefreshInterval, bool blnFullScreenOverlayIndicator, bool blnFlowStepProcessingIndicator, bool blnOverlayIndicator, string strReturnMessage) {

@@ -2,8 +2,6 @@ namespace CyvoNia.TalnoLiaService {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
 
         public void GetIntegrationOperatorsByCompanyIdAsync(int intTLCompanyId) {

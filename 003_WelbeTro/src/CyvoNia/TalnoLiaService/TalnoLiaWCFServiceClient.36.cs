@@ -3,8 +3,6 @@ namespace CyvoNia.TalnoLiaService {
     using System.Diagnostics;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         
         private void OnAddUpdateFunctionAreaChartCompleted(object state) {

@@ -2,8 +2,6 @@ namespace CyvoNia.TalnoLiaService {
     using System.Data;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult ITalnoLiaWCFService.BeginAddStepParameterMapping(System.Data.DataSet dsAppSettings, int intFlowStepRuleId, int intFlowStepId, string strParameter, bool blnActiveInd, int intAppUserId, string strValidationType, string strFixedValue, string strStandardValue, System.AsyncCallback callback, object asyncState) {

@@ -6,8 +6,6 @@ namespace CyvoNia.TalnoLiaService {
     using System.Data;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         private void OnGetMappedFunctionAreasCompleted(object state) {
             if ((this.GetMappedFunctionAreasCompleted != null)) {

@@ -1,6 +1,4 @@
 namespace CyvoNia.TalnoLiaService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         
         public void GetScannerNameIDByDescEazyScanAsync(string strDatabaseProvider, string strDatabaseServer, string strDatabaseName, string strDesc, bool blnFixedIndicator, bool blnCameraScannerIndicator, string gstrConnectionString, object userState) {

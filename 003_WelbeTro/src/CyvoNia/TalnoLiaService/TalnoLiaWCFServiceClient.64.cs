@@ -2,8 +2,6 @@ namespace CyvoNia.TalnoLiaService {
     using System.Data;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         public void JobCompleteRFEazyScanAsync(string strDatabaseProvider, string strDatabaseServer, string strDatabaseName, string ScannerName, int UserId, string ScannerGuid, int JobId, string PrinterName, bool bRealTimeProcessing, string strDeviceName, string strMACAddress, object userState) {
             if ((this.onBeginJobCompleteRFEazyScanDelegate == null)) {

@@ -3,8 +3,6 @@ namespace CyvoNia.TalnoLiaService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         public void CheckTalnoLiaUtilityControlAsync(clsUser objUser, string exReturn, string strDatabaseName, object userState) {
             if ((this.onBeginCheckTalnoLiaUtilityControlDelegate == null)) {

@@ -1,6 +1,4 @@
 namespace CyvoNia.TalnoLiaService {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         
         public void AddVBPAudit_TSAsync(string strDatabaseProvider, string strDatabaseServer, string strDatabaseName, int intFunctionAreaID, int AppUserID, string strFormName, string strButtonName, string strVBSName, string strDeviceName, string strMACAddress) {

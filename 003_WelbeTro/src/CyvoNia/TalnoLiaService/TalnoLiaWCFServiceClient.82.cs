@@ -2,8 +2,6 @@ namespace CyvoNia.TalnoLiaService {
     
 
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>, CyvoNia.TalnoLiaService.ITalnoLiaWCFService {
         private System.IAsyncResult OnBeginActivateCompany(object[] inValues, System.AsyncCallback callback, object asyncState) {
             clsUser objUser = ((clsUser) (inValues[0]));

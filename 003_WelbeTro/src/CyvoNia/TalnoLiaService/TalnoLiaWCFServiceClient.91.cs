@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace CyvoNia.TalnoLiaService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<ITalnoLiaWCFService>, ITalnoLiaWCFService {
         
         private object[] OnEndUpdateGroupPermission(System.IAsyncResult result) {

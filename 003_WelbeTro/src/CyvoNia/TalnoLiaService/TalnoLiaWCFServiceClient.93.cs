@@ -1,4 +1,3 @@
-using Realms;
 using System;
 using System.Data;
 using System.Linq;

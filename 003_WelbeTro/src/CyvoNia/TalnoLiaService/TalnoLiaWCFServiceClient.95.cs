@@ -1,6 +1,4 @@
 namespace CyvoNia.TalnoLiaService {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TalnoLiaWCFServiceClient : System.ServiceModel.ClientBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>, CyvoNia.TalnoLiaService.ITalnoLiaWCFService {
         private partial class TalnoLiaWCFServiceClientChannel : System.ServiceModel.ClientBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>.ChannelBase<CyvoNia.TalnoLiaService.ITalnoLiaWCFService>, CyvoNia.TalnoLiaService.ITalnoLiaWCFService {
             public System.IAsyncResult BeginGetUOMByID(System.Data.DataSet dsAppSettings, ref System.Data.DataSet dsUOM, int intUOMID, bool blnActiveIndicator, System.AsyncCallback callback, object asyncState) {

@@ -208,19 +208,12 @@ namespace CyvoNia.TalnoLiaService {
         
         public event System.EventHandler<RetrieveColumnsForDataCompletedEventArgs> RetrieveColumnsForDataCompleted;
         
-        public event System.EventHandler<GetUserAllocationGroupByUserIdCompletedEventArgs> GetUserAllocationGroupByUserIdCompleted;
         
-        public event System.EventHandler<GetFlowStepRuleConditionalMappedRecordsCompletedEventArgs> GetFlowStepRuleConditionalMappedRecordsCompleted;
         
-        public event System.EventHandler<AddFlowStepRuleConditionalMappingCompletedEventArgs> AddFlowStepRuleConditionalMappingCompleted;
         
-        public event System.EventHandler<RemoveFlowStepRuleConditionalMappingCompletedEventArgs> RemoveFlowStepRuleConditionalMappingCompleted;
         
-        public event System.EventHandler<GetFlowStepRuleConditionalTextCompletedEventArgs> GetFlowStepRuleConditionalTextCompleted;
         
-        public event System.EventHandler<GetFlowStepRuleUpdateTextCompletedEventArgs> GetFlowStepRuleUpdateTextCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UpdateFlowStepRuleConditionTextCompleted;
         
         public event System.EventHandler<GetFlowStepByFunctionAreaIDForMappingsCompletedEventArgs> GetFlowStepByFunctionAreaIDForMappingsCompleted;
         

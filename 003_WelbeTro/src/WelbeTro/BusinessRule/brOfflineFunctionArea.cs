@@ -10,7 +10,6 @@ using WelbeTro.Interface;
 using WelbeTro.Models;
 using WelbeTro.AsyncClasses;
 using WelbeTro.BusinessRule;
-using WelbeTro.Pages;
 using CyvoNia.TalnoLiaService;
 
 

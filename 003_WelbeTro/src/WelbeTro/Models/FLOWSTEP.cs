@@ -106,6 +106,12 @@ namespace WelbeTro.Models
         public int LookupType { get; set; }
         public int TargetIntegrationSystemID { get; set; }
         public int IntegrationTemplateDefinitionID { get; set; }
+
+        // StepTypeNo values the offline scan page names (the online page uses the numbers).
+        public enum StepType { Input = 1, PostData = 3, Close = 6, GetReferenceData = 12 }
+
+        // PostType of a buffer step whose post failed.
+        public enum PreviousPostType { Failed = 3 }
     }
 
     /// <summary>

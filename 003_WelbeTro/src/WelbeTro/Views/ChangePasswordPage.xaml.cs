@@ -80,7 +80,7 @@ namespace WelbeTro.Views
 
                     if (methodData.exReturn.Length > 0)
                     {
-                        if (exReturn.Contains("Password updated successfully"))
+                        if (methodData.exReturn.Contains("Password updated successfully"))
                         {
                             await DisplayAlert("Password Reset", "Password updated successfully!", "OK");
 
@@ -91,12 +91,12 @@ namespace WelbeTro.Views
                             txtConfirmPassword.Text = "";
 
                             //redirect to login page
-                            MainPage mainPage = new MainPage("");
+                            MainPage mainPage = new MainPage(MainPageDetail.mstrUID);
                             await Navigation.PushAsync(mainPage);
                         }
                         else
                         {
-                            await DisplayAlert("Password Reset", exReturn, "OK");
+                            await DisplayAlert("Password Reset", methodData.exReturn, "OK");
                         }
                     }
                 }
@@ -114,7 +114,7 @@ namespace WelbeTro.Views
 
         public void btnCancelClicked(object sender, EventArgs e)
         {
-            Navigation.PushModalAsync(new MainPage(""));
+            Navigation.PushModalAsync(new MainPage(MainPageDetail.mstrUID));
         }
 
         public void GetSettings()

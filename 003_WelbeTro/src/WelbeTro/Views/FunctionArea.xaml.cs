@@ -42,7 +42,7 @@ namespace WelbeTro.Views
         double dblHeight;
         TalnoLiaAsyncDatabase masyncConn;
         TalnoLiaDatabase connection;
-        int mintWorkflowId;
+        protected int mintWorkflowId;
         bool blnTapped = false;
         bool mblnOffline;
         brActivity Activity = new brActivity();
@@ -78,7 +78,7 @@ namespace WelbeTro.Views
             masyncConn = new TalnoLiaAsyncDatabase();
             connection = new TalnoLiaDatabase();
             Image imgTemp = new Image();
-            imgTemp.Source = ImageSource.FromResource("CyvoNia.TLlogo.bmp", null);
+            imgTemp.Source = ImageSource.FromResource("CyvoNia.TLlogo.bmp", (Type)null);
             dblWidth = Width;
             dblHeight = Height;
             mintCompanyId = intCompanyId;
@@ -477,6 +477,8 @@ namespace WelbeTro.Views
                                                 mstrPrefix, mintLicenseCountId, mblnFixedIndicator, gstrCommonDBConnectionString, sqlFA.ButtonIdList, sqlFA.ButtonTextList,
                                                 sqlFA.ButtonNumber, sqlFA.IPRCMappedFunctionAreaID, sqlFA.QMProductProductID, sqlFA.ShowSpecLimitsInnerIndicator,
                                                 sqlFA.ShowSpecLimitsOuterIndicator, sqlFA.ShowOverrideIndicator, sqlFA.ShowLineColoursIndicator, sqlFA.InternalButtonName, mintCompanyId, mintSiteId, mintUserId));
+
+                                            UpdateLicence();
                                             break;
                                         case "TEST METHOD RESULTS CAPTURE":
                                             await Navigation.PushModalAsync(new TestMethodResultsCapture(mintFunctionAreaId, sqlFA.Description, mintAppUserId, strUserName,
@@ -492,7 +494,8 @@ namespace WelbeTro.Views
                                 }
                                 else
                                 {
-                                    AddTouchAudit();
+                                    if (mblnOffline == false)
+                                        AddTouchAudit();
 
                                     if (mblnOffline == false)
                                     {

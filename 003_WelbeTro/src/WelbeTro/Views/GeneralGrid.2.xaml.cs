@@ -15,10 +15,7 @@ using ZXing.Mobile;
 using Syncfusion.SfDataGrid.XForms;
 using CyvoNia.TalnoLiaService;
 using WelbeTro.AsyncClasses;
-using WelbeTro.appClasses;
 using static WelbeTro.ViewModel.GridViewModel;
-using PopUp;
-using WelbeTro.AlertClasses;
 using Rg.Plugins.Popup.Extensions;
 using static WelbeTro.App;
 
@@ -303,15 +300,15 @@ namespace WelbeTro.Views
             {
                 // Replaces the callback so filtering applies to the detail grid instead of the
                 // header grid.
-                viewModel.filtertextchanged = OnFilterChangedDetail;
+                viewModelLine.filtertextchanged = OnFilterChangedDetail;
 
                 if (e.NewTextValue == null)
                 {
-                    viewModel.FilterText = "";
+                    viewModelLine.FilterText = "";
                     return;
                 }
 
-                viewModel.FilterText = e.NewTextValue;
+                viewModelLine.FilterText = e.NewTextValue;
             }
             catch (Exception ex)
             {

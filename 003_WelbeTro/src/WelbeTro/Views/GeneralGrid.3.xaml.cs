@@ -185,7 +185,7 @@ namespace WelbeTro.Views
                             }
                         }
 
-                        var ScanPage = new ScanPage(mstrFunctionArea, mintAppUserID, mstrUserName, intSubroutineID, "mstrStoredProcedure", "mstrProgressViewName", blnStockIndicator, "mstrPrefix", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintSiteId, mintCompanyId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, strAuditTable, mstrSelectedIDs);
+                        var ScanPage = new ScanPage(mstrFunctionArea, mintAppUserID, mstrUserName, intSubroutineID, mstrStoredProcedure, "", blnStockIndicator, "", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, strAuditTable, mstrSelectedIDs);
 
                         ScanPage.IsVisible = blnDisplayScanPage;
 
@@ -332,7 +332,7 @@ namespace WelbeTro.Views
 
                     strAuditTable = "GENERAL_GRID_AUDIT_TRAIL";
 
-                    var ScanPage = new ScanPage(mstrFunctionArea, mintAppUserID, mstrUserName, intSubroutineID, "mstrStoredProcedure", "mstrProgressViewName", blnStockIndicator, "mstrPrefix", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, strAuditTable, mstrSelectedIDs);
+                    var ScanPage = new ScanPage(mstrFunctionArea, mintAppUserID, mstrUserName, intSubroutineID, mstrStoredProcedure, "", blnStockIndicator, "", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, strAuditTable, mstrSelectedIDs);
 
                     ScanPage.IsVisible = blnDisplayScanPage;
 
@@ -479,7 +479,7 @@ namespace WelbeTro.Views
 
                 mstrSelectedIDs = "";
 
-                CyvoNia.TalnoLiaService.SubroutineMappingCompletedEventArgs results =
+                CyvoNia.TalnoLiaService.GetVBPFASubroutineButtonMappingAndroidCompletedEventArgs results =
                     await clsSubroutineMapping.GetVBPFASubroutineButtonMappingAndroid(wcfClient, "SQL Server",
                         mstrDatabaseServer, mstrDatabaseName, mintFAID, intSubroutineID);
 

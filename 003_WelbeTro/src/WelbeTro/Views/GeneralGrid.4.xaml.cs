@@ -7,8 +7,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
-using ServiceReference;
-using WelbeTro.Services;
 using WelbeTro.Interface;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms.PlatformConfiguration;
@@ -16,7 +14,6 @@ using Syncfusion.SfDataGrid.XForms.Exceptions;
 
 namespace WelbeTro.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GeneralGrid : ContentPage
     {
         /// <summary>

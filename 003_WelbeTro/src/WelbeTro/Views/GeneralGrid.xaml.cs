@@ -22,6 +22,7 @@ namespace WelbeTro.Views
     {
         private CyvoNia.TalnoLiaService.TalnoLiaWCFServiceClient wcfClient;
         private GridViewModel viewModel;
+        private GridViewModel viewModelLine;
 
         public string mstrHideLineColumns = "Id,ID,DocumentId,ProcessStatus,Response,ProcessDate,LineColour";
         public string mstrHideHeaderColumns = "Id,ID,ProcessStatus,Response,ProcessDate,BUSINESS_OBJECT_EVENT_ID";
@@ -438,9 +439,7 @@ namespace WelbeTro.Views
                 GetKeys(ref strKeys, strDetailData);
                 if (strDetailData != "[]")
                 {
-                    // viewModel is replaced with the line data. From then on, OnFilterChanged for
-                    // the header grid filters through the line model.
-                    viewModel = new GridViewModel(strDetailData);
+                    viewModelLine = new GridViewModel(strDetailData);
                     dataGridLine.AllowSorting = true;
                     dataGridLine.AllowResizingColumn = true;
                     dataGridLine.AutoGenerateColumns = false;
@@ -458,7 +457,7 @@ namespace WelbeTro.Views
 
                     dataGridLine.ItemsSource = null;
 
-                    dataGridLine.ItemsSource = new GridViewModel.QueryableViewExt(viewModel.DynamicCollection, dataGridLine);
+                    dataGridLine.ItemsSource = new GridViewModel.QueryableViewExt(viewModelLine.DynamicCollection, dataGridLine);
                     // Added on every load, so the handler runs once per earlier load for each row.
                     dataGridLine.QueryRowStyle += dataGridDetail_QueryRowStyle;
 
@@ -809,8 +808,6 @@ namespace WelbeTro.Views
         {
             if (dataGridHeader.View != null)
             {
-                // FilerRecords comes from whichever model was loaded last, either the header data
-                // or the line data.
                 dataGridHeader.View.Filter = viewModel.FilerRecords;
                 dataGridHeader.View.RefreshFilter();
             }
@@ -820,7 +817,7 @@ namespace WelbeTro.Views
         {
             if (dataGridLine.View != null)
             {
-                dataGridLine.View.Filter = viewModel.FilerRecords;
+                dataGridLine.View.Filter = viewModelLine.FilerRecords;
                 dataGridLine.View.RefreshFilter();
             }
         }

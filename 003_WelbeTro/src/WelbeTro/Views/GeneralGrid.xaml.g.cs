@@ -7,6 +7,12 @@ namespace WelbeTro.Views
 {
     public partial class GeneralGrid : ContentPage
     {
+        private Xamarin.Forms.Grid controlGridLabel, Grid, Buttons;
+        private Label lblTitle, lblScannerName, lblUser;
+        private SearchBar sbSearchGrid, sbSearchGridDetail;
+        private SfDataGrid dataGridHeader, dataGridLine;
+        private Button btnPost, btnVBP1, btnVBP2, btnVBP3, btnVBP4, btnVBP5;
+
         private void InitializeComponent()
         {
             var primary = new Color(0d, 0.3764705955982208, 0.6117647290229797, 1d);

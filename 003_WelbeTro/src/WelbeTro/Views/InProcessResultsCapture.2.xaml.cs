@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using WelbeTro.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using SelectionChangedEventArgs = Syncfusion.XForms.ComboBox.SelectionChangedEventArgs;
 
 namespace WelbeTro.Views
 {
@@ -501,6 +502,7 @@ namespace WelbeTro.Views
                         item.CurrentSequence = 0;
                     }
                 }
+                mstrJSONScannerProcessedTable = JsonConvert.SerializeObject(r);
                 // A non-empty return means the process and step combination was rejected.
                 mstrReturnMessage = await FlowStepProcessing(strNewValue);
 

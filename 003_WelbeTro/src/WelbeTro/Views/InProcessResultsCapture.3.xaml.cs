@@ -9,6 +9,7 @@ using WelbeTro.Models;
 using Xamarin.Forms.Xaml;
 using Newtonsoft.Json.Linq;
 using System.Data;
+using SelectionMode = Syncfusion.SfDataGrid.XForms.SelectionMode;
 
 namespace WelbeTro.Views
 {

@@ -15,9 +15,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using WelbeTro.AsyncClasses;
 using WelbeTro.Database;
-using WelbeTro.Infrastructure.Helpers;
 using WelbeTro.Models;
-using WelbeTro.SystemClasses;
 using CyvoNia.TalnoLiaService;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -757,7 +755,7 @@ namespace WelbeTro.Views
                 BasicHttpBinding basicHttpBinding = CreateBasicHttp();
                 wcfClient = new TalnoLiaWCFServiceClient(basicHttpBinding, EndPoint);
 
-                GetTouchscreenDataFromViewCompletedEventArgs objAsyncResult = await clsGetTouchscreenDataFromView.GetTouchscreenDataFromViewAsyncTask(wcfClient, mstrDatabaseServer, mstrDatabaseName, strView, strWhereValue, strWhereField);
+                GetTouchscreenDataFromViewReturnSingleColumnCompletedEventArgs objAsyncResult = await clsGetTouchscreenDataFromView.GetTouchscreenDataFromViewAsyncTask(wcfClient, mstrDatabaseServer, mstrDatabaseName, strView, strWhereValue, strWhereField);
                 return objAsyncResult.Result;
             }
             catch (Exception ex)

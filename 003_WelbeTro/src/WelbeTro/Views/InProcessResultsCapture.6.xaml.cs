@@ -1,8 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using WelbeTro.Services;
 using Rg.Plugins.Popup.Services;
-using WelbeTro.Popups;
 using Newtonsoft.Json;
 using WelbeTro.Models;
 using Syncfusion.SfDataGrid.XForms;
@@ -13,6 +11,18 @@ namespace WelbeTro.Views
 {
     public partial class InProcessResultsCapture : ContentPage
     {
+        private StackLayout outerStack;
+        private Grid controlGridLabel, Grid, InnerGrid1, InnerGrid3, Buttons;
+        private Label lblTitle, lblScannerName, lblUser, lblListViewOriginal, lblListViewOriginal2, lblSample, lblBannerText;
+        private ScrollView scrDetail;
+        private SfDataGrid dataGridHeader, dataGridLine;
+        private ContentView popupListView, popupListView2;
+        private ListView lvSampleList, sampleList2;
+        private DatePicker dpDatePicker;
+        private TimePicker tpTimePicker;
+        private Button btnListCancel, btnListCancel2, btnSave, btnVBP1, btnVBP2, btnVBP3, btnVBP4, btnVBP5;
+        private SfComboBox sfcboTestMethod;
+
         /// <summary>
         /// Builds the page in code; Save starts disabled and the five VBP buttons start hidden.
         /// </summary>

@@ -16,7 +16,6 @@ using CyvoNia.TalnoLiaService;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using CyvoNia.Talnolia;
 using WelbeTro.Database;
 using Realms;
 

@@ -226,7 +226,7 @@ namespace WelbeTro.Views
             try
             {
                 btnContinue.IsEnabled = false;
-                await ContinueCompanyLogin();
+                if (mblnOffLine) await ContinueOfflineCompanyLogin(); else await ContinueCompanyLogin();
                 btnContinue.IsEnabled = true;
             }
             catch (Exception objException)
@@ -269,8 +269,8 @@ namespace WelbeTro.Views
         {
             Username.Text = "";
             Password.Text = "";
-            btnContinue.IsEnabled = false;
-            sfcboCompanies.IsEnabled = false;
+            btnContinue.IsVisible = false;
+            sfcboCompanies.IsVisible = false;
             btnLogin.IsEnabled = true;
         }
 
@@ -529,7 +529,7 @@ namespace WelbeTro.Views
                 }
                 else
                 {
-                    if (exReturn.Contains("Object reference"))
+                    if (result.exReturn.Contains("Object reference"))
                     {
                         await DisplayAlert("Login Error", "Error connecting to TalnoLia WCF Service. Please check that the configuration settings, and that the installed Service version is correct.", "OK");
                     }
@@ -541,7 +541,7 @@ namespace WelbeTro.Views
                         }
                         else
                         {
-                            mstrServerConnectionError = exReturn;
+                            mstrServerConnectionError = result.exReturn;
                         }
                     }
                 }
@@ -726,9 +726,9 @@ namespace WelbeTro.Views
                         }
                         else if (strExceptionMessage.ToUpper().Contains("YOU ARE REQUIRED TO CHANGE YOUR PASSWORD.".ToUpper()))
                         {
-                            basicHttp2 = CreateBasicHttp();
+                            BasicHttpBinding basicHttp2 = CreateBasicHttp();
                             wcfClient = new TalnoLiaWCFServiceClient(basicHttp2, EndPoint);
-                            wcfClient.UpdateLicenceCountAsync("SQL Server", mstrDatabaseServer, mstrDatabaseName, mintLicCount, mintScannerNameId, false, 0, blnFixedIndicator, mintLicCount, mintCompanyId, mintSiteId, mintUserId);
+                            wcfClient.UpdateLicenceCountAsync("SQL Server", mstrDatabaseServer, mstrDatabaseName, mintAppUserId, mintScannerNameId, false, 0, blnFixedIndicator, mintLicCount, mintCompanyId, mintSiteId, mintUserId);
                             
                             blnAllowFunctionArea = false;
                             await DisplayAlert("", strExceptionMessage, "OK");

@@ -61,19 +61,17 @@ namespace WelbeTro.Views
                 return;
             }
 
+            // The photo's bytes are read before the upload; the image shows a copy of them.
             byte[] bytImage = null;
-
-            image.Source = ImageSource.FromStream(() =>
+            using (var stream = file.GetStream())
+            using (var memoryStream = new MemoryStream())
             {
-                var stream = file.GetStream();
-                file.Dispose();
-                var strLen = stream.Length;
-                bytImage = new byte[strLen + 1];
+                stream.CopyTo(memoryStream);
+                bytImage = memoryStream.ToArray();
+            }
+            file.Dispose();
 
-                int intStrLen = (int)strLen;
-                stream.Read(bytImage, 0, intStrLen);
-                return stream;
-            });
+            image.Source = ImageSource.FromStream(() => new MemoryStream(bytImage));
 
             // This page always sends 0.
             int intIPData = 0;

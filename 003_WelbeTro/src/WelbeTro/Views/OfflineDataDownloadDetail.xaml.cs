@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using Syncfusion.SfDataGrid.XForms;
+using SelectionMode = Syncfusion.SfDataGrid.XForms.SelectionMode;
 using System;
 using System.Collections.Generic;
 using WelbeTro.ViewModel;
@@ -7,7 +8,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing.Net.Mobile.Forms;
 using WelbeTro.Models;
-using WelbeTro.Controllers;
 using Syncfusion.Licensing;
 using WelbeTro.Database;
 

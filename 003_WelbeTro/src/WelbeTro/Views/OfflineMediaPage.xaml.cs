@@ -60,22 +60,16 @@ namespace WelbeTro.Views
             
             Byte[] bytImage = null;
             
-            // The stream delegate runs only when the image loads the source; that run is what
-            // fills bytImage.
-            image.Source = ImageSource.FromStream(() =>
+            // The photo's bytes are read before they are stored; the image shows a copy of them.
+            using (var stream = file.GetStream())
+            using (var memoryStream = new MemoryStream())
             {
-                var stream = file.GetStream();
-                file.Dispose();
+                stream.CopyTo(memoryStream);
+                bytImage = memoryStream.ToArray();
+            }
+            file.Dispose();
 
-                Int64 iFileSize = stream.Length;
-                // The array is one byte longer than the photo, so a 1,000-byte photo gives 1,001
-                // bytes with the last left zero.
-                bytImage = new Byte[iFileSize + 1];
-                int iFileSize0 = (int)iFileSize;
-                stream.Read(bytImage, 0, iFileSize0);
-
-                return stream; 
-            });
+            image.Source = ImageSource.FromStream(() => new MemoryStream(bytImage));
 
             Int32 intLocationRatingAreaTypeID = 0;  //*** STEP LEVEL ATTACHMENT
 

@@ -19,7 +19,6 @@ using System.Xml.Serialization;
 using Rg.Plugins.Popup.Extensions;
 using SkiaSharp.Views.Forms;
 using SkiaSharp;
-using WelbeTro.WCFService;
 
 namespace WelbeTro.Views
 {

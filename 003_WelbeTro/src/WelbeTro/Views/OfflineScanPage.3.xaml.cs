@@ -10,14 +10,11 @@ using Syncfusion.SfDataGrid.XForms;
 
 using Plugin.Permissions;
 using Plugin.Media;
-using Syncfusion.SfComboBox.XForms;
-using WelbeTro.CustomRenderer;
 using Xamarin.Forms.Xaml;
 using System.ServiceModel;
 using WelbeTro.Models;
 using SkiaSharp.Views.Forms;
 using Rg.Plugins.Popup.Extensions;
-using WelbeTro.Factory;
 using System.Collections.Generic;
 using WelbeTro.Controls;
 using WelbeTro.Interface;

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using CyvoNia.TalnoLiaService;
 using SQLite;
 using WelbeTro.Models;
-using WelbeTro.Utilities;
 using WelbeTro.AsyncClasses;
 using WelbeTro.Database;
 using WelbeTro.BusinessRule;
@@ -20,7 +19,6 @@ using WelbeTro.Effects;
 using Rg.Plugins.Popup.Pages;
 using Device = Xamarin.Forms.Device;
 using WelbeTro.Controls;
-using WelbeTro.Helpers.IPRCAnimations.ViewModel;
 
 namespace WelbeTro.Views
 {

@@ -478,9 +478,8 @@ namespace WelbeTro.Views
                                     return;
                                 }
 
-                                // Capture steps open the media page or build the drawing page and
-                                // then return. Screen set-up for this step is skipped, and the
-                                // drawing page object is only constructed here, not navigated to.
+                                // Capture steps open the media page or the drawing page and
+                                // then return. Screen set-up for this step is skipped.
                                 if (grdScannerProcessedData.StepTypeNo == 12)
                                 {
                                     if (grdScannerProcessedData.CaptureNewDataIndicator == true)
@@ -493,6 +492,7 @@ namespace WelbeTro.Views
                                     {
                                         System.ServiceModel.BasicHttpBinding objBasicHttpBinding = CreateBasicHttp();
                                         OfflineDrawingPage objOfflineDrawingPage = new OfflineDrawingPage(this.Title, EndPoint, objBasicHttpBinding, mstrDatabaseServer, mstrDatabaseName, mintJobID, mintUserId, mstrStepReferenceValue, this);
+                                        await Navigation.PushModalAsync(objOfflineDrawingPage);
                                     }
                                     return;                                  
                                 }

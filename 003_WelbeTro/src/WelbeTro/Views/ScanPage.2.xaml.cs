@@ -418,7 +418,7 @@ namespace WelbeTro.Views
 											btnBufferTextColour = "#00609c"
 										};
 
-										poplogin = new PopUpMessage(popupvm);
+										poplogin = new PopUpMessage(popupvm, "", false);
 										poplogin.BindingContext = popupvm;
 
 										DependencyService.Get<INotification>().CreateNotification("Error", "TalnoLia Notification", "Error Processing");

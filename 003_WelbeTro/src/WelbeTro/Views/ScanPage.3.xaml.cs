@@ -18,6 +18,9 @@ namespace WelbeTro.Views
         private async void OK_Click_FlowProcessing()
         {
             btnKeyboardButton.IsVisible = true;
+            // A skip to a step that waits for input only shows that step: nothing is posted.
+            bool blnShowOnly = mblnSkipStep;
+            mblnSkipStep = false;
 
             // Guards against re-entry while an earlier call is still awaiting. This method is
             // async void and is started by button clicks and by the RFID callback, so a second
@@ -166,7 +169,7 @@ namespace WelbeTro.Views
                     // An empty result means the scan was accepted. A non-empty one is a prompt or
                     // an error, sorted below by its "YN:" prefix or by its ";RETRY" or
                     // ";RETRYBUFFER" suffix.
-                    mstrReturnMessage = await FlowStepProcessingAsync();
+                    mstrReturnMessage = blnShowOnly ? "" : await FlowStepProcessingAsync();
                     blnErrorCloseJob = mblnErrorCloseJob;
 
                     //if there is an error return message convert the data again for use in the notification - this ensures that the current step is reset if process rejects/complete
@@ -438,7 +441,7 @@ namespace WelbeTro.Views
                     }
                     // Last-input text is shown only when the scan produced no message that is
                     // still pending.
-                    if (string.IsNullOrEmpty(mstrReturnMessage))
+                    if (string.IsNullOrEmpty(mstrReturnMessage) && !blnShowOnly)
                     {
                         btnCancelJob.IsVisible = false;
 

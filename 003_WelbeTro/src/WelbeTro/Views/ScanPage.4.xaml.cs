@@ -16,13 +16,11 @@ using System.ServiceModel;
 using Newtonsoft.Json;                 // Used to deserialize and parse JSON
 using Newtonsoft.Json.Linq;
 using CyvoNia.TalnoLiaService;
-using Syncfusion.SfComboBox.XForms;
 using SQLite;
 using Realms;
 
 namespace WelbeTro.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
 
     public partial class ScanPage : ContentPage
     {
@@ -793,6 +791,7 @@ namespace WelbeTro.Views
                         mstrDatabaseServer = settings.DATABASE_SERVER;
                         mstrDatabaseName = settings.DATABASE_NAME;
                         mstrScannerName = settings.SCANNER_NAME;
+                        mintScannerNameId = settings.ScannerId;
                         mstrPort = settings.PORT_NUMBER;
                         EndPoint = new EndpointAddress("http://" + mstrServerName + ":" + mstrPort + "/TalnoLia");
                     }
@@ -978,7 +977,7 @@ namespace WelbeTro.Views
         {
             try
             {
-                CyvoNia.TalnoLiaService.GetSubRoutineFunctionAreaSpecificCompletedEventArgs ht =
+                CyvoNia.TalnoLiaService.GetSubRoutineFunctionAreaSpecificAndroidCompletedEventArgs ht =
                     await clsGetSubroutineFunctionAndroid.GetSubRoutineFunctionAreaSpecificAndroid
                     (wcfClient,
                         mstrSQLProvider,

@@ -18,15 +18,12 @@ using Rg.Plugins.Popup.Services;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Extensions;
 
-using WelbeTro.Statics;
 using WelbeTro.Effects;
-using WelbeTro.ViewModels;
 using WelbeTro.Interface;
 
 using WelbeTro.AsyncClasses;
 using WelbeTro.Models;
 using WelbeTro.Controls;
-using WelbeTro.DependencyClasses;
 
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;

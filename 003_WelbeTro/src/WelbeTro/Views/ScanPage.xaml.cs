@@ -442,9 +442,7 @@ namespace WelbeTro.Views
                                         App.gblnClose = false;
 
                                         BasicHttpBinding binding = CreateBasicHttp();
-                                        // The DrawingPage is created but not pushed here, so the
-                                        // return leaves showing it to that page.
-                                        new DrawingPage(Title, EndPoint, binding, mstrDatabaseServer, mstrDatabaseName, mintJobID, mintAppUserId, mstrStepReferenceValue, this);
+                                        await Navigation.PushModalAsync(new DrawingPage(Title, EndPoint, binding, mstrDatabaseServer, mstrDatabaseName, mintJobID, mintAppUserId, mstrStepReferenceValue, this));
                                     }
                                     return;
                                 }

@@ -13,7 +13,6 @@ using WelbeTro.Models;
 using WelbeTro.ViewModel;
 using Rg.Plugins.Popup.Extensions;
 using WelbeTro.Controls;
-using WelbeTro.Classes;
 
 namespace WelbeTro.Views
 {

@@ -113,8 +113,8 @@ namespace WelbeTro.Views
 
                         // The JSON comes from the response just received. If Table is null, the
                         // loop throws and the outer catch shows the error.
-                        RootObjectFlowStep rootFlowStep = JsonConvert.DeserializeObject<RootObjectFlowStep>(mstrFlowStepsRowsJson);
-                        IList<FlowStepDefaultValuesTable> flowStepItems = rootFlowStep.Table;
+                        GeneralGrid.RootObjectFlowStep rootFlowStep = JsonConvert.DeserializeObject<GeneralGrid.RootObjectFlowStep>(mstrFlowStepsRowsJson);
+                        IList<GeneralGrid.FlowStepDefaultValuesTable> flowStepItems = rootFlowStep.Table;
                         // The scan page is shown if any step has an empty default, or has a
                         // default that is flagged visible. If every default is filled and hidden,
                         // or there are no steps, it runs without being shown.
@@ -133,7 +133,7 @@ namespace WelbeTro.Views
                             }
                         }
 
-                        ScanPage mycontent = new ScanPage(mstrFunctionArea, mintApptUserID, mstrUserName, intSubroutineID, "mstrStoredProcedure", "mstrProgressViewName", blnViewPanel, "mstrPrefix", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, "TL_SELECTOR_AUDIT_TRAIL", mstrSelectedIDs);
+                        ScanPage mycontent = new ScanPage(mstrFunctionArea, mintApptUserID, mstrUserName, intSubroutineID, mstrStoredProcedure, "", blnViewPanel, "", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, "TL_SELECTOR_AUDIT_TRAIL", mstrSelectedIDs);
                         // A page that is not visible is still built. It then runs the routine
                         // without the user seeing it.
                         mycontent.IsVisible = blnVisibleDefault;
@@ -242,8 +242,8 @@ namespace WelbeTro.Views
                     bool blnViewPanel = false;
                     bool blnVisibleDefault = false;
 
-                    RootObjectFlowStep rootFlowStep = JsonConvert.DeserializeObject<RootObjectFlowStep>(mstrFlowStepsRowsJson);
-                    IList<FlowStepDefaultValuesTable> flowStepItems = rootFlowStep.Table;
+                    GeneralGrid.RootObjectFlowStep rootFlowStep = JsonConvert.DeserializeObject<GeneralGrid.RootObjectFlowStep>(mstrFlowStepsRowsJson);
+                    IList<GeneralGrid.FlowStepDefaultValuesTable> flowStepItems = rootFlowStep.Table;
                     foreach (var flowStep in flowStepItems)
                     {
                         if (flowStep.DefaultValue == "")
@@ -259,9 +259,7 @@ namespace WelbeTro.Views
                         }
                     }
 
-                    // This branch passes the literal text "mstrUserName", not the field; the
-                    // selection branch passes the field.
-                    ScanPage mycontent = new ScanPage(mstrFunctionArea, mintApptUserID, "mstrUserName", intSubroutineID, "mstrStoredProcedure", "mstrProgressViewName", blnViewPanel, "mstrPrefix", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, "TL_SELECTOR_AUDIT_TRAIL", mstrSelectedIDs);
+                    ScanPage mycontent = new ScanPage(mstrFunctionArea, mintApptUserID, mstrUserName, intSubroutineID, mstrStoredProcedure, "", blnViewPanel, "", mintLicenseCountId, mblnFixedIndicator, mblnCameraIndicator, mstrCommonConnectionString, mintFAID, mintCompanyId, mintSiteId, mintUserId, true, intButtonMapId, mstrGridSelectedRowsJSON, mblnFirstRowOnly, false, "TL_SELECTOR_AUDIT_TRAIL", mstrSelectedIDs);
                     mycontent.IsVisible = blnVisibleDefault;
                     mycontent.Disappearing += (sender2, e2) =>
                     {

@@ -3,14 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+#if FOREIGN_TLSELECTOR
 using WelbeTro.Model;
+#endif
 using System.Linq;
 using Syncfusion.SfDataGrid.XForms;
 using System.Threading.Tasks;
 
 namespace WelbeTro.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TLSelector : ContentPage
     {
         private Xamarin.Forms.Grid controlGridLabel;
@@ -31,6 +32,7 @@ namespace WelbeTro.Views
         private Button btnVBP4;
         private Button btnVBP5;
 
+#if FOREIGN_TLSELECTOR // a second, foreign version of this page (types that exist nowhere); kept out of the build
         protected override void OnAppearing()
         {
             base.OnAppearing();
@@ -356,6 +358,7 @@ namespace WelbeTro.Views
         {
             InitializeComponent();
         }
+#endif
 
         private void InitializeComponent()
         {
@@ -469,12 +472,12 @@ namespace WelbeTro.Views
             };
             Buttons.RowDefinitions.Add(new RowDefinition { Height = new GridLength(55) });
             Buttons.RowDefinitions.Add(new RowDefinition { Height = new GridLength(55) });
-            for (int column = 0; column < 5; column++)
+            for (int column = 0; column < 6; column++)
             {
                 Buttons.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
             }
 
-            CreateButton("Refresh", "Primary", Color.White, btnRefreshClicked, true, 0, 0);
+            CreateButton("Refresh", "Primary", Color.White, btnRefreshClicked, true, 0, 5);
             btnSelectAll = CreateButton("Select All", "Primary", Color.White, btnSelectAllClicked, true, 0, 0);
             btnSelectNone = CreateButton("Select None", "Plain", Color.Black, btnSelectNoneClicked, true, 0, 1);
             btnPost = CreateButton("Post", "Primary", Color.White, btnPostClicked, true, 0, 2);

@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using Syncfusion.Data.Extensions;
 using Syncfusion.Data;
-using WelbeTro.Shared;
 using WelbeTro.AsyncClasses;
 using System.Data;
 using Newtonsoft.Json;
@@ -11,7 +10,6 @@ using WelbeTro.ViewModel;
 using WelbeTro.Models;
 using System.Net.Http;
 using Syncfusion.SfDataGrid.XForms.Renderers;
-using WelbeTro.Converters;
 using System.ServiceModel;
 using System.Collections.Generic;
 using WelbeTro.Database;
@@ -234,7 +232,7 @@ namespace WelbeTro.Views
                 }
                 this.mstrDataView = mstrViewName;
 
-                int iOutStandingCountsr = CheckViewExists();
+                int iOutStandingCountsr = await CheckViewExists();
 
                 if (iOutStandingCountsr == 0)
                 {
@@ -398,10 +396,9 @@ namespace WelbeTro.Views
             }
         }
         /// <summary>
-        /// Starts the existence check on the service without awaiting it, and always returns 1. The
-        /// caller's "does not exist" branch therefore never runs from this value.
+        /// Asks the service whether the view exists and returns its answer (0 when it does not).
         /// </summary>
-        private int CheckViewExists()
+        private async Task<int> CheckViewExists()
         {
             try
             {
@@ -410,9 +407,11 @@ namespace WelbeTro.Views
                 BasicHttpBinding bi = CreateBasicHttp();
                 this.wcfClient = new TalnoLiaWCFServiceClient(bi, this.EndPoint);
 
+                var tcs = new TaskCompletionSource<int>();
+                wcfClient.CheckIfViewExistsTLSelectorCompleted += (s, e) => { if (e.Error != null) tcs.TrySetException(e.Error); else tcs.TrySetResult(e.Result); };
                 wcfClient.CheckIfViewExistsTLSelectorAsync("SQL Server", mstrDatabaseServer, mstrDatabaseName, mstrDataView);
 
-                return intResult;
+                return await tcs.Task;
             }
             catch (Exception ex)
             {

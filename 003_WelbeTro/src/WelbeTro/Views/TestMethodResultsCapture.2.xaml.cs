@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Syncfusion.SfDataGrid.XForms;
-using WelbeTro.Logics;
 using WelbeTro.Models;
 using System;
 using System.Collections;

@@ -529,7 +529,7 @@ namespace WelbeTro.Views
                 System.ServiceModel.BasicHttpBinding myBinding = CreateBasicHttp();
                 wcfClient = new CyvoNia.TalnoLiaService.TalnoLiaWCFServiceClient(myBinding, EndPoint);
 
-                CyvoNia.TalnoLiaService.GetTouchscreenDataFromViewAsyncCompletedEventArgs e = await WelbeTro.AsyncClasses.clsGetTouchscreenDataFromView.GetTouchscreenDataFromViewAsyncTask(wcfClient, mstrDatabaseServer, mstrDatabaseName, strView, strWhereValue, strWhereField);
+                CyvoNia.TalnoLiaService.GetTouchscreenDataFromViewReturnSingleColumnCompletedEventArgs e = await WelbeTro.AsyncClasses.clsGetTouchscreenDataFromView.GetTouchscreenDataFromViewAsyncTask(wcfClient, mstrDatabaseServer, mstrDatabaseName, strView, strWhereValue, strWhereField);
 
                 return e.Result;
             }

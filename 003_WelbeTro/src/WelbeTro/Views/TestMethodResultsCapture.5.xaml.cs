@@ -1,6 +1,8 @@
+#if FOREIGN_TESTMETHODRESULTSCAPTURE
 using Zentevik.Platform.BusinessLogic.Data.Entity;
 using Zentevik.Platform.BusinessLogic.Model;
 using Zentevik.Platform.View;
+#endif
 using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.XForms.ComboBox;
 using System;
@@ -9,11 +11,12 @@ using WelbeTro;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using static Syncfusion.SfDataGrid.XForms.SfDataGrid;
+#if FOREIGN_TESTMETHODRESULTSCAPTURE
 using Zentevik.Platform.PluginHandler;
+#endif
 
 namespace WelbeTro.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TestMethodResultsCapture : ContentPage
     {
         #region "TestMethod Result Capture"
@@ -21,6 +24,7 @@ namespace WelbeTro.Views
         /// This "TestMethodResultsCapture" page is used to show Sample details according to the sample code that been input.
         /// This page would show sample details such as Product, Sample, Group and all the Results under this Sample.
         /// </summary>
+#if FOREIGN_TESTMETHODRESULTSCAPTURE // a second, foreign version of this page (types that exist nowhere); kept out of the build
         #region Local Variables
 
         DataHandler _dataHandler = null;
@@ -57,6 +61,7 @@ namespace WelbeTro.Views
 
 
         #endregion Local Variables
+#endif
 
         #region Page Controls
 
@@ -118,6 +123,7 @@ namespace WelbeTro.Views
 
         #endregion Page Controls
 
+#if FOREIGN_TESTMETHODRESULTSCAPTURE // a second, foreign version of this page (types that exist nowhere); kept out of the build
         public TestMethodResultsCapture()
         {
             // The header labels, entries and buttons are created here, so this call must come
@@ -528,6 +534,7 @@ namespace WelbeTro.Views
         }
 
         #endregion 
+#endif
 
         #region Page Layout
         /// <summary>

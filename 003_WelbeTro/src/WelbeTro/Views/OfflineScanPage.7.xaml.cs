@@ -1,0 +1,292 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.ServiceModel;
+using CyvoNia.TalnoLiaService;
+using Newtonsoft.Json.Linq;
+using Plugin.Permissions;
+using Rg.Plugins.Popup.Extensions;
+using Syncfusion.XForms.ComboBox;
+using WelbeTro.BusinessRule;
+using WelbeTro.Controls;
+using WelbeTro.Database;
+using WelbeTro.Effects;
+using WelbeTro.Models;
+using Xamarin.Forms;
+using ZXing.Net.Mobile.Forms;
+
+namespace WelbeTro.Views
+{
+    public partial class OfflineScanPage : ContentPage
+    {
+        #region Controls
+        private OfflineScanPage xOfflineScanPage;
+        private Grid controlGridLabel;
+        private Label lblTitle;
+        private Label lblScannerName;
+        private Label lblUser;
+        private Grid controlGrid;
+        private MultiLineLabel lblPrompt;
+        private MultiLineLabel txtData;
+        private StackLayout stkUserSelectionButtons;
+        private Button btnUserSelectionOne;
+        private Button btnUserSelectionTwo;
+        private Entry txtInput;
+        private Image btnCamera;
+        private ImageButton btnKeyboardButton;
+        private Label lblInvisible;
+        private SfComboBox sfcboInputFromView;
+        private Label lblLastScan;
+        private DatePicker dpDate;
+        private TimePicker tpTime;
+        private SoftKeyboardDisableEntry txtInputHideKeyboard;
+        private Grid controlGrid1;
+        private Button btnOk;
+        private Button btnSkip;
+        private Button btnCancelJob;
+        private Grid controlGrid2;
+        private Button btnProgress;
+        private Button btnQuery;
+        #endregion
+
+        #region Variable Instantiations
+        TalnoLiaDatabase connection;
+        TalnoLiaWCFServiceClient wcfClient;
+        public EndpointAddress EndPoint;
+        PopUpMessage poplogin;
+        ProgressGrid popprogress;
+        FlowStepObject fsdObjScannerProcessedDataTable;
+        dcScannerProcessedOfflineData mdcScannerProcessedData;
+        NoKeyboardEffect mNoKeyboardEffect;
+        bool mRequestFocus;
+
+        bool mblnCameraScannerIndicator, mblnConfirmation, mblnDateInput, mblnEnableKeyboard, mblnEndOfSeqJob, mblnErrorCloseJob, mblnErrorMessage,
+            mblnFinishJob, mblnFirstRowOnly, mblnFullScreenMessageIndicator, mblnHideKeyboard, mblnIncludeManipulationSteps, mblnIncludeSubroutine,
+            mblnKeyboardHiddenByUser, mblnNoKeyboardStep, mblnPaswordInput, mblnSelectionOne, mblnStandardSuggestion, mblnSubroutine, mblnTimeInput,
+            mblnUserSelection, mblnWorkerActive;
+
+        int mintCurrentPrompt, mintCurrentValidation, mintFlowStepID, mintFunctionAreaId, mintGridRowCount, mintJobID, mintJobLineId,
+            mintRepeatingStepId, mintRowCount, mintScannerNameId, mintStepTypeNo, mintUserId, mintValidationCount;
+
+        string mstrBufferPostSelection = "", mstrCommonConnectionString = "", mstrDatabaseName = "", mstrDatabaseServer = "", mstrFunctionArea = "",
+            mstrGridDataJSON = "", mstrGridDataRowJSON = "", mstrInputText = "", mstrJSONRefDataTable = "", mstrJSONScannerProcessedTable = "",
+            mstrPort = "", mstrPrefix = "", mstrProgressViewName = "", mstrReturnMessage = "", mstrScannedData = "", mstrScannerName = "",
+            mstrServerName = "", mstrStepName = "", mstrStepReferenceValue = "", mstrStoredProcedure = "", mstrSuggestionResult = "", mstrView = "",
+            mstrViewColumnName = "";
+        #endregion
+
+        /// <summary>
+        /// Opens a job of the function area on the device's own database (or, with blnSubroutine, a
+        /// subroutine over the selected grid rows in strGridDataJSON) and shows its first step.
+        /// </summary>
+        public OfflineScanPage(string strFunctionArea, int intAppUserId, string strUserName, int intFunctionAreaId, string strStoredProcedure,
+            string strProgressViewName, bool blnShowProgressIndicator, string strPrefix, int intLicCountId, bool blnFixedScanner,
+            bool blnCameraScannerIndicator, string strCommonConnectionString, int intGridFAId, int intScannerNameId, bool blnSubroutine,
+            int intSubroutineButtonMapId, string strGridDataJSON, bool blnFirstRowOnly, bool blnFullScreenMessageIndicator,
+            string strAuditTrailTable, string strAuditTrailIDs)
+        {
+            InitializeComponent();
+            mstrFunctionArea = strFunctionArea;
+            mintUserId = intAppUserId;
+            mintFunctionAreaId = intFunctionAreaId;
+            mstrStoredProcedure = strStoredProcedure;
+            mstrProgressViewName = strProgressViewName ?? "";
+            mstrPrefix = strPrefix ?? "";
+            mblnCameraScannerIndicator = blnCameraScannerIndicator;
+            mstrCommonConnectionString = strCommonConnectionString;
+            mintScannerNameId = intScannerNameId;
+            mblnSubroutine = blnSubroutine;
+            mstrGridDataJSON = strGridDataJSON ?? "";
+            mblnFirstRowOnly = blnFirstRowOnly;
+            mblnFullScreenMessageIndicator = blnFullScreenMessageIndicator;
+
+            // The selected grid rows are the rows the subroutine still has to run over.
+            if (mstrGridDataJSON.Replace("{}", "") != "")
+            {
+                mintGridRowCount = ((JArray)JObject.Parse(mstrGridDataJSON)["Table1"]).Count(r => Convert.ToString(r["Select"]) == "True");
+            }
+
+            connection = new TalnoLiaDatabase();
+            GetSettings();
+
+            Title = strFunctionArea;
+            lblTitle.Text = strFunctionArea;
+            lblScannerName.Text = mstrScannerName;
+            lblUser.Text = strUserName;
+            btnProgress.IsVisible = blnShowProgressIndicator;
+
+            if (mblnSubroutine)
+            {
+                BeginFlowStepProcessingJobGridSubroutine(strFunctionArea, false);
+            }
+            else
+            {
+                BeginFlowStepProcessingJob(strFunctionArea, false);
+            }
+        }
+
+        /// <summary>
+        /// Two-way source of txtInput's "Scan" binding: the text scanned or typed into the input.
+        /// </summary>
+        public string Scan
+        {
+            get { return mstrScannedData; }
+            set { mstrScannedData = value; }
+        }
+
+        #region Events
+        private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
+        {
+            // A tap beside the input gives the focus back to it, so the next scan lands there.
+            if (txtInput.IsVisible)
+            {
+                txtInput.Focus();
+            }
+        }
+
+        private void Entry_Completed(object sender, EventArgs e)
+        {
+            OK_Click_FlowProcessing();
+        }
+
+        private void btnOkClicked(object sender, EventArgs e)
+        {
+            OK_Click_FlowProcessing();
+        }
+
+        private void btnSkipClicked(object sender, EventArgs e)
+        {
+            SkipButton_FlowProcessing();
+        }
+
+        private void TxtInput_Unfocused(object sender, FocusEventArgs e)
+        {
+            // Closes the soft keyboard when hiding was asked for (popups, back button).
+            if (mblnHideKeyboard)
+            {
+                txtInput.Unfocus();
+            }
+        }
+
+        private void BtnOk_Focused(object sender, FocusEventArgs e)
+        {
+            mblnHideKeyboard = true;
+        }
+
+        private void btnKeyboard_Clicked(object sender, EventArgs e)
+        {
+            mblnKeyboardHiddenByUser = !mblnKeyboardHiddenByUser;
+            EnableDisableKeyboard();
+        }
+
+        private void DpDate_DateSelected(object sender, DateChangedEventArgs e)
+        {
+            txtInputHideKeyboard.Text = e.NewDate.ToString("yyyy-MM-dd");
+            btnOk.Focus();
+        }
+
+        private void TpTime_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == TimePicker.TimeProperty.PropertyName)
+            {
+                txtInputHideKeyboard.Text = DateTime.Today.Add(tpTime.Time).ToString("HH:mm");
+            }
+        }
+
+        private void TxtInputHideKeyboard_Focused(object sender, FocusEventArgs e)
+        {
+            // The hidden entry only hands the focus on to the picker of a date or time step.
+            if (mblnDateInput)
+            {
+                dpDate.Focus();
+            }
+            else if (mblnTimeInput)
+            {
+                tpTime.Focus();
+            }
+        }
+
+        private void sfcboInputFromView_SelectionChanged(object sender, Syncfusion.XForms.ComboBox.SelectionChangedEventArgs e)
+        {
+            // The chosen lookup value is the input that OK posts.
+            txtInput.Text = Convert.ToString(sfcboInputFromView.SelectedItem);
+            btnOk.Focus();
+        }
+
+        private async void CameraImageClicked(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!await new Helper.CameraPermission(CrossPermissions.Current).RequestCameraPermissionIfNeeded())
+                {
+                    await DisplayAlert("Camera", "Camera permission is required to scan.", "OK");
+                    return;
+                }
+
+                ZXingScannerPage scannerPage = new ZXingScannerPage();
+                scannerPage.OnScanResult += (result) =>
+                {
+                    scannerPage.IsScanning = false;
+                    Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        await Navigation.PopModalAsync();
+                        txtInput.Text = result.Text;
+                        OK_Click_FlowProcessing();
+                    });
+                };
+                await Navigation.PushModalAsync(scannerPage);
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
+        }
+
+        private async void btnProgressClicked(object sender, EventArgs e)
+        {
+            try
+            {
+                popprogress = new ProgressGrid(await AsyncExecuteViewForProgressGrid(), false, false, "");
+                await Navigation.PushModalAsync(popprogress);
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
+        }
+
+        private async void btnQueryClicked(object sender, EventArgs e)
+        {
+            CustomMessage msg = new CustomMessage { TitleText = "Please scan your query.", TitleTextVisibilty = true, MessageText = "", btnYesText = "Execute", btnYesVisibility = true, btnNoText = "No", btnNoVisibility = false, btnBufferText = "Cancel", btnBufferVisibility = true, btnBufferTextColour = "#00609c" };
+
+            // The popup runs the scanned query through the user's stored procedure.
+            poplogin = new PopUpMessage(msg, mstrStoredProcedure, false);
+            poplogin.BindingContext = msg;
+            await Navigation.PushPopupAsync(poplogin);
+        }
+
+        private async void btnCancelClicked(object sender, EventArgs e)
+        {
+            try
+            {
+                CustomMessage msg = new CustomMessage { TitleText = "Cancel Job", TitleTextVisibilty = true, MessageText = "Do you want to cancel this job?", btnYesText = "Yes", btnYesVisibility = true, btnNoText = "No", btnNoVisibility = true, btnBufferText = "", btnBufferVisibility = false, btnBufferTextColour = "#00609c" };
+                poplogin = new PopUpMessage(msg, "", false);
+                poplogin.BindingContext = msg;
+
+                if (await YesNoMessage(msg.MessageText, poplogin) == "YES")
+                {
+                    await FinishJob(false);
+                    mblnEndOfSeqJob = true;
+                    DisableKeyboard();
+                    MessagingCenter.Send<string>("0", "FUNCTIONFINISHED");
+                    await Navigation.PopModalAsync();
+                }
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
+        }
+        #endregion
+    }
+}

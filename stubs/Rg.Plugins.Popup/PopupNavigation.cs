@@ -1,0 +1,101 @@
+// Stand-in for Rg.Plugins.Popup PopupNavigation (not served): one process-wide popup stack; push/pop/remove raise appearing/disappearing and the Pushed/Popped events.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Rg.Plugins.Popup.Pages;
+using Xamarin.Forms;
+
+namespace Rg.Plugins.Popup.Events
+{
+    public class PopupNavigationEventArgs : EventArgs
+    {
+        public PopupNavigationEventArgs(PopupPage page, bool isAnimated) { Page = page; IsAnimated = isAnimated; }
+        public PopupPage Page { get; }
+        public bool IsAnimated { get; }
+    }
+}
+
+namespace Rg.Plugins.Popup.Contracts
+{
+    public interface IPopupNavigation
+    {
+        event EventHandler<Events.PopupNavigationEventArgs> Pushed;
+        event EventHandler<Events.PopupNavigationEventArgs> Popped;
+        IReadOnlyList<PopupPage> PopupStack { get; }
+        Task PushAsync(PopupPage page, bool animate = true);
+        Task PopAsync(bool animate = true);
+        Task PopAllAsync(bool animate = true);
+        Task RemovePageAsync(PopupPage page, bool animate = true);
+    }
+}
+
+namespace Rg.Plugins.Popup.Services
+{
+    using Rg.Plugins.Popup.Contracts;
+    using Rg.Plugins.Popup.Events;
+
+    public static class PopupNavigation
+    {
+        public static IPopupNavigation Instance { get; } = new PopupNavigationImpl();
+    }
+
+    internal class PopupNavigationImpl : IPopupNavigation
+    {
+        readonly List<PopupPage> stack = new List<PopupPage>();
+
+        /// <summary>Raised after a popup went on top of the stack.</summary>
+        public event EventHandler<PopupNavigationEventArgs> Pushed;
+        /// <summary>Raised after a popup left the stack (popped or removed).</summary>
+        public event EventHandler<PopupNavigationEventArgs> Popped;
+
+        /// <summary>The popups shown, bottom first (the last is on top).</summary>
+        public IReadOnlyList<PopupPage> PopupStack => stack.AsReadOnly();
+
+        public Task PushAsync(PopupPage page, bool animate = true) => OnMainThread(() =>
+        {
+            if (page == null) throw new ArgumentNullException(nameof(page));
+            if (stack.Contains(page)) throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
+            stack.Add(page);
+            page.Parent = Application.Current;
+            ((IPageController)page).SendAppearing();
+            Pushed?.Invoke(this, new PopupNavigationEventArgs(page, animate));
+        });
+
+        public Task PopAsync(bool animate = true) => OnMainThread(() =>
+        {
+            if (stack.Count == 0) throw new IndexOutOfRangeException("No Page in PopupStack");
+            Remove(stack[stack.Count - 1], animate);
+        });
+
+        public Task PopAllAsync(bool animate = true) => OnMainThread(() =>
+        {
+            if (stack.Count == 0) throw new IndexOutOfRangeException("No Page in PopupStack");
+            while (stack.Count > 0) Remove(stack[stack.Count - 1], animate);
+        });
+
+        public Task RemovePageAsync(PopupPage page, bool animate = true) => OnMainThread(() =>
+        {
+            if (page == null) throw new ArgumentNullException(nameof(page));
+            if (!stack.Contains(page)) throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
+            Remove(page, animate);
+        });
+
+        void Remove(PopupPage page, bool animate)
+        {
+            stack.Remove(page);
+            ((IPageController)page).SendDisappearing();
+            page.Parent = null;
+            Popped?.Invoke(this, new PopupNavigationEventArgs(page, animate));
+        }
+
+        /// <summary>Runs the change on the UI thread (as the real service does); failures come back in the task.</summary>
+        static Task OnMainThread(Action change)
+        {
+            bool offMain;
+            try { offMain = Device.IsInvokeRequired; } catch (InvalidOperationException) { offMain = false; }
+            if (offMain) return Device.InvokeOnMainThreadAsync(change);
+            try { change(); return Task.CompletedTask; }
+            catch (Exception ex) { return Task.FromException(ex); }
+        }
+    }
+}
