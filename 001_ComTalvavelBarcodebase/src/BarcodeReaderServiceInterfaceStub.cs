@@ -6,7 +6,6 @@ namespace Com.Talvavel.Barcodebase
 	/// <para>Local interface for IPC interaction. Contains all function calls that are exposed to clients.</para>
 	/// </summary>
 	/// <java-name>com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub</java-name>
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
 		/// <summary>

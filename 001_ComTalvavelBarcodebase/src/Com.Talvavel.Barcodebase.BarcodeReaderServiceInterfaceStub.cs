@@ -182,7 +182,6 @@ namespace Com.Talvavel.Barcodebase
         }
         #pragma warning restore 0169
 
-        [global::Android.Runtime.Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw = true)]
         public partial class Proxy : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
         {
             /// <summary>
@@ -296,39 +295,6 @@ namespace Com.Talvavel.Barcodebase
             /// set at most once and then reused.
             /// </summary>
             static Delegate cb_GetReaderActive;
-            static Delegate cb_SetReaderActive_Z;
-            static Delegate cb_GetReaderCallbackState;
-            static Delegate cb_GetScannerType;
-            static Delegate cb_GetServiceVersion;
-            static Delegate cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
-            static Delegate cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
-            static Delegate cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
-            static Delegate cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
-            static Delegate cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
-            static Delegate cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
-            static Delegate cb_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
-            static Delegate cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
-            static Delegate cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
-            static Delegate cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
-            static Delegate cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
-            static Delegate cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
-            static Delegate cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
-            static Delegate cb_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
-            static Delegate cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
-            static Delegate cb_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
-            static Delegate cb_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
-            static Delegate cb_ReadGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
-            static Delegate cb_ReadISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
-            static Delegate cb_ReadIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
-            static Delegate cb_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
-            static Delegate cb_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
-            static Delegate cb_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
-            static Delegate cb_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
-            static Delegate cb_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
-            static Delegate cb_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
-            static Delegate cb_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
-            static Delegate cb_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
-            static Delegate cb_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
             static Delegate cb_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
             static Delegate cb_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
             static Delegate cb_ReadPlessey_Lcom_talvavel_barcode_decoderparams_Plessey_;
@@ -370,7 +336,6 @@ namespace Com.Talvavel.Barcodebase
             static Delegate cb_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
             static Delegate cb_WriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
             static Delegate cb_WriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
-            static Delegate cb_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
             static Delegate cb_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
             static Delegate cb_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
             static Delegate cb_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
@@ -409,26 +374,6 @@ namespace Com.Talvavel.Barcodebase
             static IntPtr id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
             static IntPtr id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
             static IntPtr id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
-            static IntPtr id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
-            static IntPtr id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
-            static IntPtr id_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
-            static IntPtr id_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
-            static IntPtr id_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
-            static IntPtr id_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
-            static IntPtr id_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
-            static IntPtr id_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
-            static IntPtr id_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
-            static IntPtr id_ReadGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
-            static IntPtr id_ReadISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
-            static IntPtr id_ReadIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
-            static IntPtr id_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
-            static IntPtr id_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
-            static IntPtr id_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
-            static IntPtr id_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
-            static IntPtr id_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
-            static IntPtr id_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
-            static IntPtr id_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
-            static IntPtr id_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
             static IntPtr id_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
             static IntPtr id_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
             static IntPtr id_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;

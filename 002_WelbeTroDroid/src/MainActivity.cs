@@ -9,25 +9,19 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Views;
 using Android.Runtime;
-using Android.Graphics;
 using Android.Widget;
 using Plugin.CurrentActivity;
 using Xamarin.Forms;
 using WelbeTro.BusinessRule;
 using Plugin.DeviceInfo;
-using Android.Locations;
 using DeviceInfo = Plugin.DeviceInfo;
 using System.Diagnostics;
 using System.Threading;
 using Permission = Android.Content.PM.Permission;
-using Android.OS.Storage;
 using Android.Net;
-using Java.Net;
 using Plugin.Media;
-using Android.Provider;
 using WelbeTro;
 using SkiaSharp;
-using AndroidX.Core.Content;
 
 namespace WelbeTro.Droid
 {
@@ -155,7 +149,7 @@ namespace WelbeTro.Droid
             });
             MessagingCenter.Subscribe<object, byte[]>(this, "ScannedData", (sender, arg) =>
             {
-                MessagingCenter.Send<object, string>(this, "DECODED", mstrScannedData);
+                MessagingCenter.Send<object, string>(this, "EXTERNALDATA", mstrScannedData);
             });
 
             // Talvavel Barcode Scanner handler
@@ -177,6 +171,7 @@ namespace WelbeTro.Droid
             IntentFilterHoneyWell.AddAction(ACTION_PLUGIN_BARCODE);
             IntentFilterHoneyWell.AddCategory(Intent.CategoryDefault);
             this.RegisterReceiver(PluginRegisterDataReceiver, IntentFilterHoneyWell);
+            clientConnect();
 
 
             Rg.Plugins.Popup.Popup.Init(this, savedInstanceState);
@@ -258,12 +253,12 @@ namespace WelbeTro.Droid
                             string Expiry = data.GetString("Expiry");
                             string LicenseNo = data.GetString("LicenseNo");
 
-                            MessagingCenter.Send<object, string>(this, "DECODED", mstrPrefix + Initials + "~" + LastName + "~" + IDNo + "~" + LicenseNo + "~" + Expiry);
+                            MessagingCenter.Send<object, string>(this, "EXTERNALDATA", mstrPrefix + Initials + "~" + LastName + "~" + IDNo + "~" + LicenseNo + "~" + Expiry);
 
                         }
                         else
                         {
-                            MessagingCenter.Send<object, string>(this, "DECODED", mstrScannedData);
+                            MessagingCenter.Send<object, string>(this, "EXTERNALDATA", mstrScannedData);
                         }
                         break;
                     default:

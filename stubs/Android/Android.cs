@@ -37,7 +37,6 @@ namespace Android.App
         public bool IsFinishing { get; private set; }
         protected virtual void OnCreate(Bundle savedInstanceState) { Application.Context = this; }
         protected virtual void OnStart() { }
-        protected virtual void OnResume() { }
         public virtual void OnBackPressed() => Finish();
         public virtual void OnUserInteraction() { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
@@ -46,7 +45,6 @@ namespace Android.App
         public void FinishAffinity() => Finish();
         internal void Create(Bundle b) => OnCreate(b);
         internal void Start() => OnStart();
-        internal void Resume() => OnResume();
     }
 
     /// <summary>The OS side of an activity's life cycle, as Android's Instrumentation drives it (on the main loop).</summary>
@@ -54,7 +52,6 @@ namespace Android.App
     {
         public void CallActivityOnCreate(Activity activity, Bundle icicle) => MainLoop.Main.Invoke(() => activity.Create(icicle));
         public void CallActivityOnStart(Activity activity) => MainLoop.Main.Invoke(activity.Start);
-        public void CallActivityOnResume(Activity activity) => MainLoop.Main.Invoke(activity.Resume);
         public void CallActivityOnUserInteraction(Activity activity) => MainLoop.Main.Invoke(activity.OnUserInteraction);
     }
 
@@ -85,6 +82,7 @@ namespace Android.Content
         public static readonly Dictionary<string, Func<IBinder>> InstalledServices = new Dictionary<string, Func<IBinder>>
         {
             [Za.Co.Exid.Licenselistener.DecodeLicenseService.Action] = Za.Co.Exid.Licenselistener.DecodeLicenseService.Bind,
+            [Com.Talvavel.Barcode.ReaderService.BindAction] = Com.Talvavel.Barcode.ReaderService.Bind,
         };
 
         public virtual Context ApplicationContext => this;
@@ -268,12 +266,3 @@ namespace Android.Widget
         public void SetLines(int lines) => Lines = lines;
     }
 }
-
-// Namespaces the head imports without using a member of them.
-namespace Android.Graphics { }
-namespace Android.Locations { }
-namespace Android.OS.Storage { }
-namespace Android.Provider { }
-namespace Android.Text { }
-namespace Java.Net { }
-namespace AndroidX.Core.Content { }

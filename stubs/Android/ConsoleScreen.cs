@@ -23,7 +23,7 @@ namespace Xamarin.Forms.Platform.Android
     /// tap NAME|TEXT, type NAME TEXT, pick NAME INDEX|TEXT, scan DATA, back, show, wait SECONDS, quit.
     /// A command runs only when the main loop is idle.
     /// </summary>
-    public class ConsoleScreen
+    public class ConsoleScreen : IDisposable
     {
         static readonly object subscriber = new object(), sync = new object();
         static readonly List<object> dialogs = new List<object>();   // AlertArguments / ActionSheetArguments, top last
@@ -44,7 +44,17 @@ namespace Xamarin.Forms.Platform.Android
             this.output = output;
             Current = this;
             MainLoop.Main.Idle += Refresh;
-            MainLoop.Main.Crashed += ex => Print("FATAL EXCEPTION: main\n" + ex);
+            MainLoop.Main.Crashed += OnCrash;
+        }
+
+        void OnCrash(Exception ex) => Print("FATAL EXCEPTION: main\n" + ex);
+
+        /// <summary>Takes the screen off the loop (it prints no more).</summary>
+        public void Dispose()
+        {
+            MainLoop.Main.Idle -= Refresh;
+            MainLoop.Main.Crashed -= OnCrash;
+            if (Current == this) Current = null;
         }
 
         /// <summary>Prints a line on the screen (toasts, notifications) or, with no screen, on standard output.</summary>
@@ -125,7 +135,7 @@ namespace Xamarin.Forms.Platform.Android
             else if (Application.Current.MainPage.Navigation.ModalStack.Count > 0) sb.Append("  (modal)");
             foreach (var (name, element) in Named(page)) sb.Append($"\n  {element.GetType().Name} {name}: {Describe(element)}{Flags(element, page)}");
             var tools = page.ToolbarItems.Select(t => $"[{t.Text}]").ToList();
-            if (FlyoutOf(page) != null) tools.Insert(0, "[menu]");
+            if (FlyoutOf(page) is FlyoutPage f && !f.IsPresented) tools.Insert(0, "[menu]");
             if (tools.Count > 0) sb.Append("\n  toolbar: " + string.Join(" ", tools));
             return sb.ToString();
         }

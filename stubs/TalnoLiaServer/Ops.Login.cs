@@ -35,7 +35,7 @@ namespace TalnoLiaServer
             int id = UserId(c.S("strLoginName"), c.S("strPassword"));
             string companies = Db.Json("SELECT c.CompanyId, c.CompanyName, c.DatabaseServer, c.DatabaseName FROM Company c JOIN AppUserCompany u ON u.CompanyId = c.CompanyId WHERE u.AppUserId = @u ORDER BY c.CompanyName", "@u", id);
             string message = id == 0 ? "Invalid user name or password." : companies.Contains("CompanyId") ? "" : "No companies assigned for this user";
-            c.Ref("exReturn", id == 0 ? message : "");
+            c.Ref("exReturn", "");
             c.Ref("strReturnMessage", message);
             c.Ref("strCompanies", id == 0 ? "" : companies);
             c.Ref("intUserId", id);

@@ -1,5 +1,4 @@
 using Android.Content;
-using Android.Text;
 using Android.Widget;
 using WelbeTro.Droid.Classes;
 using Xamarin.Forms;

@@ -78,7 +78,7 @@ namespace WelbeTro.Views
             masyncConn = new TalnoLiaAsyncDatabase();
             connection = new TalnoLiaDatabase();
             Image imgTemp = new Image();
-            imgTemp.Source = ImageSource.FromResource("CyvoNia.TLlogo.bmp", (Type)null);
+            imgTemp.Source = ImageSource.FromResource("CyvoNia.TLlogo.bmp", (System.Reflection.Assembly)null);
             dblWidth = Width;
             dblHeight = Height;
             mintCompanyId = intCompanyId;
