@@ -100,10 +100,10 @@ namespace TalnoLiaServer
         {
             c.Refs("bSoftware", "strExReturn");
             string file = Path.Combine(AppContext.BaseDirectory, "install", Path.GetFileName(c.S("strProductName") + "-" + c.S("strVersionNumber") + ".apk"));
-            if (!File.Exists(file)) throw new FileNotFoundException("No installation file of version " + c.S("strVersionNumber") + " is held on the server.");
-            c.Ref("bSoftware", File.ReadAllBytes(file));
-            c.Ref("strExReturn", "");
-            c.Result = true;
+            bool found = File.Exists(file);
+            c.Ref("bSoftware", found ? File.ReadAllBytes(file) : null);
+            c.Ref("strExReturn", found ? "" : "No installation file of version " + c.S("strVersionNumber") + " is held on the server.");
+            c.Result = found;
         }
     }
 }

@@ -125,6 +125,17 @@ namespace WelbeTro.Tests
         }
 
         /// <summary>Starts the app's UI again from its MainPage (the login page), as App's constructor does.</summary>
-        public static string Restart() { OnMain(() => Application.Current.MainPage = new NavigationPage(new WelbeTro.MainPage(Device))); return Run(""); }
+        public static string Restart()
+        {
+            OnMain(() =>
+            {
+                var shown = Application.Current.MainPage.Navigation;
+                for (int i = shown.ModalStack.Count; i > 0; i--) shown.PopModalAsync(false);
+                var popups = Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+                if (popups.PopupStack.Count > 0) popups.PopAllAsync(false);
+                return Application.Current.MainPage = new NavigationPage(new WelbeTro.MainPage(Device));
+            });
+            return Run("");
+        }
     }
 }

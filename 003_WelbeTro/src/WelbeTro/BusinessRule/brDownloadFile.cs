@@ -47,11 +47,11 @@ namespace WelbeTro.BusinessRule
                         }
                     }
                     else {
-                        return await GetFileStatus(InstallationFile.Error.Message.ToString(), strCurrentFilePath);
+                        return await GetFileStatus(strResult, strCurrentFilePath);
                     }
                 }
                 else {
-                    return await GetFileStatus(InstallationFile.Error.Message.ToString(), strCurrentFilePath);
+                    return await GetFileStatus(InstallationFile.strExReturn, strCurrentFilePath);
                 }
             }
             catch (Exception ex)

@@ -151,6 +151,10 @@ namespace WelbeTro.Views
                 CAMERA_SCAN = CamScan,
                 OFF_LINE = mblnOffline,
                 GUID = mGUID,
+                ScannerId = _getList.Select(c => c.ScannerId).LastOrDefault(),
+                WCFServerVersion = _getList.Select(c => c.WCFServerVersion).LastOrDefault(),
+                ScannerInputOptionIndicator = _getList.Select(c => c.ScannerInputOptionIndicator).LastOrDefault(),
+                InactivityTimerInterval = _getList.Select(c => c.InactivityTimerInterval).LastOrDefault(),
                 TalnoLiaVersion = mstrDeviceVersion,
                 VersionCode = mintDeviceVersionCode
 
