@@ -34,6 +34,7 @@ namespace Xamarin.Forms.Platform.Android
         List<Page> shownPages = new List<Page>();
         string lastShown;
         VisualElement focused;
+        readonly HashSet<ScrollView> scrollViews = new HashSet<ScrollView>();
 
         public static ConsoleScreen Current { get; private set; }
         /// <summary>How long a command waits at most for the app to become idle.</summary>
@@ -106,7 +107,10 @@ namespace Xamarin.Forms.Platform.Android
             Chain(RootPage(), now);
             now.AddRange(PopupNavigation.Instance.PopupStack);
             foreach (var gone in shownPages.Except(now).Reverse()) gone.SendDisappearing();
-            foreach (var p in now) { platformEnabled.SetValue(p, true); if (!shownPages.Contains(p)) p.SendAppearing(); }
+            foreach (var p in now) { platformEnabled.SetValue(p, true); if (!shownPages.Contains(p)) p.SendAppearing(); if (p.Width <= 0) p.Layout(new Rectangle(0, 0, 480, 800)); }
+            // A scroll view's renderer answers each scroll request (ScrollToAsync waits for it).
+            foreach (var sv in now.SelectMany(p => Descendants(p)).OfType<ScrollView>().Where(v => scrollViews.Add(v)))
+                ((IScrollViewController)sv).ScrollToRequested += (s, e) => MainLoop.Main.Post(((IScrollViewController)sv).SendScrollFinished);
             shownPages = now;
             string sig = Signature();
             if (sig != lastShown) { lastShown = sig; Print(Render()); }

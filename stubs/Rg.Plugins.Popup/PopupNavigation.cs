@@ -56,16 +56,13 @@ namespace Rg.Plugins.Popup.Services
             if (page == null) throw new ArgumentNullException(nameof(page));
             if (stack.Contains(page)) throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
             stack.Add(page);
-            page.Parent = Application.Current;
+            page.Parent = Application.Current.MainPage;
             ((IPageController)page).SendAppearing();
             Pushed?.Invoke(this, new PopupNavigationEventArgs(page, animate));
         });
 
-        public Task PopAsync(bool animate = true) => OnMainThread(() =>
-        {
-            if (stack.Count == 0) throw new IndexOutOfRangeException("No Page in PopupStack");
-            Remove(stack[stack.Count - 1], animate);
-        });
+        public Task PopAsync(bool animate = true) =>
+            stack.Count == 0 ? Task.FromException(new IndexOutOfRangeException("No Page in PopupStack")) : RemovePageAsync(stack[stack.Count - 1], animate);
 
         public Task PopAllAsync(bool animate = true) => OnMainThread(() =>
         {
@@ -73,12 +70,17 @@ namespace Rg.Plugins.Popup.Services
             while (stack.Count > 0) Remove(stack[stack.Count - 1], animate);
         });
 
-        public Task RemovePageAsync(PopupPage page, bool animate = true) => OnMainThread(() =>
+        /// <summary>As the real one: a page already being dismissed is left alone; it leaves the stack after its disappearing animation (one turn of the loop).</summary>
+        public async Task RemovePageAsync(PopupPage page, bool animate = true)
         {
             if (page == null) throw new ArgumentNullException(nameof(page));
             if (!stack.Contains(page)) throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
-            Remove(page, animate);
-        });
+            lock (dismissing) if (!dismissing.Add(page)) return;
+            await Task.Yield();
+            await OnMainThread(() => { lock (dismissing) dismissing.Remove(page); if (stack.Contains(page)) Remove(page, animate); });
+        }
+
+        readonly HashSet<PopupPage> dismissing = new HashSet<PopupPage>();
 
         void Remove(PopupPage page, bool animate)
         {

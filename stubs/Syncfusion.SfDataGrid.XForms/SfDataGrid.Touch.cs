@@ -142,17 +142,19 @@ namespace Syncfusion.SfDataGrid.XForms
             return v is IFormattable f && c.Format != null ? f.ToString(c.Format, null) : v?.ToString() ?? "";
         }
 
-        /// <summary>The grid drawn as text: header row 0, then "i: cells", '*' marks selected rows, [#colour] a row view's background (QueryRowStyle is raised per drawn row).</summary>
+        /// <summary>The grid drawn as text: header row 0, then "i: cells", '*' marks selected rows, [#colour] the background a QueryRowStyle handler set, else the row view's (QueryRowStyle is raised per drawn row).</summary>
         public override string ToString()
         {
             var sb = new StringBuilder($"SfDataGrid ({View?.Records.Count ?? 0} rows, selected {SelectedIndex})");
             var cols = Columns.Where(c => !c.IsHidden).ToList();
             foreach (var row in DrawnRows().ToList())
             {
-                if (row.RowIndex > 0) QueryRowStyle?.Invoke(this, new QueryRowStyleEventArgs { RowIndex = row.RowIndex, RowData = row.RowData });
+                var style = new QueryRowStyleEventArgs { RowIndex = row.RowIndex, RowData = row.RowData };
+                if (row.RowIndex > 0) QueryRowStyle?.Invoke(this, style);
                 var cells = row.RowIndex == 0 ? cols.Select(c => c.Header) : cols.Select(c => CellText(row.RowData, c));
                 sb.Append($"\n  {row.RowIndex}{(SelectedItems.Contains(row.RowData) && row.RowData != null ? "*" : "")}: {string.Join(" | ", cells)}");
-                if (row.HasElement && row.Element.BackgroundColor != Color.Default) sb.Append($" [{row.Element.BackgroundColor.ToHex()}]");
+                if (style.Handled && style.Style.BackgroundColor != Color.Default) sb.Append($" [{style.Style.BackgroundColor.ToHex()}]");
+                else if (row.HasElement && row.Element.BackgroundColor != Color.Default) sb.Append($" [{row.Element.BackgroundColor.ToHex()}]");
             }
             return sb.ToString();
         }

@@ -1,6 +1,7 @@
 // Stand-in for the app server: the offline download of a device, uploaded offline databases and the device id.
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 
 namespace TalnoLiaServer
 {
@@ -10,13 +11,21 @@ namespace TalnoLiaServer
             "LogDataTableStructure", "LogDataMapping", "UserDomain", "FlowStepSubroutineMapping", "ReportMaster", "ReportMasterParamMapping", "ReportMasterPrinterMapping",
             "FlowStepSubroutineParameter", "FlowManipulation", "ValidationDataTableList", "ValidationDataTableStruct", "ConditionalMapping" };
 
-        /// <summary>Each part is the view vwOffline&lt;Part&gt; of the seed, for the device (its ScannerName column) where it has one.</summary>
-        public static void GetScannerOfflineFunctionAreaAndroid(Call c) => c.Result = OfflineParts.ToDictionary(p => p, p =>
+        /// <summary>Each part is the rows of the view vwOffline&lt;Part&gt; of the seed as a bare JSON array (the app wraps it as {"Table":...}), for the device (its ScannerName
+        /// column) where it has one; ValidationData is an object holding the rows of each lookup table the part ValidationDataTableList names.</summary>
+        public static void GetScannerOfflineFunctionAreaAndroid(Call c)
         {
-            string view = "vwOffline" + p;
-            if (Db.Int("SELECT COUNT(*) FROM sqlite_master WHERE type = 'view' AND name = @n", "@n", view) == 0) return (object)"{\"Table\":[]}";
-            return ColumnsOf(view).Contains("ScannerName") ? Db.Json("SELECT * FROM " + view + " WHERE ScannerName = @s", "@s", c.S("strScannerName")) : Db.Json("SELECT * FROM " + view);
-        });
+            List<Dictionary<string, object>> Part(string p)
+            {
+                string view = "vwOffline" + p;
+                if (Db.Int("SELECT COUNT(*) FROM sqlite_master WHERE type = 'view' AND name = @n", "@n", view) == 0) return new List<Dictionary<string, object>>();
+                return ColumnsOf(view).Contains("ScannerName") ? Db.Rows("SELECT * FROM " + view + " WHERE ScannerName = @s", "@s", c.S("strScannerName")) : Db.Rows("SELECT * FROM " + view);
+            }
+            var parts = OfflineParts.ToDictionary(p => p, p => (object)JsonSerializer.Serialize(Part(p)));
+            parts["ValidationData"] = JsonSerializer.Serialize(Part("ValidationDataTableList").Select(t => (string)t["TableOrViewName"]).Distinct()
+                .ToDictionary(t => t, t => Db.Rows("SELECT * FROM \"" + t.Replace("\"", "\"\"") + "\"")));
+            c.Result = parts;
+        }
 
         public static void AddSQLiteDatabase(Call c)
         {

@@ -10,7 +10,7 @@ namespace TalnoLiaServer
     {
         static string SampleRows(string sample) => Db.Json("SELECT * FROM vwQMSampleResults WHERE CAST(SampleID AS TEXT) = @s ORDER BY SequenceNumber", "@s", sample.Trim());
 
-        /// <summary>The job of an in-process area plus its steps two to a row (InprocessSteps keys).</summary>
+        /// <summary>The job of an in-process area plus its steps (InprocessSteps keys): steps 1-3 in the rows' first half, 4-6 in the "_" half, as the page numbers its six prompts.</summary>
         public static void RequestFlowStepJobInProcessResultsCapture(Call c)
         {
             var dc = c.Dc("strScannerProcessedData");
@@ -18,10 +18,10 @@ namespace TalnoLiaServer
             var steps = Db.Rows("SELECT FlowStepId, Description AS Step, DefaultValue AS Value, Sequence AS StepSeq, CASE WHEN ViewName <> '' THEN 'DROPDOWN' ELSE 'TEXT' END AS StepType, " +
                 "ViewName AS DropDownView, InputType, DefaultVisibleIndicator, StepReferenceId FROM FlowStep WHERE FunctionAreaId = @f AND StepTypeNo <> 6 ORDER BY Sequence", "@f", Int(dc, "FunctionAreaId"));
             var pairs = new List<Dictionary<string, object>>();
-            for (int i = 0; i < steps.Count; i += 2)
+            for (int i = 0; i < Math.Min(3, steps.Count); i++)
             {
                 var row = new Dictionary<string, object>(steps[i]);
-                foreach (var kv in steps[i]) row[kv.Key + "_"] = i + 1 < steps.Count ? steps[i + 1][kv.Key] : (kv.Value is string ? "" : (object)0L);
+                foreach (var kv in steps[i]) row[kv.Key + "_"] = i + 3 < steps.Count ? steps[i + 3][kv.Key] : (kv.Value is string ? "" : (object)0L);
                 pairs.Add(row);
             }
             result["strJSONIPRCStepsData"] = Db.Json("Table", pairs);

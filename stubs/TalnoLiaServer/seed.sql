@@ -36,6 +36,9 @@ INSERT INTO FunctionArea(Id, Description, Name, TableName, PanelName, OverlayInd
  (7, 'Dispatch Check', 'DispatchCheck', 'DispatchLine', '', 0, '', '', 'vwJobProgress', 1, '', 0, '', '', '', 0, '', '', 0, 0, 0, 0, 0, 0, 1),
  (8, 'Relocate Stock', 'RelocateStock', 'StockItem', '', 0, '', '', 'vwJobProgress', 1, '', 0, '', '', '', 0, '', '', 0, 0, 0, 0, 0, 0, 1),
  (9, 'QC Steps', 'QCSteps', 'QMSample', '', 0, '', '', '', 0, '', 0, '', '', '', 0, '', '', 0, 0, 0, 0, 0, 0, 1);
+-- Grid areas that post their rows to a business object (a Post button shows where its id is not 0).
+UPDATE FunctionArea SET BusinessObjectName = 'StockMove', SysproBusinessObjectId = 1, PostType = 1 WHERE Id = 2;
+UPDATE FunctionArea SET BusinessObjectName = 'SalesOrderLines', SysproBusinessObjectId = 2, PostType = 1 WHERE Id = 3;
 CREATE TABLE ScannerFunctionArea(ScannerNameId INTEGER NOT NULL, FunctionAreaId INTEGER NOT NULL, Sequence INTEGER NOT NULL);
 INSERT INTO ScannerFunctionArea VALUES (1, 1, 1), (1, 2, 2), (1, 3, 3), (1, 4, 4), (1, 5, 5), (1, 6, 6);
 -- A workflow groups function areas: its member areas are served again with WFID = the workflow's id.
@@ -67,7 +70,7 @@ CREATE VIEW vwScannerFunctionAreaAndroid AS
   SELECT n.Name, n.ScannerNameId, w.Sequence, w.WorkflowId, f.* FROM ScannerName n JOIN ScannerFunctionArea sfa ON sfa.ScannerNameId = n.ScannerNameId
   JOIN WorkflowFunctionArea w ON w.WorkflowId = sfa.FunctionAreaId JOIN vwFunctionAreaAndroid f ON f.Id = w.FunctionAreaId;
 
--- Flow steps. StepTypeNo: 2 input, 4 lookup, 6 end, 12 capture (CaptureNewDataIndicator = photo, WriteToScreenIndicator = drawing).
+-- Flow steps. StepTypeNo: 1 input, 4 lookup, 6 end, 12 capture (CaptureNewDataIndicator = photo, WriteToScreenIndicator = drawing).
 CREATE TABLE FlowStep(FlowStepId INTEGER PRIMARY KEY, FunctionAreaId INTEGER NOT NULL, Sequence INTEGER NOT NULL, Name TEXT NOT NULL, Description TEXT NOT NULL, StepTypeNo INTEGER NOT NULL DEFAULT 2,
   InputType TEXT NOT NULL DEFAULT 'TEXTBOX', NextStepId INTEGER NOT NULL DEFAULT 0, SkipStepId INTEGER NOT NULL DEFAULT 0, ViewName TEXT NOT NULL DEFAULT '', LookupType INTEGER NOT NULL DEFAULT 0,
   StepReferenceId INTEGER NOT NULL DEFAULT 0, DefaultValue TEXT NOT NULL DEFAULT '', DefaultVisibleIndicator BOOLEAN NOT NULL DEFAULT 0, CaptureNewDataIndicator BOOLEAN NOT NULL DEFAULT 0,
@@ -76,19 +79,19 @@ CREATE TABLE FlowStep(FlowStepId INTEGER PRIMARY KEY, FunctionAreaId INTEGER NOT
   StandardSuggestionIndicator BOOLEAN NOT NULL DEFAULT 0, SelectionOneValue TEXT NOT NULL DEFAULT '', SelectionTwoValue TEXT NOT NULL DEFAULT '', ScannerInputIndicator BOOLEAN NOT NULL DEFAULT 1,
   PostType INTEGER NOT NULL DEFAULT 0, ManipulateIndicator BOOLEAN NOT NULL DEFAULT 0, StepReferenceFixedValue TEXT NOT NULL DEFAULT '', MessageId INTEGER NOT NULL DEFAULT 0);
 INSERT INTO FlowStep(FlowStepId, FunctionAreaId, Sequence, Name, Description, StepTypeNo, InputType, NextStepId, SkipStepId, ViewName, LookupType, CaptureNewDataIndicator, WriteToScreenIndicator) VALUES
- (1, 1, 1, 'OrderNo', 'Scan order number', 2, 'TEXTBOX', 2, 0, '', 0, 0, 0),
- (2, 1, 2, 'StockCode', 'Scan product', 2, 'TEXTBOX', 3, 0, '', 0, 0, 0),
- (3, 1, 3, 'Quantity', 'Enter quantity', 2, 'NUMPAD', 0, 0, '', 0, 0, 0),
- (11, 7, 1, 'DispatchNote', 'Scan dispatch note', 2, 'TEXTBOX', 12, 0, '', 0, 0, 0),
- (12, 7, 2, 'Carrier', 'Select carrier', 4, 'TEXTBOX', 13, 0, 'vwCarrier', 0, 0, 0),
+ (1, 1, 1, 'OrderNo', 'Scan order number', 1, 'TEXTBOX', 2, 0, '', 0, 0, 0),
+ (2, 1, 2, 'StockCode', 'Scan product', 1, 'TEXTBOX', 3, 0, '', 0, 0, 0),
+ (3, 1, 3, 'Quantity', 'Enter quantity', 1, 'NUMPAD', 0, 0, '', 0, 0, 0),
+ (11, 7, 1, 'DispatchNote', 'Scan dispatch note', 1, 'RFID', 12, 0, '', 0, 0, 0),
+ (12, 7, 2, 'Carrier', 'Select carrier', 4, 'TEXTBOX', 13, 0, 'vwCarrier', 1, 0, 0),
  (13, 7, 3, 'Photo', 'Photo of the load', 12, 'NO KEYBOARD', 14, 14, '', 0, 1, 0),
  (14, 7, 4, 'Signature', 'Driver signature', 12, 'NO KEYBOARD', 15, 15, '', 0, 0, 1),
  (15, 7, 5, 'End', 'Dispatch checked', 6, 'NO KEYBOARD', 0, 0, '', 0, 0, 0),
- (21, 9, 1, 'Line', 'Filling line', 2, 'TEXTBOX', 22, 0, 'vwFillingLine', 0, 0, 0),
- (22, 9, 2, 'Batch', 'Batch number', 2, 'TEXTBOX', 23, 0, '', 0, 0, 0),
- (23, 9, 3, 'SampleDate', 'Sample date', 2, 'DATE', 0, 0, '', 0, 0, 0),
- (31, 8, 1, 'StockCode', 'Scan product', 2, 'TEXTBOX', 32, 0, '', 0, 0, 0),
- (32, 8, 2, 'ToBin', 'Scan new bin', 2, 'TEXTBOX', 0, 0, '', 0, 0, 0);
+ (21, 9, 1, 'Line', 'Filling line', 1, 'TEXTBOX', 22, 0, 'vwFillingLine', 0, 0, 0),
+ (22, 9, 2, 'Batch', 'Batch number', 1, 'TEXTBOX', 23, 0, '', 0, 0, 0),
+ (23, 9, 3, 'SampleDate', 'Sample date', 1, 'DATE', 0, 0, '', 0, 0, 0),
+ (31, 8, 1, 'StockCode', 'Scan product', 1, 'TEXTBOX', 32, 0, '', 0, 0, 0),
+ (32, 8, 2, 'ToBin', 'Scan new bin', 1, 'TEXTBOX', 0, 0, '', 0, 0, 0);
 UPDATE FlowStep SET StepCancelIndicator = 1;
 CREATE VIEW vwFlowStepAndroid AS SELECT s.*, 0 AS CurrentSequence, '' AS ScannedData, f.Description AS FunctionAreaDescription FROM FlowStep s JOIN FunctionArea f ON f.Id = s.FunctionAreaId WHERE s.ActiveIndicator = 1;
 -- Step validations run by the server: Validation is a SQL condition over @scan (the scanned value) and @job.
@@ -185,12 +188,63 @@ CREATE VIEW vwQMSampleResults AS SELECT r.SampleResultID IS NULL AS AllowEdit, s
   FROM QMSample s JOIN QMProduct p ON p.ProductID = s.ProductID JOIN QMTestMethodExpectedResult e ON e.ProductID = s.ProductID JOIN QMTestMethod t ON t.TestMethodID = e.TestMethodID
   LEFT JOIN QMSampleResult r ON r.SampleResultID = (SELECT MAX(x.SampleResultID) FROM QMSampleResult x WHERE x.SampleID = s.SampleID AND x.TestMethodExpectedResultID = e.TestMethodExpectedResultID);
 
--- Offline download: one view per part of the device's offline data (filtered by its ScannerName column).
-CREATE VIEW vwOfflineFunctionArea AS SELECT * FROM vwScannerFunctionAreaAndroid;
-CREATE VIEW vwOfflineFlowStep AS SELECT DISTINCT f.ScannerName, s.* FROM vwScannerFunctionAreaAndroid f JOIN vwFlowStepAndroid s ON s.FunctionAreaId = f.Id;
+-- Offline download: one view per part of the device's offline data (filtered by its ScannerName column where it has one).
+-- A device runs offline the areas of ScannerOfflineFunctionArea with the app's own rule engine: their steps use the app's step types
+-- (1 scan, 2 decision, 4 input, 5 log data, 6 close job, 7 manipulation) and their rules are rows of type 'S ' (validation), 'D ' (decision)
+-- and 'SM' (manipulation) naming the rule, with their arguments in FlowStepValidationParameter (a fixed value, a standard value or a step's value).
+CREATE TABLE ScannerOfflineFunctionArea(ScannerNameId INTEGER NOT NULL, FunctionAreaId INTEGER NOT NULL, Sequence INTEGER NOT NULL);
+INSERT INTO FunctionArea(Id, Description, Name, TableName) VALUES (10, 'Offline Receiving', 'OfflineReceiving', 'ReceiptLine');
+INSERT INTO ScannerOfflineFunctionArea VALUES (1, 10, 1);
+INSERT INTO FlowStep(FlowStepId, FunctionAreaId, Sequence, Name, Description, StepTypeNo, NextStepId, SkipStepId, ManipulateIndicator, SuggestionTextType, SuggestionText, StandardSuggestionIndicator) VALUES
+ (41, 10, 1, 'OrderNo', 'Scan order number', 1, 42, 0, 0, '', '', 0),
+ (42, 10, 2, 'StockCode', 'Scan product', 1, 43, 0, 1, '', '', 0),
+ (43, 10, 3, 'ProductCode', 'Product code in capitals', 7, 44, 0, 0, '', '', 0),
+ (44, 10, 4, 'StockedProduct', 'A-range product?', 2, 45, 47, 0, '', '', 0),
+ (45, 10, 5, 'Quantity', 'Enter quantity', 4, 46, 0, 0, 'T', 'Quantity of {Product}', 1),
+ (46, 10, 6, 'Log', 'Log the receipt', 5, 47, 0, 0, '', '', 0),
+ (47, 10, 7, 'End', 'Receipt done', 6, -1, 0, 0, '', '', 0);
+INSERT INTO FlowStepValidation(FVRID, FlowStepId, Sequence, ValidationType, Validation, ValidationDescription) VALUES
+ (41, 41, 1, 'S ', 'IsDataFoundInTableOrView', 'Order not found'), (42, 43, 1, 'SM', 'ConvertUppercase', 'ConvertUppercase'),
+ (43, 43, 2, 'S ', 'IsDataFoundInTableOrView', 'Product not found'), (44, 44, 1, 'D ', 'FindStringInValueDecision', 'FindStringInValueDecision'),
+ (45, 45, 1, 'S ', 'IsStepValueInteger', 'Quantity must be a whole number');
+CREATE TABLE FlowStepValidationParameter(ID INTEGER NOT NULL, FVRId INTEGER NOT NULL, FlowStepId INTEGER NOT NULL DEFAULT 0, Parameter TEXT NOT NULL, FixedValue TEXT NOT NULL DEFAULT '', StandardValue TEXT NOT NULL DEFAULT '');
+INSERT INTO FlowStepValidationParameter VALUES (1, 41, 0, 'ValueViewOrTable', 'SalesOrder', ''), (2, 41, 0, 'ColumnName', 'OrderNo', ''), (3, 41, 41, 'Value', '', ''),
+ (4, 42, 42, 'Data', '', ''), (5, 43, 0, 'ValueViewOrTable', 'StockItem', ''), (6, 43, 0, 'ColumnName', 'StockCode', ''), (7, 43, 43, 'Value', '', ''),
+ (8, 44, 43, 'SourceData', '', ''), (9, 44, 0, 'StringToFind', 'A', ''), (10, 45, 45, 'Value', '', '');
+CREATE TABLE FlowStepSuggestionParameter(ID INTEGER PRIMARY KEY, FlowStepId INTEGER NOT NULL, Parameter TEXT NOT NULL, MappedFlowStepId INTEGER NOT NULL DEFAULT 0, FixedValue TEXT NOT NULL DEFAULT '',
+  StandardValue TEXT NOT NULL DEFAULT '', SuggestionScript TEXT NOT NULL DEFAULT 'Standard Suggestion');
+INSERT INTO FlowStepSuggestionParameter(ID, FlowStepId, Parameter, MappedFlowStepId) VALUES (1, 45, 'Product', 43);
+CREATE TABLE FlowManipulation(ID INTEGER PRIMARY KEY, FLOW_STEP_ID INTEGER NOT NULL, FLOW_STEP_ID_TO_MANIPULATE INTEGER NOT NULL, FLOW_MANIPULATION_NAME TEXT NOT NULL);
+INSERT INTO FlowManipulation VALUES (1, 43, 42, 'ConvertUppercase');
+-- Log data: the step's table (its columns are the app's log table) and the steps whose values go into each column (Tag).
+CREATE TABLE ReceiptLog(Scanner TEXT NOT NULL, JOB_ID INTEGER NOT NULL, ScanTime TEXT NOT NULL, OrderNo TEXT, StockCode TEXT, Quantity INTEGER);
+CREATE TABLE FlowStepLogTable(FlowStepID INTEGER PRIMARY KEY, FunctionAreaID INTEGER NOT NULL, TRANSPOSE_TABLE_NAME TEXT NOT NULL, Sequence INTEGER NOT NULL DEFAULT 1, LogFlowStepId INTEGER NOT NULL);
+INSERT INTO FlowStepLogTable VALUES (46, 10, 'ReceiptLog', 1, 46);
+CREATE TABLE FlowStepLogMapping(ID INTEGER PRIMARY KEY, LogFlowStepId INTEGER NOT NULL, Sequence INTEGER NOT NULL, TRANSPOSE_TABLE_NAME TEXT NOT NULL, Tag TEXT NOT NULL, Prompt TEXT NOT NULL,
+  MapFlowStepId INTEGER NOT NULL DEFAULT 0, FixedValue TEXT NOT NULL DEFAULT '', StandardValue TEXT NOT NULL DEFAULT '');
+INSERT INTO FlowStepLogMapping(ID, LogFlowStepId, Sequence, TRANSPOSE_TABLE_NAME, Tag, Prompt, MapFlowStepId) VALUES
+ (1, 46, 1, 'ReceiptLog', 'OrderNo', 'Scan order number', 41), (2, 46, 2, 'ReceiptLog', 'StockCode', 'Product code in capitals', 43), (3, 46, 3, 'ReceiptLog', 'Quantity', 'Enter quantity', 45);
+CREATE VIEW vwOfflineFunctionArea AS SELECT n.Name AS ScannerName, n.ScannerNameId, o.Sequence, 0 AS WFID, f.* FROM ScannerName n JOIN ScannerOfflineFunctionArea o ON o.ScannerNameId = n.ScannerNameId
+  JOIN vwFunctionAreaAndroid f ON f.Id = o.FunctionAreaId;
+CREATE VIEW vwOfflineFlowStep AS SELECT DISTINCT f.ScannerName, s.*, s.FunctionAreaId AS ParentFunctionAreaId FROM vwOfflineFunctionArea f JOIN vwFlowStepAndroid s ON s.FunctionAreaId = f.Id;
 CREATE VIEW vwOfflineStepValidations AS SELECT DISTINCT f.ScannerName, s.DefaultValue, s.FunctionAreaId, v.Validation AS ExternalScript, v.ValidationType, v.Validation, v.FVRID, v.FlowStepId AS FlowStepID,
   v.Sequence, v.FSRActiveIndicator, v.ValidationDescription, v.ConfirmationIndicator, v.ConfirmationMessage, 0 AS ConditionIndicator, '' AS ConditionText
-  FROM vwScannerFunctionAreaAndroid f JOIN FlowStep s ON s.FunctionAreaId = f.Id JOIN FlowStepValidation v ON v.FlowStepId = s.FlowStepId;
+  FROM vwOfflineFunctionArea f JOIN FlowStep s ON s.FunctionAreaId = f.Id JOIN FlowStepValidation v ON v.FlowStepId = s.FlowStepId WHERE v.ValidationType <> 'SQL';
+CREATE VIEW vwOfflineStepParameters AS SELECT DISTINCT v.ScannerName, p.ID, v.ValidationType, p.FVRId, p.FlowStepId, p.FlowStepId AS ScannerPromptSequenceID, p.Parameter, v.Validation, '' AS ScannedData,
+  p.FixedValue, p.StandardValue FROM vwOfflineStepValidations v JOIN FlowStepValidationParameter p ON p.FVRId = v.FVRID;
+CREATE VIEW vwOfflineStepSuggestion AS SELECT DISTINCT f.ScannerName, p.* FROM vwOfflineFunctionArea f JOIN FlowStep s ON s.FunctionAreaId = f.Id JOIN FlowStepSuggestionParameter p ON p.FlowStepId = s.FlowStepId;
+CREATE VIEW vwOfflineFlowManipulation AS SELECT DISTINCT f.ScannerName, m.* FROM vwOfflineFunctionArea f JOIN FlowStep s ON s.FunctionAreaId = f.Id JOIN FlowManipulation m ON m.FLOW_STEP_ID = s.FlowStepId;
+CREATE VIEW vwOfflineUserDomain AS SELECT u.rowid AS Id, u.CompanyId AS OrganisationId, u.AppUserId, a.ActiveIndicator, 0 AS AuditAppUserId, '' AS AuditAction, '' AS AuditTime FROM AppUserCompany u JOIN AppUser a ON a.AppUserId = u.AppUserId;
+CREATE VIEW vwOfflineLogDataTableMapping AS SELECT DISTINCT f.ScannerName, t.* FROM vwOfflineFunctionArea f JOIN FlowStepLogTable t ON t.FunctionAreaID = f.Id;
+CREATE VIEW vwOfflineLogDataMapping AS SELECT DISTINCT t.ScannerName, m.* FROM vwOfflineLogDataTableMapping t JOIN FlowStepLogMapping m ON m.LogFlowStepId = t.LogFlowStepId;
+CREATE VIEW vwOfflineLogDataTableStructure AS SELECT DISTINCT t.ScannerName, t.TRANSPOSE_TABLE_NAME AS TableName, c.name AS ColumnName, CASE WHEN c."notnull" THEN 'NO' ELSE 'YES' END AS IsNullable, c.type AS DataType
+  FROM vwOfflineLogDataTableMapping t, pragma_table_info(t.TRANSPOSE_TABLE_NAME) c;
+-- Lookup tables: the tables the device's data rules read (their ValueViewOrTable argument); ValidationData is served from them.
+CREATE VIEW vwOfflineValidationDataTableList AS SELECT DISTINCT v.ScannerName, m.rootpage AS ID, m.name AS TableOrViewName, CASE m.type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END AS TableType,
+  '127.0.0.1' AS dbServer, 'TalnoLiaDemo' AS dbName, 'dbo' AS schema_name, '' AS ViewScript
+  FROM vwOfflineStepParameters v JOIN sqlite_master m ON m.name = v.FixedValue WHERE v.Parameter = 'ValueViewOrTable';
+CREATE VIEW vwOfflineValidationDataTableStruct AS SELECT DISTINCT s.ScannerName, s.TableOrViewName AS TableName, c.name AS ColumnName, CASE WHEN c."notnull" THEN 'NO' ELSE 'YES' END AS IsNullable, c.type AS DataType
+  FROM vwOfflineValidationDataTableList s, pragma_table_info(s.TableOrViewName) c;
 
 -- Computed view columns that are served as JSON true/false (BOOLEAN table columns are served so already).
 CREATE TABLE BooleanColumn(Name TEXT PRIMARY KEY);

@@ -1038,7 +1038,7 @@ namespace WelbeTro.BusinessRule
                 bool exceptionoccurred = false;
                 dalFlowStepProcessing objDalFlowStepProcessing = new dalFlowStepProcessing();
                 dalTalnoLiaRulesMain objdalTalnoLiaRulesMain = new dalTalnoLiaRulesMain();
-                strConditionalText = objDalFlowStepProcessing.GetFlowStepRuleUpdateText(connection, intFlowStepRuleId);
+                strConditionalText = objDalFlowStepProcessing.GetFlowStepRuleUpdateText(connection, intFlowStepRuleId) ?? "";
                 // A stored update text is returned as is and skips the placeholder substitution
                 // below.
                 if (strConditionalText == "")

@@ -340,7 +340,7 @@ namespace WelbeTro.BusinessRule
                 }
                 else
                 {
-                    dsValidate = dal.GetValidationDataGeneric(connection, strConditionalText, null);
+                    dsValidate = dal.GetValidationDataGeneric(connection, strConditionalText);
                     intMatchCount = dsValidate.Count;
                 }
                 if (intMatchCount > 0)

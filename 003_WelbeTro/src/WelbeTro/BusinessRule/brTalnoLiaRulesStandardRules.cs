@@ -68,10 +68,10 @@ namespace WelbeTro.BusinessRule
                     return "In String Validation Failed";
                 }
 
-                // This is always zero, so the range tests below compare zero against the bounds.
-                intActualCount = strStringToValidate.Length - strStringToValidate.Length;
+                intActualCount = (strStringToValidate.Length - strStringToValidate.Replace(strStringToFind, "").Length) / strStringToFind.Length;
                 if (intMinCount != -1 && intMaxCount != -1)
                 {
+                    intMinCount = int.Parse(strMinOccurences); intMaxCount = int.Parse(strMaxOccurences);
                     if (intActualCount < intMinCount || intActualCount > intMaxCount)
                     {
                         strReturnMessage = "In String Validation Failed";
@@ -80,13 +80,10 @@ namespace WelbeTro.BusinessRule
                     {
                         strReturnMessage = "In String Validation Failed";
                     }
-                    if (intActualCount > intMinCount)
+                    if (intActualCount > intMaxCount)
                     {
                         strReturnMessage = "In String Validation Failed";
                     }
-                    // Any message set by the three checks above is cleared here, so whenever both
-                    // bounds are given the method returns an empty string.
-                    strReturnMessage = "";
                 }
                 else
                 {
@@ -560,11 +557,11 @@ namespace WelbeTro.BusinessRule
                 }
                 else
                 {
-                    lstLstResult = clsMainDS.GetValidationDataGeneric(connection, strConditionalText, null);
+                    lstLstResult = clsMainDS.GetValidationDataGeneric(connection, strConditionalText);
                 }
                 if (lstLstResult.Count() > 0)
                 {
-                    strReturnMessage = "The data does not exist";
+                    strReturnMessage = "The data exists";
                 }
                 return strReturnMessage;
             }

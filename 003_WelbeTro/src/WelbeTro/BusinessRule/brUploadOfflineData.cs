@@ -166,6 +166,7 @@ namespace WelbeTro.BusinessRule
                         // result leaves everything in place and still returns true.
                         if (intResult != 0)
                         {
+                            DependencyService.Get<IDatabaseDependency>().DeleteBackupFiles(strBackUpFilePath);
                             connection = new TalnoLiaDatabase();
                             connection.ClearData();
                             Logout();
@@ -272,7 +273,8 @@ namespace WelbeTro.BusinessRule
                         WCFServerVersion = objConfig.WCFServerVersion,
                         ScannerInputOptionIndicator = objConfig.ScannerInputOptionIndicator,
                         TalnoLiaVersion = objConfig.TalnoLiaVersion,
-                        VersionCode = objConfig.VersionCode
+                        VersionCode = objConfig.VersionCode,
+                        InactivityTimerInterval = objConfig.InactivityTimerInterval
                     };
 
                     connection.SaveUpdateConfiguration(item);

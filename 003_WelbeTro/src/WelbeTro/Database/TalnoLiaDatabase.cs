@@ -258,8 +258,8 @@ namespace WelbeTro.Database
 
         /// <summary>
         /// Empties the session and downloaded workflow tables before a fresh download.
-        /// DeviceConfiguration, Login, Company, USER_DOMAIN, TestMethodData and
-        /// SUGGESTION_PARAMETER are not in this list, so they keep their rows. The deletes run one
+        /// DeviceConfiguration, Login, Company and TestMethodData are not in this list, so they
+        /// keep their rows. The deletes run one
         /// by one without a transaction. If one table is missing, its DELETE throws and the tables
         /// after it in the list stay filled.
         /// </summary>
@@ -329,6 +329,7 @@ namespace WelbeTro.Database
                 #endregion
                 #region "Table 20  - FLOW_MANIPULATION"
                 DeleteAllData("FLOW_MANIPULATION");
+                DeleteAllData("SUGGESTION_PARAMETER"); DeleteAllData("USER_DOMAIN");
                 #endregion
                 #region "Table 21 - SOURCE_DATA"
                 DeleteAllData("SOURCE_DATA");

@@ -575,6 +575,8 @@ namespace WelbeTro.Views
                 {
                     foreach (GridColumn objGridColumn in dataGridLine.Columns)
                     {
+                        // Columns left out of the header row are left out here too, so values stay under their headers.
+                        if (objGridColumn.HeaderText.Trim().Length == 0) continue;
                         object objValue;
 
                         objValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(

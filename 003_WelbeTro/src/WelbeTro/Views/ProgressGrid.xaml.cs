@@ -55,7 +55,7 @@ namespace WelbeTro.Views
             dataGrid.AllowResizingColumn = true;
             dataGrid.AutoGenerateColumns = false;
             dataGrid.ColumnSizer = ColumnSizer.Auto;
-            dataGrid.SelectionMode = Syncfusion.SfDataGrid.XForms.SelectionMode.None;
+            dataGrid.SelectionMode = mblnLookupStep ? Syncfusion.SfDataGrid.XForms.SelectionMode.Single : Syncfusion.SfDataGrid.XForms.SelectionMode.None;
 
             string[] arrKeys = strKeys.Split(new char[] { ',' });
 

@@ -211,8 +211,7 @@ namespace WelbeTro.Views
 
         /// <summary>
         /// Waits for the lookup modal to publish a selection through MessagingCenter and completes
-        /// a task with it. The subscription is keyed to the popup, but the unsubscribe inside the
-        /// handler names this page.
+        /// a task with it. The subscription is keyed to the popup.
         /// </summary>
         public async Task<SELECTED_ITEMS> LookupSelection(string strReturnMessage, ProgressGrid popLookup)     
         // Open Pop-up, get selection and paste it back into input field
@@ -227,7 +226,7 @@ namespace WelbeTro.Views
                     // TrySetResult means a second message after completion is ignored instead of
                     // throwing.
                     tcs.TrySetResult(selection);
-                    MessagingCenter.Unsubscribe<SELECTED_ITEMS>(this, "LOOKUPSELECTION");                
+                    MessagingCenter.Unsubscribe<SELECTED_ITEMS>(popLookup, "LOOKUPSELECTION");                
                 }, null);
                 await Navigation.PushModalAsync(popLookup);  
                 return await tcs.Task;                         
@@ -901,7 +900,7 @@ namespace WelbeTro.Views
             try
             {               
                 DateTime now = DateTime.Now;
-                MessagingCenter.Send<string>(now.ToString(), "ACTIVITYTIMER");
+                MessagingCenter.Send<string>(now.ToString(), "UpdateTimer");
 
                 mstrReturnMessage = "";
                 

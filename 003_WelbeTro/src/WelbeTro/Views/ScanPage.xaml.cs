@@ -70,6 +70,7 @@ namespace WelbeTro.Views
                                 break;
                             }
                         }
+                        mstrJSONScannerProcessedTable = JsonConvert.SerializeObject(fsdObjScannerProcessedDataTable);
 
                         // Assumes the table is not empty, which the Count check above guarantees.
                         // A subroutine flag on the first row turns on subroutine handling for the

@@ -1,0 +1,161 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Microsoft.Data.Sqlite;
+using Syncfusion.SfDataGrid.XForms;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace WelbeTro.Tests
+{
+    /// <summary>Issue 7: the grid pages behind the licence gate (general grid, TL selector, results capture).</summary>
+    public class GridTests
+    {
+        readonly ITestOutputHelper log;
+        public GridTests(ITestOutputHelper log) { this.log = log; }
+
+        /// <summary>Behind the gate, the area's button tapped on the function area screen.</summary>
+        string Open(string area)
+        {
+            RunningApp.BehindTheGate();
+            return Run("tap " + area);
+        }
+
+        string Run(string commands) { string s = RunningApp.Run(commands); log.WriteLine(s); return s; }
+
+        /// <summary>A finger tapping a grid cell of the visible page and typing a value (null: only the tap that opens the cell's editor).</summary>
+        static bool Edit(string grid, int row, string column, object value) => RunningApp.OnMain(() =>
+        {
+            var page = ConsoleScreen.VisiblePage();
+            var g = (SfDataGrid)page.GetType().GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
+            g.TapCell(row, g.ColumnIndexOf(column));
+            if (value != null) return g.EditCell(row, g.ColumnIndexOf(column), value);
+            g.BeginEdit(row, g.ColumnIndexOf(column));
+            return true;
+        });
+
+        static object Server(string sql)
+        {
+            using var c = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db"));
+            c.Open();
+            var cmd = c.CreateCommand();
+            cmd.CommandText = sql;
+            return cmd.ExecuteScalar();
+        }
+
+        [Fact]
+        public void GeneralGridShowsLinesEditsPostsAndRunsASubroutine()
+        {
+            Assert.Contains("1: SO1001 | Acme Ltd", Open("Sales Orders"));
+            string s = Run("pick dataGridHeader SO1001");
+            Assert.Contains("2: False | 2 | 2 | A200 | 4 | 0", s);
+            Assert.True(Edit("dataGridLine", 2, "QtyToShip", 3));
+            s = Run("type sbSearchGridDetail A200");
+            Assert.Contains("SfDataGrid dataGridLine: SfDataGrid (1 rows", s);
+            s = Run("type sbSearchGridDetail \ntap Select All\ntap Post");
+            Assert.Contains("== Alert \"Information\": OK", s);
+            s = Run("tap OK");
+            Assert.Contains("2: False | 2 | 2 | A200 | 4 | 3 [#FFBDECBD]", s);
+            Assert.Equal(2L, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'POST' AND FunctionAreaId = 3"));
+            Assert.Equal(3L, Server("SELECT QtyToShip FROM SalesOrderLine WHERE RecordID = 2"));
+            Run("tap Select None");
+            Assert.True(Edit("dataGridLine", 1, "Select", true));
+            s = Run("tap Check");
+            Assert.Contains("== ScanPage", s);
+            s = Run("type txtInput A100\ntype txtInput B09");
+            Assert.Contains("== GeneralGrid", s);
+            Assert.Equal("A100,B09", Server("SELECT group_concat(ScannedData) FROM JobLine l JOIN Job j ON j.JobId = l.JobId WHERE j.FunctionAreaId = 8 AND j.GridData LIKE '%SO1001%'"));
+            Assert.Equal(1L, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'SUBROUTINE 4'"));
+            Assert.Contains("== FunctionArea", Run("tap Back"));
+        }
+
+        [Fact]
+        public void TLSelectorShowsRowsPostsAndRunsItsButtons()
+        {
+            string s = Open("Stock Selector");
+            Assert.Contains("1: False | A100 | Widget | WH1 | B01 | 120 | False", s);
+            Assert.Contains("SfDataGrid (1 rows", Run("tap Refresh\ntype sbSearchGrid A200"));
+            Run("type sbSearchGrid ");
+            Assert.True(Edit("TLSelectorGrid", 1, "Select", true));
+            Assert.True(Edit("TLSelectorGrid", 1, "Quantity", 99));
+            s = Run("tap Post\ntap OK");
+            Assert.Contains("1: False | A100 | Widget | WH1 | B01 | 99 | False [#FFBDECBD]", s);
+            Assert.Equal(99L, Server("SELECT Quantity FROM StockItem WHERE StockCode = 'A100'"));
+            Assert.True(Edit("TLSelectorGrid", 2, "Select", true));
+            Assert.Contains("== ScanPage", Run("tap Relocate"));
+            Assert.Contains("== TLSelector", Run("type txtInput A200\ntype txtInput B77"));
+            Assert.Equal("A200,B77", Server("SELECT group_concat(ScannedData) FROM JobLine l JOIN Job j ON j.JobId = l.JobId WHERE j.FunctionAreaId = 8 AND j.GridData LIKE '%A200%'"));
+            Assert.True(Edit("TLSelectorGrid", 2, "Select", true));
+            Run("tap Hold\ntap OK");
+            Assert.Equal(1L, Server("SELECT OnHold FROM StockItem WHERE StockCode = 'A200'"));
+            Assert.Contains("== FunctionArea", Run("tap Back"));
+        }
+
+        /// <summary>In Process QC up to its sample grid: two steps given (a typed batch, a line from the step's list), Accept.</summary>
+        string NewInProcessSample()
+        {
+            Open("In Process QC");
+            Assert.True(Edit("dataGridHeader", 2, "Value", "B-77"));
+            Assert.Contains("Batch number | B-77", Run(""));
+            Assert.True(Edit("dataGridHeader", 1, "Value", null));
+            Run("pick lvSampleList Line 2");
+            return Run("tap Accept");
+        }
+
+        [Fact]
+        public void InProcessCaptureRecordsStepsSampleAndResults()
+        {
+            string s = NewInProcessSample();
+            long id = (long)Server("SELECT MAX(SampleID) FROM QMSample");
+            Assert.Contains("Label lblSample: \"Sample: " + id + "\"", s);
+            Assert.Contains("1: pH |  |  | 4.8 | 4.6 | 4.0 | 3.8", s);
+            Assert.Equal("Line 2|B-77", Server("SELECT Prompt1 || '|' || Prompt2 FROM QMSample WHERE SampleID = " + id));
+            Assert.True(Edit("dataGridLine", 1, "Result", "4.3"));
+            Assert.True(Edit("dataGridLine", 2, "Result", "505"));
+            Assert.Contains("== Alert \"Information\": OK", Run("tap btnSave\ntap btnYes"));
+            Run("tap OK");
+            Assert.Equal(1L, Server("SELECT Released FROM QMSample WHERE SampleID = " + id));
+            Assert.Equal("1:20,2:20", Server("SELECT group_concat(TestMethodID || ':' || ProcessStatus) FROM QMSampleResult WHERE ResultType = 'NUMERIC' AND SampleID = " + id));
+            Assert.Contains("== FunctionArea", Run("tap Back"));
+        }
+
+        [Fact]
+        public void TestMethodCaptureFindsTheSampleAndSavesResults()
+        {
+            Open("Lab Results");
+            string s = Run("type txtSample 1001");
+            Assert.Contains("Entry txtProduct: \"Yoghurt 500g\"", s);
+            Assert.Contains("SfComboBox sfcboTMG: SfComboBox [Filling]", s);
+            Assert.Contains("2: Weight |  |  | 520 | 510 | 500 | 495", s);
+            Assert.True(Edit("sfgrdResults", 2, "Result", "505"));
+            Assert.Contains("== Alert \"Information\": OK", Run("tap btnSave\ntap btnYes"));
+            Run("tap OK");
+            Assert.Equal(505.0, Server("SELECT NumericValue FROM QMSampleResult WHERE SampleID = 1001 AND TestMethodID = 2"));
+            Assert.Contains("== FunctionArea", Run("tap btnBack"));
+        }
+
+        [Fact]
+        public void ResultsAreCheckedAgainstCaptureAndSpecificationLimits()
+        {
+            NewInProcessSample();
+            // capture limit (weight 400-600): outside refused with the page's message, inside taken
+            Assert.True(Edit("dataGridLine", 2, "Result", "700"));
+            Assert.Contains("Value entered is outside the allowed Capture Limit.", Run(""));
+            Assert.Contains("Weight |  |", Run("tap OK"));
+            // inner spec (pH 4.0-4.6): inside green, outside (but inside outer 3.8-4.8) amber
+            Assert.True(Edit("dataGridLine", 1, "Result", "4.3"));
+            Assert.Contains("pH | 4.30 |  | 4.8 | 4.6 | 4.0 | 3.8 [#FFBDECBD]", Run("show"));
+            Assert.True(Edit("dataGridLine", 1, "Result", "4.7"));
+            Assert.Contains("pH | 4.70 |  | 4.8 | 4.6 | 4.0 | 3.8 [#FFF5C123]", Run("show"));
+            // outer spec (weight 495-520): outside red
+            Assert.True(Edit("dataGridLine", 2, "Result", "530"));
+            Assert.Contains("Weight | 530.00 |  | 520 | 510 | 500 | 495 [#FFFFC6C6]", Run("show"));
+            Run("tap btnSave\ntap btnYes");
+            Assert.Contains("This test has failed", Run("show"));
+            Run("tap OK\ntap OK");
+            Assert.Contains("== FunctionArea", Run("tap Back"));
+        }
+    }
+}

@@ -1,0 +1,161 @@
+using System;
+using System.IO;
+using System.Linq;
+using Microsoft.Data.Sqlite;
+using SkiaSharp;
+using WelbeTro.TouchTracking;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace WelbeTro.Tests
+{
+    /// <summary>Issue 6: function areas and online scanning behind the licence gate; issue 9: scanner data reaches the scan page.</summary>
+    public class ScanTests : IDisposable
+    {
+        // Scan pages await the user (lookups, popups): a short wait for idle keeps the steps fast.
+        public ScanTests() { RunningApp.Start(); RunningApp.Screen.MaxWait = TimeSpan.FromSeconds(3); }
+        public void Dispose() => RunningApp.Screen.MaxWait = TimeSpan.FromSeconds(60);
+
+        static object Server(string sql)
+        {
+            using (var db = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db")))
+            {
+                db.Open();
+                var cmd = db.CreateCommand();
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static string LastJob(int fa) => Server($"SELECT Status || ':' || (SELECT group_concat(ScannedData, ',') FROM JobLine l WHERE l.JobId = j.JobId) FROM Job j WHERE FunctionAreaId = {fa} ORDER BY JobId DESC LIMIT 1") as string;
+
+        /// <summary>Behind the gate, a second menu with its own inactivity interval and licence id, as MainPageDetail opens it.</summary>
+        static void OpenMenu(int seconds, int licence)
+        {
+            RunningApp.BehindTheGate();
+            RunningApp.Restart();
+            RunningApp.OnMain(() => ((MasterDetailPage)((NavigationPage)Application.Current.MainPage).RootPage).Detail.Navigation
+                .PushAsync(new WelbeTro.Views.FunctionArea(1, "Administrator", "spJobQuery", "", 1, RunningApp.Device, "False", "False", licence, "", false, seconds, 1, 1, 1)));
+            RunningApp.Run("");
+        }
+
+        [Fact]
+        public void FunctionAreaButtonsOpenTheirPagesAndAreAudited()
+        {
+            RunningApp.BehindTheGate();
+            using (var app = new SQLite.SQLiteConnection(Path.Combine(RunningApp.DataDir, "TalnoLia.db3")))
+                Assert.Equal(8, app.ExecuteScalar<int>("SELECT COUNT(*) FROM FUNCTION_AREA"));
+            string audit = "SELECT COUNT(*) FROM TouchFunctionAudit WHERE FunctionAreaId = {0} AND WorkflowId = {1}";
+            long before = (long)Server(string.Format(audit, 1, 0));
+            Assert.Contains("== ScanPage \"Goods Receiving\"", RunningApp.Run("tap Goods Receiving"));
+            Assert.Equal(before + 1, Server(string.Format(audit, 1, 0)));
+            RunningApp.Run("tap btnCancelJob\ntap Yes");
+            Assert.Contains("== TLSelector", RunningApp.Run("tap Stock Selector"));
+
+            RunningApp.BehindTheGate();
+            before = (long)Server(string.Format(audit, 7, 6));
+            Assert.Contains("== WorkFlow \"Dispatch Workflow\"", RunningApp.Run("tap Dispatch Workflow"));
+            Assert.Contains("== ScanPage \"Dispatch Check\"", RunningApp.Run("tap Dispatch Check"));
+            Assert.Equal(before + 1, Server(string.Format(audit, 7, 6)));
+            RunningApp.Run("tap btnCancelJob\ntap Yes");
+        }
+
+        [Fact]
+        public void AJobOfThreeStepsRecordsItsValuesAndCompletes()
+        {
+            RunningApp.BehindTheGate();
+            string screen = RunningApp.Run("tap Goods Receiving\ntype txtInput SO1001\ntype txtInput A100\nshow\ntype txtInput 5");
+            Assert.Contains("Enter quantity", screen);
+            Assert.Contains("== FunctionArea", screen.Substring(screen.LastIndexOf("> show")));
+            Assert.Equal("Complete:SO1001,A100,5", LastJob(1));
+        }
+
+        [Fact]
+        public void ScanningRefusesConfirmsRetriesAndCancels()
+        {
+            RunningApp.BehindTheGate();
+            // Validation failure: the error is shown and the step is asked again.
+            string screen = RunningApp.Run("tap Goods Receiving\ntype txtInput SO9");
+            Assert.Contains("lblMessage: \"ERROR: Order not found\"", screen);
+            Assert.Contains("lblPrompt: \"Scan order number\"", RunningApp.Run("tap Ok"));
+            // Confirmation: Yes goes on with the closed order.
+            Assert.Contains("Receive against a closed order?", RunningApp.Run("type txtInput SO0999"));
+            Assert.Contains("lblPrompt: \"Scan product\"", RunningApp.Run("tap Yes"));
+            // Retry: the refused post is offered again; cancel ends the job with what was scanned so far.
+            RunningApp.Run("type txtInput A100");
+            Assert.Contains("Button btnYes: \"Retry\"", RunningApp.Run("type txtInput 2000"));
+            Assert.Contains("Button btnYes: \"Retry\"", RunningApp.Run("tap btnYes"));
+            Assert.Contains("== FunctionArea", RunningApp.Run("tap btnBuffer"));
+            Assert.Equal("Complete:SO0999,A100", LastJob(1));
+            // Cancel job.
+            Assert.Contains("Do you want to cancel this job?", RunningApp.Run("tap Goods Receiving\ntype txtInput SO1001\ntap btnCancelJob"));
+            Assert.Contains("== FunctionArea", RunningApp.Run("tap Yes"));
+            Assert.Equal("Complete:SO1001", LastJob(1));
+        }
+
+        [Fact]
+        public void ScannedDataReachesTheScanPageInput()
+        {
+            RunningApp.BehindTheGate();
+            string screen = RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\nscan DN-77");
+            Assert.Contains("lblLastScan: \"Last Input: DN-77\"", screen);
+            Assert.Contains("Open:DN-77", LastJob(7));
+            RunningApp.Run("tap btnCancelJob\ntap Yes");
+        }
+
+        [Fact]
+        public void LookupPhotoAndDrawingStepsAreStoredOnTheServer()
+        {
+            string png = Path.Combine(RunningApp.DataDir, "photo.png");
+            using (var bmp = new SKBitmap(2, 2)) using (var img = SKImage.FromBitmap(bmp)) using (var data = img.Encode(SKEncodedImageFormat.Png, 100))
+                File.WriteAllBytes(png, data.ToArray());
+            Environment.SetEnvironmentVariable("WELBETRO_CAMERA_IMAGE", png);
+            RunningApp.BehindTheGate();
+            Assert.Contains("2: RoadRunner | 555-0101", RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\nscan DN-78\ntap lblLookupSelection"));
+            Assert.Contains("== DrawingPage", RunningApp.Run("pick dataGrid 2\ntap btnOk"));
+            RunningApp.OnMain(() =>
+            {
+                var canvas = (Grid)((StackLayout)((ContentPage)ConsoleScreen.VisiblePage()).Content).Children[0];
+                var touch = canvas.Effects.OfType<TouchEffect>().Single();
+                foreach (var (type, at) in new[] { (TouchActionType.Pressed, 10), (TouchActionType.Moved, 60), (TouchActionType.Released, 60) })
+                    touch.OnTouchAction(canvas, new TouchActionEventArgs(1, type, new Point(at, at), true));
+                return 0;
+            });
+            RunningApp.Run("tap Save");
+            Assert.StartsWith("Complete:DN-78,RoadRunner,", LastJob(7));
+            long job = (long)Server("SELECT MAX(JobId) FROM Job WHERE FunctionAreaId = 7");
+            Assert.Equal(File.ReadAllBytes(png), (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1"));
+            var drawing = (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1 OFFSET 1");
+            using (var bitmap = SKBitmap.Decode(drawing)) Assert.True(bitmap.Width > 50);
+        }
+
+        [Fact]
+        public void ProgressGridAndQueryShowTheJobs()
+        {
+            RunningApp.BehindTheGate();
+            string screen = RunningApp.Run("tap Goods Receiving\ntype txtInput SO1002\ntap btnProgress");
+            Assert.Contains("Scan order number | SO1002", screen);
+            screen = RunningApp.Run("tap Back\ntap btnQuery\ntype txtQuery " + RunningApp.Device);
+            Assert.Contains("Goods Receiving | Open", screen);
+            RunningApp.Run("tap Back\ntap btnCancelJob\ntap Yes");
+        }
+
+        [Fact]
+        public void InactivityLogsOutToTheLoginPage()
+        {
+            OpenMenu(1, 0);
+            System.Threading.Thread.Sleep(6000);
+            Assert.Contains("== MainPageDetail", RunningApp.Run(""));
+        }
+
+        [Fact]
+        public void RemoteLogOffEndsTheJobAndReturnsToTheLoginPage()
+        {
+            OpenMenu(300, 42);
+            Server("INSERT INTO LicenceCountLog(LicenceCountId, AppUserId, ScannerNameId, LoggedOnIndicator, FunctionAreaId, FixedIndicator, CompanyId, SiteId, UserId) VALUES (42, 1, 1, 0, 0, 0, 1, 1, 1)");
+            Assert.Contains("remotely logged off", RunningApp.Run("tap Goods Receiving\ntype txtInput SO1001"));
+            Assert.Contains("== MainPageDetail", RunningApp.Run("tap Ok"));
+        }
+    }
+}
