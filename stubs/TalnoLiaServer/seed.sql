@@ -176,14 +176,16 @@ CREATE TABLE QMSampleResult(SampleResultID INTEGER PRIMARY KEY, SampleID INTEGER
   OverrideIndicator BOOLEAN NOT NULL DEFAULT 0, OverrideNumericValue REAL NOT NULL DEFAULT 0, OverrideTextValue TEXT NOT NULL DEFAULT '', OverrideBooleanValue BOOLEAN NOT NULL DEFAULT 0,
   ProcessStatus INTEGER NOT NULL DEFAULT 0, AppUserId INTEGER NOT NULL, AuditAppUserID INTEGER NOT NULL DEFAULT 0, Captured TEXT NOT NULL DEFAULT CURRENT_TIMESTAMP);
 -- One row per sample and expected result (Models TestMethodData / GridTable), with the latest captured result.
+-- Its Override*Value columns hold the value in force (the override where one is given, else the result), as the pages read them.
 CREATE VIEW vwQMSampleResults AS SELECT r.SampleResultID IS NULL AS AllowEdit, s.SampleID, p.Process, p.ProcessID, p.ProductID, p.Product, t.TestMethod, t.TestMethodDescription, t.TestMethodID,
   e.SequenceNumber, t.ResultType, e.TestMethodExpectedResultID, t.ViewName,
   COALESCE(CASE t.ResultType WHEN 'NUMERIC' THEN CAST(r.NumericValue AS TEXT) WHEN 'BOOLEAN' THEN CASE WHEN r.BooleanValue THEN 'True' ELSE 'False' END ELSE r.TextValue END, '') AS Result,
   CASE WHEN r.OverrideIndicator THEN r.OverrideTextValue || CASE WHEN r.OverrideTextValue = '' THEN CAST(r.OverrideNumericValue AS TEXT) ELSE '' END ELSE '' END AS Override,
   COALESCE(r.ProcessStatus, 0) AS ProcessStatus, e.OuterSpecificationMax, e.InnerSpecificationMax, e.InnerSpecificationMin, e.OuterSpecificationMin, e.CaptureMin, e.CaptureMax,
   e.ImmediateFailInner, e.ImmediateFailOuter, COALESCE(r.NumericValue, 0) AS NumericValue, COALESCE(r.TextValue, '') AS TextValue, COALESCE(r.BooleanValue, 0) AS BooleanValue,
-  COALESCE(r.SampleResultID, 0) AS SampleResultID, COALESCE(r.OverrideNumericValue, 0) AS OverrideNumericValue, COALESCE(r.OverrideTextValue, '') AS OverrideTextValue,
-  COALESCE(r.OverrideBooleanValue, 0) AS OverrideBooleanValue, 0 AS ShowDescription, 0 AS ShowAdditionalColumn1, 0 AS ShowAdditionalColumn2, '' AS DescriptionText,
+  COALESCE(r.SampleResultID, 0) AS SampleResultID, COALESCE(CASE WHEN r.OverrideIndicator THEN r.OverrideNumericValue ELSE r.NumericValue END, 0) AS OverrideNumericValue,
+  COALESCE(CASE WHEN r.OverrideIndicator THEN r.OverrideTextValue ELSE r.TextValue END, '') AS OverrideTextValue,
+  COALESCE(CASE WHEN r.OverrideIndicator THEN r.OverrideBooleanValue ELSE r.BooleanValue END, 0) AS OverrideBooleanValue, 0 AS ShowDescription, 0 AS ShowAdditionalColumn1, 0 AS ShowAdditionalColumn2, '' AS DescriptionText,
   '' AS AdditionalColumn1Text, '' AS AdditionalColumn2Text, p.BannerText, COALESCE(r.AdditionalData1, '') AS AdditionalData1, COALESCE(r.AdditionalData2, '') AS AdditionalData2
   FROM QMSample s JOIN QMProduct p ON p.ProductID = s.ProductID JOIN QMTestMethodExpectedResult e ON e.ProductID = s.ProductID JOIN QMTestMethod t ON t.TestMethodID = e.TestMethodID
   LEFT JOIN QMSampleResult r ON r.SampleResultID = (SELECT MAX(x.SampleResultID) FROM QMSampleResult x WHERE x.SampleID = s.SampleID AND x.TestMethodExpectedResultID = e.TestMethodExpectedResultID);

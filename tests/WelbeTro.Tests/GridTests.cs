@@ -130,6 +130,8 @@ namespace WelbeTro.Tests
             Assert.Contains("SfComboBox sfcboTMG: SfComboBox [Filling]", s);
             Assert.Contains("2: Weight |  |  | 520 | 510 | 500 | 495", s);
             Assert.True(Edit("sfgrdResults", 2, "Result", "505"));
+            Assert.Contains("2: Weight |  |  | 520", Run("tap btnCancel"));
+            Assert.True(Edit("sfgrdResults", 2, "Result", "505"));
             Assert.Contains("== Alert \"Information\": OK", Run("tap btnSave\ntap btnYes"));
             Run("tap OK");
             Assert.Equal(505.0, Server("SELECT NumericValue FROM QMSampleResult WHERE SampleID = 1001 AND TestMethodID = 2"));
@@ -154,7 +156,14 @@ namespace WelbeTro.Tests
             Assert.Contains("Weight | 530.00 |  | 520 | 510 | 500 | 495 [#FFFFC6C6]", Run("show"));
             Run("tap btnSave\ntap btnYes");
             Assert.Contains("This test has failed", Run("show"));
-            Run("tap OK\ntap OK");
+            // override (saved rows come back locked): outside the capture limit refused, inside saved and shown as the result in force
+            Assert.Contains("Weight | 530 |  |", Run("tap OK\ntap OK"));
+            Assert.True(Edit("dataGridLine", 2, "Override", "700"));
+            Assert.Contains("Value entered is outside the allowed Capture Limit.", Run(""));
+            Assert.Contains("Weight | 530 |  |", Run("tap OK"));
+            Assert.True(Edit("dataGridLine", 2, "Override", "505"));
+            Assert.Contains("Weight | 505 | 505.00 | 520 | 510 | 500 | 495 [#FFBDECBD]", Run("tap btnSave\ntap btnYes\ntap OK\ntap OK"));
+            Assert.Equal(505.0, Server("SELECT OverrideNumericValue FROM QMSampleResult WHERE TestMethodID = 2 AND SampleID = (SELECT MAX(SampleID) FROM QMSample)"));
             Assert.Contains("== FunctionArea", Run("tap Back"));
         }
     }
