@@ -52,7 +52,6 @@ namespace Android.App
     {
         public void CallActivityOnCreate(Activity activity, Bundle icicle) => MainLoop.Main.Invoke(() => activity.Create(icicle));
         public void CallActivityOnStart(Activity activity) => MainLoop.Main.Invoke(activity.Start);
-        public void CallActivityOnUserInteraction(Activity activity) => MainLoop.Main.Invoke(activity.OnUserInteraction);
     }
 
     public static class Application
@@ -67,7 +66,6 @@ namespace Java.IO
     {
         public File(string path) { AbsolutePath = System.IO.Path.GetFullPath(path); }
         public string AbsolutePath { get; }
-        public string Path => AbsolutePath;
     }
 }
 
@@ -86,7 +84,6 @@ namespace Android.Content
         };
 
         public virtual Context ApplicationContext => this;
-        public virtual string PackageName => "com.talnoliasoftware.talnolia";
         /// <summary>The app's private files folder: $WELBETRO_DATA, else ~/.local/share/WelbeTro.</summary>
         public virtual Java.IO.File FilesDir
         {
@@ -104,8 +101,6 @@ namespace Android.Content
             lock (Receivers) Receivers.Add((receiver, filter, this));
             return null;
         }
-
-        public void UnregisterReceiver(BroadcastReceiver receiver) { lock (Receivers) Receivers.RemoveAll(r => r.receiver == receiver); }
 
         /// <summary>Delivers the intent to every registered receiver whose filter matches, on the main loop.</summary>
         public void SendBroadcast(Intent intent)
@@ -150,7 +145,6 @@ namespace Android.Content
         public string Action { get; set; }
         public string Package { get; private set; }
         public List<string> Categories { get; } = new List<string>();
-        public Intent AddCategory(string category) { Categories.Add(category); return this; }
         public Intent SetPackage(string packageName) { Package = packageName; return this; }
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
@@ -160,9 +154,7 @@ namespace Android.Content
 
     public class ComponentName : Java.Lang.Object
     {
-        public ComponentName(string pkg, string cls) { PackageName = pkg; ClassName = cls; }
-        public string PackageName { get; }
-        public string ClassName { get; }
+        public ComponentName(string pkg, string cls) { }
     }
 
     public interface IServiceConnection : Android.Runtime.IJavaObject
@@ -180,10 +172,8 @@ namespace Android.OS
     {
         readonly Dictionary<string, object> map = new Dictionary<string, object>();
         public void PutByteArray(string key, byte[] value) => map[key] = value;
-        public byte[] GetByteArray(string key) => map.TryGetValue(key, out var v) ? v as byte[] : null;
         public void PutByte(string key, sbyte value) => map[key] = value;
         public sbyte GetByte(string key) => map.TryGetValue(key, out var v) && v is sbyte b ? b : (sbyte)0;
-        public void PutString(string key, string value) => map[key] = value;
         public string GetString(string key) => map.TryGetValue(key, out var v) ? v as string : null;
     }
 
@@ -229,10 +219,8 @@ namespace Android.Net
 {
     public class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
-        readonly string text;
-        Uri(string text) { this.text = text; }
-        public static Uri Parse(string uriString) => new Uri(uriString);
-        public override string ToString() => text;
+        Uri() { }
+        public static Uri Parse(string uriString) => new Uri();
     }
 }
 
@@ -240,8 +228,7 @@ namespace Android.Views
 {
     public class View : Java.Lang.Object
     {
-        public View(Android.Content.Context context) { Context = context; }
-        public Android.Content.Context Context { get; }
+        public View(Android.Content.Context context) { }
     }
 }
 

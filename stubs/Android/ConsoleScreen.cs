@@ -176,7 +176,6 @@ namespace Xamarin.Forms.Platform.Android
             Entry en => Q(en.IsPassword ? new string('*', en.Text?.Length ?? 0) : en.Text) + (string.IsNullOrEmpty(en.Placeholder) ? "" : $" ({en.Placeholder})"),
             Editor ed => Q(ed.Text),
             SearchBar sb => Q(sb.Text),
-            Picker p => Q(p.SelectedIndex >= 0 && p.SelectedIndex < p.Items.Count ? p.Items[p.SelectedIndex] : "") + " of " + Numbered(p.Items),
             DatePicker d => d.Date.ToString("yyyy-MM-dd"),
             TimePicker tp => tp.Time.ToString(),
             Switch s => s.IsToggled ? "on" : "off",
@@ -190,8 +189,6 @@ namespace Xamarin.Forms.Platform.Android
             MenuItem mi => Q(mi.Text),
             _ => ""
         };
-
-        static string Numbered(IEnumerable<string> items) => string.Join(" ", items.Select((s, n) => $"{n}:{s}"));
 
         static List<object> Items(ListView lv) => lv.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
 

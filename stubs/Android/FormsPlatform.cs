@@ -74,8 +74,6 @@ namespace Xamarin.Forms.Platform.Android
 
     public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
     {
-        public ElementChangedEventArgs(TElement oldElement, TElement newElement) { OldElement = oldElement; NewElement = newElement; }
-        public TElement OldElement { get; }
         public TElement NewElement { get; }
     }
 
@@ -84,15 +82,7 @@ namespace Xamarin.Forms.Platform.Android
         protected VisualElementRenderer(Context context) { Context = context; }
         protected Context Context { get; }
         protected bool AutoPackage { get; set; } = true;
-        public TElement Element { get; private set; }
-
-        /// <summary>Attaches the renderer to its element, as the platform does when the element is shown.</summary>
-        public void SetElement(TElement element)
-        {
-            var old = Element;
-            Element = element;
-            OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
-        }
+        public TElement Element { get; }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
     }

@@ -116,6 +116,5 @@ namespace Portable.Text
         Encoding(System.Text.Encoding inner) { this.inner = inner; }
         public static Encoding GetEncoding(int codepage) => new Encoding(System.Text.CodePagesEncodingProvider.Instance.GetEncoding(codepage) ?? System.Text.Encoding.GetEncoding(codepage));
         public byte[] GetBytes(string s) => inner.GetBytes(s);
-        public string GetString(byte[] bytes) => inner.GetString(bytes);
     }
 }

@@ -11,7 +11,6 @@ namespace Plugin.Media.Abstractions
     public class StoreCameraMediaOptions
     {
         public string Directory { get; set; }
-        public string Name { get; set; }
         public bool SaveToAlbum { get; set; }
         public int CompressionQuality { get; set; } = 100;
         public int CustomPhotoSize { get; set; } = 100;
@@ -32,9 +31,7 @@ namespace Plugin.Media.Abstractions
     {
         Func<Stream> streamGetter;
 
-        public MediaFile(string path, Func<Stream> streamGetter) { Path = path; this.streamGetter = streamGetter; }
-
-        public string Path { get; }
+        public MediaFile(Func<Stream> streamGetter) { this.streamGetter = streamGetter; }
 
         public Stream GetStream() => (streamGetter ?? throw new ObjectDisposedException(nameof(MediaFile)))();
 

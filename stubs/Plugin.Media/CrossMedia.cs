@@ -25,7 +25,7 @@ namespace Plugin.Media
                 string path = ImagePath;
                 if (!File.Exists(path)) return null;
                 byte[] bytes = await File.ReadAllBytesAsync(path);
-                return new MediaFile(path, () => new MemoryStream(bytes, false));
+                return new MediaFile(() => new MemoryStream(bytes, false));
             }
         }
     }

@@ -1,5 +1,4 @@
 // Stand-in for Realm (not served): the app's old settings store, which is empty on a new device; All<T>() queries it.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,7 +8,7 @@ namespace Realms
     {
     }
 
-    public sealed class Realm : IDisposable
+    public sealed class Realm
     {
         static readonly Realm instance = new Realm();
         readonly List<RealmObject> objects = new List<RealmObject>();
@@ -17,7 +16,5 @@ namespace Realms
         public static Realm GetInstance() => instance;
 
         public IQueryable<T> All<T>() where T : RealmObject => objects.OfType<T>().ToList().AsQueryable();
-
-        public void Dispose() { }
     }
 }

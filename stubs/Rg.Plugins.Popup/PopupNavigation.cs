@@ -1,26 +1,14 @@
-// Stand-in for Rg.Plugins.Popup PopupNavigation (not served): one process-wide popup stack; push/pop/remove raise appearing/disappearing and the Pushed/Popped events.
+// Stand-in for Rg.Plugins.Popup PopupNavigation (not served): one process-wide popup stack; push/pop/remove raise appearing/disappearing.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 
-namespace Rg.Plugins.Popup.Events
-{
-    public class PopupNavigationEventArgs : EventArgs
-    {
-        public PopupNavigationEventArgs(PopupPage page, bool isAnimated) { Page = page; IsAnimated = isAnimated; }
-        public PopupPage Page { get; }
-        public bool IsAnimated { get; }
-    }
-}
-
 namespace Rg.Plugins.Popup.Contracts
 {
     public interface IPopupNavigation
     {
-        event EventHandler<Events.PopupNavigationEventArgs> Pushed;
-        event EventHandler<Events.PopupNavigationEventArgs> Popped;
         IReadOnlyList<PopupPage> PopupStack { get; }
         Task PushAsync(PopupPage page, bool animate = true);
         Task PopAsync(bool animate = true);
@@ -32,7 +20,6 @@ namespace Rg.Plugins.Popup.Contracts
 namespace Rg.Plugins.Popup.Services
 {
     using Rg.Plugins.Popup.Contracts;
-    using Rg.Plugins.Popup.Events;
 
     public static class PopupNavigation
     {
@@ -42,11 +29,6 @@ namespace Rg.Plugins.Popup.Services
     internal class PopupNavigationImpl : IPopupNavigation
     {
         readonly List<PopupPage> stack = new List<PopupPage>();
-
-        /// <summary>Raised after a popup went on top of the stack.</summary>
-        public event EventHandler<PopupNavigationEventArgs> Pushed;
-        /// <summary>Raised after a popup left the stack (popped or removed).</summary>
-        public event EventHandler<PopupNavigationEventArgs> Popped;
 
         /// <summary>The popups shown, bottom first (the last is on top).</summary>
         public IReadOnlyList<PopupPage> PopupStack => stack.AsReadOnly();
@@ -58,7 +40,6 @@ namespace Rg.Plugins.Popup.Services
             stack.Add(page);
             page.Parent = Application.Current.MainPage;
             ((IPageController)page).SendAppearing();
-            Pushed?.Invoke(this, new PopupNavigationEventArgs(page, animate));
         });
 
         public Task PopAsync(bool animate = true) =>
@@ -87,7 +68,6 @@ namespace Rg.Plugins.Popup.Services
             stack.Remove(page);
             ((IPageController)page).SendDisappearing();
             page.Parent = null;
-            Popped?.Invoke(this, new PopupNavigationEventArgs(page, animate));
         }
 
         /// <summary>Runs the change on the UI thread (as the real service does); failures come back in the task.</summary>

@@ -6,7 +6,5 @@ namespace Syncfusion.XForms.Buttons
     public class SfButton : Xamarin.Forms.Button
     {
         public SfButton() { SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
-
-        public override string ToString() => $"SfButton \"{Text}\"{(IsEnabled ? "" : " (disabled)")}";
     }
 }

@@ -18,7 +18,5 @@ namespace Syncfusion.XForms.TextInputLayout
         public ContainerType ContainerType { get; set; } = ContainerType.Filled;
         public double FocusedStrokeWidth { get; set; } = 2;
         public double UnfocusedStrokeWidth { get; set; } = 1;
-
-        public override string ToString() => $"SfTextInputLayout \"{Hint}\"" + (string.IsNullOrEmpty(HelperText) ? "" : $" ({HelperText})");
     }
 }

@@ -7,7 +7,5 @@ namespace Syncfusion.XForms.BadgeView
     public class SfBadgeView : ContentView
     {
         public SfBadgeView() { SyncfusionLicenseProvider.ValidateLicense(Syncfusion.Licensing.Platform.Xamarin); }
-
-        public override string ToString() => "SfBadgeView";
     }
 }

@@ -7,7 +7,5 @@ namespace Syncfusion.GridCommon.ScrollAxis
 
         public int RowIndex { get; set; }
         public int ColumnIndex { get; set; }
-
-        public override string ToString() => $"R{RowIndex}C{ColumnIndex}";
     }
 }

@@ -5,12 +5,9 @@ using Xamarin.Forms;
 
 namespace Syncfusion.XForms.ProgressBar
 {
-    public class ProgressValueEventArgs : EventArgs
-    {
-        public double Progress { get; internal set; }
-    }
+    public class ProgressValueEventArgs : EventArgs { }
 
-    public class SfCircularProgressBar : ContentView, IDisposable
+    public class SfCircularProgressBar : ContentView
     {
         public static readonly BindableProperty MinimumProperty = BindableProperty.Create(nameof(Minimum), typeof(double), typeof(SfCircularProgressBar), 0d);
         public static readonly BindableProperty MaximumProperty = BindableProperty.Create(nameof(Maximum), typeof(double), typeof(SfCircularProgressBar), 100d);
@@ -30,14 +27,10 @@ namespace Syncfusion.XForms.ProgressBar
         void OnProgressChanged(double progress)
         {
             if (!disposed && progress >= Maximum)
-                ProgressCompleted?.Invoke(this, new ProgressValueEventArgs { Progress = progress });
+                ProgressCompleted?.Invoke(this, new ProgressValueEventArgs());
         }
 
         /// <summary>Releases the bar: it raises no further events.</summary>
         public void Dispose(bool disposing) { disposed = true; }
-
-        public void Dispose() => Dispose(true);
-
-        public override string ToString() => $"SfCircularProgressBar {Progress}/{Maximum}";
     }
 }

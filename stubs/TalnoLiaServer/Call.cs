@@ -19,7 +19,6 @@ namespace TalnoLiaServer
         public Call(string op, XElement body) { this.op = op; this.body = body; }
 
         XElement Arg(string name) => body.Elements().FirstOrDefault(e => e.Name.LocalName == name);
-        public static string S(XElement parent, string name) => parent?.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value ?? "";
         public string S(string name) => Arg(name)?.Value ?? "";
         public int I(string name) => int.TryParse(S(name), NumberStyles.Integer, CultureInfo.InvariantCulture, out int i) ? i : 0;
         public bool B(string name) => S(name).Trim().ToLowerInvariant() is "true" or "1";

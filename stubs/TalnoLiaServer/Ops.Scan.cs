@@ -21,7 +21,6 @@ namespace TalnoLiaServer
         }
 
         static int Int(Dictionary<string, string> dc, string name) => int.TryParse(dc.GetValueOrDefault(name), out int i) ? i : 0;
-        static bool Bool(Dictionary<string, string> dc, string name) => dc.GetValueOrDefault(name) == "true";
         static Dictionary<string, object> Echo(Dictionary<string, string> dc) => dc.ToDictionary(kv => kv.Key, kv => (object)kv.Value);
 
         static string RefData(int job) => Db.Json("SELECT s.Sequence AS PromptSequence, s.Name AS ColumnName, l.ScannedData FROM JobLine l JOIN FlowStep s ON s.FlowStepId = l.FlowStepId WHERE l.JobId = @j ORDER BY l.JobLineId", "@j", job);

@@ -23,9 +23,6 @@ namespace ZXing.Net.Mobile.Forms
 
         public ZXingScannerPage() { Title = "Scan"; }
 
-        /// <summary>A decoded barcode: raised to OnScanResult (off the UI thread, as the camera does).</summary>
-        public void RaiseScanResult(Result result) => OnScanResult?.Invoke(result);
-
         protected override void OnAppearing()
         {
             base.OnAppearing();
@@ -44,7 +41,7 @@ namespace ZXing.Net.Mobile.Forms
             string path = Environment.GetEnvironmentVariable("WELBETRO_CAMERA_IMAGE");
             if (string.IsNullOrEmpty(path) || !File.Exists(path)) return;
             var result = Decode(path);
-            if (result != null && IsScanning) RaiseScanResult(result);
+            if (result != null && IsScanning) OnScanResult?.Invoke(result);
         }
 
         /// <summary>Decodes the barcode in an image file (null when none is found).</summary>

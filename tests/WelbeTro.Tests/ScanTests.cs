@@ -31,12 +31,12 @@ namespace WelbeTro.Tests
         static string LastJob(int fa) => Server($"SELECT Status || ':' || (SELECT group_concat(ScannedData, ',') FROM JobLine l WHERE l.JobId = j.JobId) FROM Job j WHERE FunctionAreaId = {fa} ORDER BY JobId DESC LIMIT 1") as string;
 
         /// <summary>Behind the gate, a second menu with its own inactivity interval and licence id, as MainPageDetail opens it.</summary>
-        static void OpenMenu(int seconds, int licence)
+        static void OpenMenu(int seconds, int licence, string camera = "False")
         {
             RunningApp.BehindTheGate();
             RunningApp.Restart();
             RunningApp.OnMain(() => ((MasterDetailPage)((NavigationPage)Application.Current.MainPage).RootPage).Detail.Navigation
-                .PushAsync(new WelbeTro.Views.FunctionArea(1, "Administrator", "spJobQuery", "", 1, RunningApp.Device, "False", "False", licence, "", false, seconds, 1, 1, 1)));
+                .PushAsync(new WelbeTro.Views.FunctionArea(1, "Administrator", "spJobQuery", "", 1, RunningApp.Device, "False", camera, licence, "", false, seconds, 1, 1, 1)));
             RunningApp.Run("");
         }
 
@@ -128,6 +128,28 @@ namespace WelbeTro.Tests
             Assert.Equal(File.ReadAllBytes(png), (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1"));
             var drawing = (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1 OFFSET 1");
             using (var bitmap = SKBitmap.Decode(drawing)) Assert.True(bitmap.Width > 50);
+        }
+
+        [Fact]
+        public void CameraScanFillsTheStep()
+        {
+            string png = Path.Combine(RunningApp.DataDir, "qr.png");
+            var qr = new ZXing.QrCode.QRCodeWriter().encode("SO1002", ZXing.BarcodeFormat.QR_CODE, 200, 200);
+            using (var bmp = new SKBitmap(qr.Width, qr.Height))
+            {
+                for (int x = 0; x < qr.Width; x++) for (int y = 0; y < qr.Height; y++) bmp.SetPixel(x, y, qr[x, y] ? SKColors.Black : SKColors.White);
+                using (var data = SKImage.FromBitmap(bmp).Encode(SKEncodedImageFormat.Png, 100)) File.WriteAllBytes(png, data.ToArray());
+            }
+            string was = Environment.GetEnvironmentVariable("WELBETRO_CAMERA_IMAGE");
+            Environment.SetEnvironmentVariable("WELBETRO_CAMERA_IMAGE", png);
+            try
+            {
+                OpenMenu(300, 0, "True");
+                Assert.Contains("lblPrompt: \"Scan product\"", RunningApp.Run("tap Goods Receiving\ntap btnCamera"));
+                Assert.Equal("Open:SO1002", LastJob(1));
+                RunningApp.Run("tap btnCancelJob\ntap Yes");
+            }
+            finally { Environment.SetEnvironmentVariable("WELBETRO_CAMERA_IMAGE", was); }
         }
 
         [Fact]
