@@ -359,6 +359,13 @@ namespace Xamarin.Forms.Platform.Android
                 case Editor ed: Focus(ed); ed.Text = text; ((IEditorController)ed).SendCompleted(); break;
                 case SearchBar sb: Focus(sb); sb.Text = text; ((ISearchBarController)sb).OnSearchButtonPressed(); break;
                 case SfComboBox cb: cb.Text = text; break;
+                case SfDataGrid g:   // "ROW COLUMN [VALUE]": a tap on the cell, then the value typed into its editor
+                    var cell = text.Split(' ', 3);
+                    int row = int.Parse(cell[0]), column = g.ColumnIndexOf(cell.Length > 1 ? cell[1] : "");
+                    g.TapCell(row, column);
+                    if (cell.Length < 3) g.BeginEdit(row, column);
+                    else if (!g.EditCell(row, column, cell[2])) Print($"the cell takes no {Q(cell[2])}");
+                    break;
                 default: Print($"{el.GetType().Name} {parts[0]} takes no text"); break;
             }
         }

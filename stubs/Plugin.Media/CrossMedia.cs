@@ -10,7 +10,7 @@ namespace Plugin.Media
     {
         static IMedia current;
 
-        public static IMedia Current { get => current ??= new FileCamera(); set => current = value; }
+        public static IMedia Current => current ??= new FileCamera();
 
         class FileCamera : IMedia
         {

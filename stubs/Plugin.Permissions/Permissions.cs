@@ -31,7 +31,7 @@ namespace Plugin.Permissions
     {
         static IPermissions current;
 
-        public static IPermissions Current { get => current ??= new SettingPermissions(); set => current = value; }
+        public static IPermissions Current => current ??= new SettingPermissions();
 
         class SettingPermissions : IPermissions
         {

@@ -25,16 +25,8 @@ namespace WelbeTro.Tests
 
         string Run(string commands) { string s = RunningApp.Run(commands); log.WriteLine(s); return s; }
 
-        /// <summary>A finger tapping a grid cell of the visible page and typing a value (null: only the tap that opens the cell's editor).</summary>
-        static bool Edit(string grid, int row, string column, object value) => RunningApp.OnMain(() =>
-        {
-            var page = ConsoleScreen.VisiblePage();
-            var g = (SfDataGrid)page.GetType().GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
-            g.TapCell(row, g.ColumnIndexOf(column));
-            if (value != null) return g.EditCell(row, g.ColumnIndexOf(column), value);
-            g.BeginEdit(row, g.ColumnIndexOf(column));
-            return true;
-        });
+        /// <summary>A tap on a grid cell of the visible page and a value typed into its editor (null: only the tap that opens the editor).</summary>
+        bool Edit(string grid, int row, string column, object value) => !Run($"type {grid} {row} {column} {value}".TrimEnd()).Contains("the cell takes no");
 
         static object Server(string sql)
         {

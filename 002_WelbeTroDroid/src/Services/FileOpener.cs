@@ -10,8 +10,6 @@ namespace WelbeTro.Droid.Services
     {
         public void OpenFile(string path)
         {
-            if (!File.Exists(path))
-                throw new FileNotFoundException("No file to open.", path);
             ConsoleScreen.Log($"open file: {path} ({new FileInfo(path).Length} bytes) via {Dependency.AutoUpdate.Authority}");
         }
     }

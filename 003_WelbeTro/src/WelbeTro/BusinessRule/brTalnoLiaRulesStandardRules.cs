@@ -536,8 +536,7 @@ namespace WelbeTro.BusinessRule
 
         #region IsDataNotFoundInTableOrView
         /// <summary>
-        /// The reverse of IsDataFoundInTableOrView: any matching row is a failure, even though the
-        /// message text is the same as there.
+        /// The reverse of IsDataFoundInTableOrView: any matching row is a failure.
         /// </summary>
         public async Task<String> IsDataNotFoundInTableOrView(String strValueViewOrTable, String strColumnName, String strValue, String strConditionalText = "")
         {

@@ -26,7 +26,6 @@ namespace WelbeTro.Views
         private Grid grdCanvas;
         private TouchEffect touchEffect;
         private Button btnSave;
-        private Button btnClear;
         private Button btnCancel;
 
         private ScanPage scanPage;
@@ -65,15 +64,13 @@ namespace WelbeTro.Views
 
             btnSave = new Button { Text = "Save", BackgroundColor = Color.FromRgb(0, 96, 156), TextColor = Color.White, CornerRadius = 10, HorizontalOptions = LayoutOptions.FillAndExpand };
             btnSave.Clicked += btnSaveClicked;
-            btnClear = new Button { Text = "Clear", CornerRadius = 10, HorizontalOptions = LayoutOptions.FillAndExpand };
-            btnClear.Clicked += btnClearClicked;
             btnCancel = new Button { Text = "Cancel", BackgroundColor = Color.FromRgb(221, 20, 13), TextColor = Color.White, CornerRadius = 10, HorizontalOptions = LayoutOptions.FillAndExpand };
             btnCancel.Clicked += btnCancelClicked;
 
             Content = new StackLayout
             {
                 BackgroundColor = Color.White,
-                Children = { grdCanvas, new StackLayout { Orientation = StackOrientation.Horizontal, Margin = new Thickness(5), Children = { btnSave, btnClear, btnCancel } } }
+                Children = { grdCanvas, new StackLayout { Orientation = StackOrientation.Horizontal, Margin = new Thickness(5), Children = { btnSave, btnCancel } } }
             };
         }
 
@@ -190,13 +187,6 @@ namespace WelbeTro.Views
             }
             BackFromDrawing(intMediaID);
             await Navigation.PopModalAsync();
-        }
-
-        void btnClearClicked(object sender, EventArgs e)
-        {
-            completedPolylines.Clear();
-            inProgressPolylines.Clear();
-            canvasView.InvalidateSurface();
         }
 
         async void btnCancelClicked(object sender, EventArgs e)
