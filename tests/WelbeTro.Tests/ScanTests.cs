@@ -128,6 +128,7 @@ namespace WelbeTro.Tests
             Assert.Equal(File.ReadAllBytes(png), (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1"));
             var drawing = (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1 OFFSET 1");
             using (var bitmap = SKBitmap.Decode(drawing)) Assert.True(bitmap.Width > 50);
+            Environment.SetEnvironmentVariable("WELBETRO_CAMERA_IMAGE", null);
         }
 
         [Fact]

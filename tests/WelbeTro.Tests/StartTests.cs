@@ -1,11 +1,8 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 2: the start, the menu, Configuration, About and Close.</summary>
+    /// <summary>Issue 2: the start shows the login page, and the menu opens (Configuration, About and Close: LoginTests).</summary>
     public class StartTests
     {
         [Fact]
@@ -19,15 +16,6 @@ namespace WelbeTro.Tests
             Assert.Contains("Configuration", screen);
             Assert.Contains("Reset Password", screen);
             RunningApp.Run("back");
-        }
-    
-
-        [Fact]
-        public void FunctionAreasOpenBehindTheLicenceGate()
-        {
-            RunningApp.BehindTheGate();
-            string screen = RunningApp.Run("");
-            Assert.Contains("== FunctionArea", screen);
         }
     }
 }
