@@ -124,13 +124,13 @@ namespace Syncfusion.SfDataGrid.XForms
                 View.GetPropertyAccessProvider().SetValue(record, column.MappingName, editNew);
         }
 
-        /// <summary>A finger editing a cell: BeginEdit, the typed value (converted to the cell's type), EndEdit. False when the edit did not start or the value does not fit.</summary>
+        /// <summary>A finger editing a cell: BeginEdit, the typed value (converted to the cell's type), EndEdit. False when the edit did not start or the value does not fit (that edit ends keeping the old value).</summary>
         public bool EditCell(int rowIndex, int columnIndex, object value)
         {
             BeginEdit(rowIndex, columnIndex);
             if (!editing) return false;
             try { editNew = editOld == null ? value : Data.ItemPropertiesProvider.ConvertTo(value, editOld.GetType()); }
-            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { editing = false; return false; }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { EndEdit(); return false; }
             EndEdit();
             return true;
         }

@@ -48,16 +48,16 @@ namespace TalnoLiaServer
             c.Refs("blnResultEditable", "blnPreviousCaptureFailed", "strSampleGridJSON");
             string s = c.S("strSampleBarcode").Trim();
             c.Ref("blnResultEditable", Db.Int("SELECT COUNT(*) FROM vwQMSampleResults WHERE CAST(SampleID AS TEXT) = @s AND AllowEdit", "@s", s) > 0);
-            c.Ref("blnPreviousCaptureFailed", Db.Int("SELECT COUNT(*) FROM vwQMSampleResults WHERE CAST(SampleID AS TEXT) = @s AND ProcessStatus IN (10, 15, 25)", "@s", s) > 0);
+            c.Ref("blnPreviousCaptureFailed", Db.Int("SELECT COUNT(*) FROM vwQMSampleResults WHERE CAST(SampleID AS TEXT) = @s AND ((ImmediateFailInner AND ProcessStatus NOT IN (0, 20)) OR (ImmediateFailOuter AND ProcessStatus = 15))", "@s", s) > 0);
             c.Ref("strSampleGridJSON", SampleRows(s));
             c.Result = SampleRows(s);
         }
 
-        /// <summary>Result status from the limits (0 = no limit): 10 outside outer/capture, 15 outside inner, 5 pass.</summary>
+        /// <summary>Result status from the limits (0 = no limit) in the app's codes (its CalculateProcessStatus): 15 outside outer/capture, 5 outside inner, 20 inside; other result types keep 0, as In Process QC sends them.</summary>
         static int Status(decimal v, Call c)
         {
             bool Out(string max, string min) => (c.D(max) != 0 && v > c.D(max)) || (c.D(min) != 0 && v < c.D(min));
-            return Out("decCaptureMax", "decCaptureMin") || Out("decOuterSpecificationMax", "decOuterSpecificationMin") ? 10 : Out("decInnerSpecificationMax", "decInnerSpecificationMin") ? 15 : 5;
+            return Out("decCaptureMax", "decCaptureMin") || Out("decOuterSpecificationMax", "decOuterSpecificationMin") ? 15 : Out("decInnerSpecificationMax", "decInnerSpecificationMin") ? 5 : 20;
         }
 
         public static void AddQMSampleResultAndroid(Call c)
@@ -65,7 +65,7 @@ namespace TalnoLiaServer
             Db.Exec("INSERT INTO QMSampleResult(SampleID, TestMethodID, TestMethodExpectedResultID, NumericValue, TextValue, BooleanValue, ResultType, AdditionalData1, AdditionalData2, ProcessStatus, AppUserId) " +
                 "VALUES(@s, @t, @e, @n, @x, @b, @r, @a1, @a2, @st, @u)", "@s", c.I("intSampleID"), "@t", c.I("intTestMethodID"), "@e", c.I("intTestMethodExpectedResultId"), "@n", c.D("decNumericValue"),
                 "@x", c.S("strTextValue"), "@b", c.B("blnBooleanValue"), "@r", c.S("strResultType"), "@a1", c.S("strAdditionalData1"), "@a2", c.S("strAdditionalData2"),
-                "@st", c.S("strResultType").ToUpperInvariant() == "NUMERIC" ? Status(c.D("decNumericValue"), c) : 5, "@u", c.I("intAppUserId"));
+                "@st", c.S("strResultType").ToUpperInvariant() == "NUMERIC" ? Status(c.D("decNumericValue"), c) : 0, "@u", c.I("intAppUserId"));
             c.Result = Db.Int("SELECT last_insert_rowid()");
         }
 
@@ -73,7 +73,7 @@ namespace TalnoLiaServer
         {
             Db.Exec("UPDATE QMSampleResult SET OverrideNumericValue = @n, OverrideTextValue = @x, OverrideBooleanValue = @b, OverrideIndicator = 1, ProcessStatus = @st, AuditAppUserID = @a " +
                 "WHERE SampleResultID = @id", "@n", c.D("decOverrideNumericValue"), "@x", c.S("strOverrideTextValue"), "@b", c.B("blnOverrideBooleanValue"),
-                "@st", c.S("strResultType").ToUpperInvariant() == "NUMERIC" ? Status(c.D("decOverrideNumericValue"), c) : 5, "@a", c.I("AuditAppUserID"), "@id", c.I("intSampleResultsID"));
+                "@st", c.S("strResultType").ToUpperInvariant() == "NUMERIC" ? Status(c.D("decOverrideNumericValue"), c) : 0, "@a", c.I("AuditAppUserID"), "@id", c.I("intSampleResultsID"));
             c.Result = c.I("intSampleResultsID");
         }
 

@@ -113,21 +113,56 @@ namespace WelbeTro.Tests
             Assert.Contains("== FunctionArea", Run("tap Back"));
         }
 
+        /// <summary>Lab Results opened on sample 1001 as the demo data has it (no results, not released).</summary>
+        string LabResults1001()
+        {
+            Open("Lab Results");
+            Server("DELETE FROM QMSampleResult WHERE SampleID = 1001; UPDATE QMSample SET Released = 0 WHERE SampleID = 1001");
+            return Run("type txtSample 1001");
+        }
+
         [Fact]
         public void TestMethodCaptureFindsTheSampleAndSavesResults()
         {
-            Open("Lab Results");
-            string s = Run("type txtSample 1001");
+            string s = LabResults1001();
             Assert.Contains("Entry txtProduct: \"Yoghurt 500g\"", s);
             Assert.Contains("SfComboBox sfcboTMG: SfComboBox [Filling]", s);
             Assert.Contains("2: Weight |  |  | 520 | 510 | 500 | 495", s);
             Assert.True(Edit("sfgrdResults", 2, "Result", "505"));
             Assert.Contains("2: Weight |  |  | 520", Run("tap btnCancel"));
-            Assert.True(Edit("sfgrdResults", 2, "Result", "505"));
-            Assert.Contains("== Alert \"Information\": OK", Run("tap btnSave\ntap btnYes"));
-            Run("tap OK");
-            Assert.Equal(505.0, Server("SELECT NumericValue FROM QMSampleResult WHERE SampleID = 1001 AND TestMethodID = 2"));
+            Assert.True(Edit("sfgrdResults", 2, "Result", "515"));
+            s = Run("tap btnSave\ntap btnYes\ntap OK");
+            Assert.Contains("== Alert \"Information\": OK", s);
+            Assert.DoesNotContain("One or more results failed", s);
+            Assert.Equal("515.0:5", Server("SELECT NumericValue || ':' || ProcessStatus FROM QMSampleResult WHERE SampleID = 1001 AND TestMethodID = 2"));
             Assert.Contains("== FunctionArea", Run("tap btnBack"));
+        }
+
+        [Fact]
+        public void AnOuterLimitFailureIsStoredAndStopsFurtherCapture()
+        {
+            LabResults1001();
+            Assert.True(Edit("sfgrdResults", 1, "Result", "5.0"));
+            // the warning, the save and its failure message, then the sample as read back from the server
+            Assert.Contains("One or more results failed for Sample 1001. No more results can be captured.", Run("tap OK\ntap btnSave\ntap btnYes\ntap OK"));
+            Assert.Equal(15L, Server("SELECT ProcessStatus FROM QMSampleResult WHERE SampleID = 1001 AND TestMethodID = 1"));
+            Run("tap OK\ntap OK");
+            Assert.False(Edit("sfgrdResults", 4, "Result", "Good"));
+        }
+
+        [Fact]
+        public void ARefusedCellEditLeavesTheNextEditToItsOwnRow()
+        {
+            Open("Stock Selector");
+            Assert.False(Edit("TLSelectorGrid", 1, "Quantity", "abc"));
+            Assert.True(Edit("TLSelectorGrid", 3, "Quantity", 7));
+            string s = Run("show");
+            Assert.Contains("B300 | Sprocket | WH2 | C07 | 7 | True", s);
+            Assert.DoesNotContain("B01 | 7 |", s);
+            Run("tap Back\ntap Sales Orders\npick dataGridHeader SO1001");
+            Assert.False(Edit("dataGridLine", 1, "QtyToShip", "abc"));
+            Assert.True(Edit("dataGridLine", 2, "QtyToShip", 7));
+            Assert.Contains("A100 | 10 | 0 [", Run("show"));
         }
 
         [Fact]

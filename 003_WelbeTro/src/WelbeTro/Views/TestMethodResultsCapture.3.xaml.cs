@@ -290,11 +290,10 @@ namespace WelbeTro.Views
                             CalculateProcessStatus(item.TestMethodID);
                             mblnResultEditable = false;
 
-                            // Rows are processed in order, so a later row can change the failure
-                            // flag set by an earlier one. For example, an inner-fail row that is
-                            // out of its inner range sets the flag. A later outer-fail row with
-                            // status 15 clears it. The clear happens only when the inner check did
-                            // not already match for that row.
+                            // Rows are processed in order, and any failing row sets the failure
+                            // flag; no row clears it. For example, an inner-fail row that is out of
+                            // its inner range sets the flag, and so does an outer-fail row with
+                            // status 15 (outside its outer limits).
                             if (item.ImmediateFailInner | item.ImmediateFailOuter)
                             {
                                 if (item.ImmediateFailInner && item.ProcessStatus != 20)
@@ -303,7 +302,7 @@ namespace WelbeTro.Views
                                 }
                                 else if (item.ImmediateFailOuter && item.ProcessStatus == 15)
                                 {
-                                    mblnPreviousCaptureFailed = false;
+                                    mblnPreviousCaptureFailed = true;
                                 }
                             }
                         }
@@ -387,7 +386,7 @@ namespace WelbeTro.Views
                                         }
                                         else if (item.ImmediateFailOuter && item.ProcessStatus == 15)
                                         {
-                                            mblnPreviousCaptureFailed = false;
+                                            mblnPreviousCaptureFailed = true;
                                         }
                                     }
                                 }
