@@ -1,4 +1,4 @@
-// Stand-in for the Android SDK types the head calls (Activity, Context, Intent, broadcasts, bound services, Bundle, Handler/Messenger, Toast, TextView).
+// Stand-in for the Android SDK types the head calls (Activity, Context, Intent, broadcasts, bound services, Bundle, Handler/Messenger, Toast, TextView, a view's touch events, the display density).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -84,6 +84,7 @@ namespace Android.Content
         };
 
         public virtual Context ApplicationContext => this;
+        public Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources();
         /// <summary>The app's private files folder: $WELBETRO_DATA, else ~/.local/share/WelbeTro.</summary>
         public virtual Java.IO.File FilesDir
         {
@@ -164,6 +165,23 @@ namespace Android.Content
     }
 }
 
+namespace Android.Content.Res
+{
+    public class Resources : Java.Lang.Object
+    {
+        /// <summary>The console screen's metrics: its density is the Forms device's scaling factor.</summary>
+        public Android.Util.DisplayMetrics DisplayMetrics => new Android.Util.DisplayMetrics { Density = (float)Xamarin.Forms.Device.Info.ScalingFactor };
+    }
+}
+
+namespace Android.Util
+{
+    public class DisplayMetrics : Java.Lang.Object
+    {
+        public float Density { get; set; }
+    }
+}
+
 namespace Android.OS
 {
     public interface IParcelable : Android.Runtime.IJavaObject { }
@@ -228,7 +246,44 @@ namespace Android.Views
 {
     public class View : Java.Lang.Object
     {
-        public View(Android.Content.Context context) { }
+        public View(Android.Content.Context context) { Context = context; }
+        public Android.Content.Context Context { get; }
+        public event EventHandler<TouchEventArgs> Touch;
+
+        /// <summary>Hands a touch to the view's touch listener: true when the view takes it (the listener's Handled, true unless it clears it).</summary>
+        public virtual bool DispatchTouchEvent(MotionEvent e)
+        {
+            var args = new TouchEventArgs(true, e);
+            Touch?.Invoke(this, args);
+            return Touch != null && args.Handled;
+        }
+
+        public class TouchEventArgs : EventArgs
+        {
+            public TouchEventArgs(bool handled, MotionEvent e) { Handled = handled; Event = e; }
+            public bool Handled { get; set; }
+            public MotionEvent Event { get; }
+        }
+    }
+
+    public class ViewGroup : View
+    {
+        public ViewGroup(Android.Content.Context context) : base(context) { }
+    }
+
+    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, PointerDown = 5, PointerUp = 6 }
+
+    /// <summary>A touch of the one finger the console has: pointer index 0, id 0, its point in pixels of the view.</summary>
+    public sealed class MotionEvent : Java.Lang.Object
+    {
+        readonly float x, y;
+        internal MotionEvent(MotionEventActions action, float x, float y) { ActionMasked = action; this.x = x; this.y = y; }
+        public MotionEventActions ActionMasked { get; }
+        public int ActionIndex => 0;
+        public int PointerCount => 1;
+        public int GetPointerId(int pointerIndex) => 0;
+        public float GetX(int pointerIndex) => x;
+        public float GetY(int pointerIndex) => y;
     }
 }
 

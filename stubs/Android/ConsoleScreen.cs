@@ -20,7 +20,7 @@ namespace Xamarin.Forms.Platform.Android
 {
     /// <summary>
     /// Prints the visible page (type, title, x:Name elements), popup or alert whenever it changes, and runs commands on it:
-    /// tap NAME|TEXT, type NAME TEXT, pick NAME INDEX|TEXT, scan DATA, back, show, wait SECONDS, quit.
+    /// tap NAME|TEXT, type NAME TEXT, pick NAME INDEX|TEXT, scan DATA, draw NAME x,y x,y …, back, show, wait SECONDS, quit.
     /// A command runs only when the main loop is idle.
     /// </summary>
     public class ConsoleScreen : IDisposable
@@ -111,6 +111,7 @@ namespace Xamarin.Forms.Platform.Android
             // A scroll view's renderer answers each scroll request (ScrollToAsync waits for it).
             foreach (var sv in now.SelectMany(p => Descendants(p)).OfType<ScrollView>().Where(v => scrollViews.Add(v)))
                 ((IScrollViewController)sv).ScrollToRequested += (s, e) => MainLoop.Main.Post(((IScrollViewController)sv).SendScrollFinished);
+            foreach (var v in now.SelectMany(p => Descendants(p)).OfType<VisualElement>()) ElementView.Of(v);
             shownPages = now;
             string sig = Signature();
             if (sig != lastShown) { lastShown = sig; Print(Render()); }
@@ -255,7 +256,8 @@ namespace Xamarin.Forms.Platform.Android
                 case "pick": Touch(); Pick(arg); break;
                 case "back": Touch(); Back(); break;
                 case "scan": Com.Talvavel.Barcode.ReaderService.Scan(arg); break;
-                default: Print("unknown command: " + parts[0] + " (tap, type, pick, scan, back, show, wait, quit)"); break;
+                case "draw": Touch(); Draw(arg); break;
+                default: Print("unknown command: " + parts[0] + " (tap, type, pick, scan, draw, back, show, wait, quit)"); break;
             }
         }
 
@@ -405,6 +407,24 @@ namespace Xamarin.Forms.Platform.Android
                     return;
             }
             Print($"{parts[0]} has no {Q(choice)}");
+        }
+
+        /// <summary>draw NAME x,y x,y …: the finger goes down on the element's view at the first point (page units), moves through the others and lifts at the last.</summary>
+        void Draw(string arg)
+        {
+            var parts = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            var page = VisiblePage();
+            var el = page == null || parts.Length == 0 ? null : Find(page, parts[0]) as VisualElement;
+            if (el == null) { Print($"no element {Q(parts.FirstOrDefault())}"); return; }
+            if (!Usable(el, page)) return;
+            var view = ElementView.Of(el);
+            float density = view.Context.Resources.DisplayMetrics.Density;
+            var points = parts.Skip(1).Select(p => p.Split(',').Select(c => float.Parse(c, CultureInfo.InvariantCulture) * density).ToArray()).ToList();
+            bool Send(global::Android.Views.MotionEventActions action, float[] at) => view.DispatchTouchEvent(new global::Android.Views.MotionEvent(action, at[0], at[1]));
+            // A view that does not take the down gets none of the finger's moves.
+            if (points.Count == 0 || !Send(global::Android.Views.MotionEventActions.Down, points[0])) return;
+            foreach (var p in points.Skip(1)) Send(global::Android.Views.MotionEventActions.Move, p);
+            Send(global::Android.Views.MotionEventActions.Up, points[^1]);
         }
 
         void Back()

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Forms.Platform.Android: Forms.Init (platform services on the main loop), FormsAppCompatActivity, ExportRenderer and the label renderer base.
+// Stand-in for Xamarin.Forms.Platform.Android: Forms.Init (platform services on the main loop), FormsAppCompatActivity, ExportRenderer and the label renderer base, platform effects attached to the shown elements' native views.
 using System;
 using System.IO;
 using System.Linq;
@@ -102,6 +102,32 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnElementChanged(e);
             if (e.NewElement != null && Control == null) SetNativeControl(new global::Android.Widget.TextView(Context));
+        }
+    }
+
+    /// <summary>An effect on Android: the platform gives it its element's native views (container and control).</summary>
+    public abstract class PlatformEffect : PlatformEffect<global::Android.Views.ViewGroup, global::Android.Views.View> { }
+
+    /// <summary>
+    /// The renderer's part for effects: an element of a shown page gets a native view (a ViewGroup, as a layout's renderer is),
+    /// and the element's platform effects, resolved through ExportEffect, are attached with that view as their container.
+    /// </summary>
+    public sealed class ElementView : IEffectControlProvider
+    {
+        static readonly PropertyInfo container = typeof(PlatformEffect).GetProperty("Container");
+        readonly global::Android.Views.ViewGroup view = new global::Android.Views.ViewGroup(Forms.Context);
+
+        /// <summary>The element's native view, made (and the element's effects attached) the first time the element is shown.</summary>
+        public static global::Android.Views.ViewGroup Of(VisualElement element)
+        {
+            var controller = (IElementController)element;
+            if (!(controller.EffectControlProvider is ElementView shown)) controller.EffectControlProvider = shown = new ElementView();
+            return shown.view;
+        }
+
+        void IEffectControlProvider.RegisterEffect(Effect effect)
+        {
+            if (effect is PlatformEffect platformEffect) container.SetValue(platformEffect, view);
         }
     }
 

@@ -205,6 +205,11 @@ INSERT INTO FlowStep(FlowStepId, FunctionAreaId, Sequence, Name, Description, St
  (45, 10, 5, 'Quantity', 'Enter quantity', 4, 46, 0, 0, 'T', 'Quantity of {Product}', 1),
  (46, 10, 6, 'Log', 'Log the receipt', 5, 47, 0, 0, '', '', 0),
  (47, 10, 7, 'End', 'Receipt done', 6, -1, 0, 0, '', '', 0);
+-- A second offline area: a dispatch note, the driver's signature (12, a capture step drawn on the screen), the end.
+INSERT INTO FunctionArea(Id, Description, Name, TableName) VALUES (11, 'Offline Dispatch', 'OfflineDispatch', 'DispatchLine');
+INSERT INTO ScannerOfflineFunctionArea VALUES (1, 11, 2);
+INSERT INTO FlowStep(FlowStepId, FunctionAreaId, Sequence, Name, Description, StepTypeNo, NextStepId, SkipStepId, WriteToScreenIndicator) VALUES
+ (51, 11, 1, 'DispatchNote', 'Scan dispatch note', 1, 52, 0, 0), (52, 11, 2, 'Signature', 'Driver signature', 12, 53, 53, 1), (53, 11, 3, 'End', 'Dispatch done', 6, -1, 0, 0);
 INSERT INTO FlowStepValidation(FVRID, FlowStepId, Sequence, ValidationType, Validation, ValidationDescription) VALUES
  (41, 41, 1, 'S ', 'IsDataFoundInTableOrView', 'Order not found'), (42, 43, 1, 'SM', 'ConvertUppercase', 'ConvertUppercase'),
  (43, 43, 2, 'S ', 'IsDataFoundInTableOrView', 'Product not found'), (44, 44, 1, 'D ', 'FindStringInValueDecision', 'FindStringInValueDecision'),

@@ -76,6 +76,17 @@ namespace WelbeTro.Tests
         });
 
         [Fact]
+        public void ADrawingTakenOfflineIsKeptInTheOfflineMediaTable() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            Assert.Contains("== OfflineDrawingPage", RunningApp.Run("tap Offline Dispatch\ntype txtInput DN-80"));
+            RunningApp.Run("draw grdCanvas 10,10 60,60 120,40\ntap Save");
+            using (var db = AppDb())
+            using (var bitmap = SkiaSharp.SKBitmap.Decode(db.ExecuteScalar<byte[]>("SELECT MEDIAFIELD FROM MEDIA ORDER BY ID DESC LIMIT 1")))
+                Assert.Equal((130, 70), (bitmap.Width, bitmap.Height));
+        });
+
+        [Fact]
         public void CheckOfflineDataShowsTheDownloadAudit() => Offline(() =>
         {
             OfflineLogin();

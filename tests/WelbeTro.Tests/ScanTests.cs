@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using Microsoft.Data.Sqlite;
 using SkiaSharp;
-using WelbeTro.TouchTracking;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -114,20 +113,13 @@ namespace WelbeTro.Tests
             RunningApp.BehindTheGate();
             Assert.Contains("2: RoadRunner | 555-0101", RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\nscan DN-78\ntap lblLookupSelection"));
             Assert.Contains("== DrawingPage", RunningApp.Run("pick dataGrid 2\ntap btnOk"));
-            RunningApp.OnMain(() =>
-            {
-                var canvas = (Grid)((StackLayout)((ContentPage)ConsoleScreen.VisiblePage()).Content).Children[0];
-                var touch = canvas.Effects.OfType<TouchEffect>().Single();
-                foreach (var (type, at) in new[] { (TouchActionType.Pressed, 10), (TouchActionType.Moved, 60), (TouchActionType.Released, 60) })
-                    touch.OnTouchAction(canvas, new TouchActionEventArgs(1, type, new Point(at, at), true));
-                return 0;
-            });
-            RunningApp.Run("tap Save");
+            Assert.Contains("Nothing has been drawn.", RunningApp.Run("tap Save"));
+            RunningApp.Run("tap OK\ndraw grdCanvas 10,10 60,60 120,40\ntap Save");
             Assert.StartsWith("Complete:DN-78,RoadRunner,", LastJob(7));
             long job = (long)Server("SELECT MAX(JobId) FROM Job WHERE FunctionAreaId = 7");
             Assert.Equal(File.ReadAllBytes(png), (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1"));
             var drawing = (byte[])Server($"SELECT Image FROM FlowStepMedia WHERE JobId = {job} ORDER BY MediaId LIMIT 1 OFFSET 1");
-            using (var bitmap = SKBitmap.Decode(drawing)) Assert.True(bitmap.Width > 50);
+            using (var bitmap = SKBitmap.Decode(drawing)) Assert.Equal((130, 70), (bitmap.Width, bitmap.Height));
             Environment.SetEnvironmentVariable("WELBETRO_CAMERA_IMAGE", null);
         }
 
