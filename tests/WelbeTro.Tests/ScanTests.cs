@@ -159,7 +159,7 @@ namespace WelbeTro.Tests
             RunningApp.BehindTheGate();
             string screen = RunningApp.Run("tap Goods Receiving\ntype txtInput SO1002\ntap btnProgress");
             Assert.Contains("Scan order number | SO1002", screen);
-            screen = RunningApp.Run("tap Back\ntap btnQuery\ntype txtQuery " + RunningApp.Device);
+            screen = RunningApp.Run("tap Back\ntap btnQuery\ntype txtQuery " + RunningApp.Device + "\ntap OK");
             Assert.Contains("Goods Receiving | Open", screen);
             RunningApp.Run("tap Back\ntap btnCancelJob\ntap Yes");
         }
@@ -179,6 +179,35 @@ namespace WelbeTro.Tests
             Server("INSERT INTO LicenceCountLog(LicenceCountId, AppUserId, ScannerNameId, LoggedOnIndicator, FunctionAreaId, FixedIndicator, CompanyId, SiteId, UserId) VALUES (42, 1, 1, 0, 0, 0, 1, 1, 1)");
             Assert.Contains("remotely logged off", RunningApp.Run("tap Goods Receiving\ntype txtInput SO1001"));
             Assert.Contains("== MainPageDetail", RunningApp.Run("tap Ok"));
+        }
+
+        [Fact]
+        public void ACancelledJobTakesNoMoreScans()
+        {
+            RunningApp.BehindTheGate();
+            RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\ntap btnCancelJob\ntap Yes");
+            RunningApp.Run("tap Dispatch Check\nscan DN-900");
+            Assert.Equal("Open:DN-900", LastJob(7));
+            Assert.Equal(1L, Server("SELECT COUNT(*) FROM JobLine WHERE ScannedData = 'DN-900'"));
+            RunningApp.Run("tap btnCancelJob\ntap Yes");
+        }
+
+        [Fact]
+        public void TheQueryPopupsAnswerIsShown()
+        {
+            RunningApp.BehindTheGate();
+            Assert.Contains("Alert \"Query Results\": Please input value to query.", RunningApp.Run("tap Goods Receiving\ntap btnQuery\ntap Execute"));
+            RunningApp.Run("tap OK\ntap btnCancelJob\ntap Yes");
+        }
+
+        [Fact]
+        public void SkippingThePhotoKeepsTheSignatureStep()
+        {
+            RunningApp.BehindTheGate();
+            RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\nscan DN-701\ntap lblLookupSelection\npick dataGrid 1\ntap btnOk\ntap OK");
+            Assert.Contains("== DrawingPage", RunningApp.Run("back"));
+            RunningApp.Run("tap Cancel");
+            Assert.Equal("Complete:DN-701,FastFreight", LastJob(7));
         }
     }
 }

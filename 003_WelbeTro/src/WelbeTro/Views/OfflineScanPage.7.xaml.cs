@@ -262,6 +262,11 @@ namespace WelbeTro.Views
             // The popup runs the scanned query through the user's stored procedure.
             poplogin = new PopUpMessage(msg, mstrStoredProcedure, false);
             poplogin.BindingContext = msg;
+            MessagingCenter.Subscribe<string>(this, "SUBSCRIPTIONQUERYTRIGGER", async (s) =>
+            {
+                await DisplayAlert("Query Results", s ?? "", "OK");
+                MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONQUERYTRIGGER");
+            });
             await Navigation.PushPopupAsync(poplogin);
         }
 
@@ -275,6 +280,7 @@ namespace WelbeTro.Views
 
                 if (await YesNoMessage(msg.MessageText, poplogin) == "YES")
                 {
+                    MessagingCenter.Unsubscribe<object, string>(this, "EXTERNALDATA");
                     await FinishJob(false);
                     mblnEndOfSeqJob = true;
                     DisableKeyboard();

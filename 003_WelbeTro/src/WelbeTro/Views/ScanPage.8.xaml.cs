@@ -240,6 +240,11 @@ namespace WelbeTro.Views
             // The popup runs the scanned query through the user's stored procedure.
             poplogin = new PopUpMessage(msg, mstrStoredProcedure, false);
             poplogin.BindingContext = msg;
+            MessagingCenter.Subscribe<string>(this, "SUBSCRIPTIONQUERYTRIGGER", async (s) =>
+            {
+                await DisplayAlert("Query Results", s ?? "", "OK");
+                MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONQUERYTRIGGER");
+            });
             await Navigation.PushPopupAsync(poplogin);
         }
 
@@ -253,6 +258,7 @@ namespace WelbeTro.Views
 
                 if (await YesNoMessage(msg.MessageText, poplogin) == "YES")
                 {
+                    MessagingCenter.Unsubscribe<object, string>(this, "EXTERNALDATA");
                     await FinishJob(false);
                     mblnEndOfSeqJob = true;
                     DisableKeyboard();
@@ -270,8 +276,8 @@ namespace WelbeTro.Views
         #region Methods
         /// <summary>
         /// Makes the current step's SkipStepId the current step. A target that runs without input (a hidden
-        /// default, or a step type other than input, lookup, media or end) is posted at once; any other
-        /// target is only shown, through OK_Click_FlowProcessing without its post.
+        /// default, or a step type other than input, lookup, media or end) is posted, any other target only shown
+        /// (OK_Click_FlowProcessing without its post), after the caller's turn: a media page that skips closes first.
         /// </summary>
         public async void SkipButton_FlowProcessing()
         {
@@ -298,7 +304,7 @@ namespace WelbeTro.Views
                 bool blnHiddenDefault = fsdSkip != null && !string.IsNullOrEmpty(fsdSkip.DefaultValue) && !fsdSkip.DefaultVisibleIndicator;
                 mblnSkipStep = fsdSkip == null || (new[] { 1, 4, 6, 12 }.Contains(fsdSkip.StepTypeNo) && !blnHiddenDefault);
                 txtInput.Text = blnHiddenDefault ? fsdSkip.DefaultValue : "";
-                OK_Click_FlowProcessing();
+                Device.BeginInvokeOnMainThread(OK_Click_FlowProcessing);
             }
             catch (Exception ex)
             {
