@@ -20,8 +20,8 @@ namespace Xamarin.Forms.Platform.Android
 {
     /// <summary>
     /// Prints the visible page (type, title, x:Name elements), popup or alert whenever it changes, and runs commands on it:
-    /// tap NAME|TEXT, type NAME TEXT, pick NAME INDEX|TEXT, scan DATA, back, show, wait SECONDS, quit.
-    /// A command runs only when the main loop is idle.
+    /// tap NAME|TEXT (tap <: the navigation bar's back arrow), type NAME TEXT, pick NAME INDEX|TEXT, scan DATA, back, show, wait SECONDS, quit.
+    /// A command runs only when the main loop is idle or the app waits for the user (an alert, or a popup or dialog page with a button to tap).
     /// </summary>
     public class ConsoleScreen : IDisposable
     {
@@ -138,11 +138,20 @@ namespace Xamarin.Forms.Platform.Android
             if (page is PopupPage) sb.Append($"  (popup over {Inner(RootPage())?.GetType().Name})");
             else if (Application.Current.MainPage.Navigation.ModalStack.Count > 0) sb.Append("  (modal)");
             foreach (var (name, element) in Named(page)) sb.Append($"\n  {element.GetType().Name} {name}: {Describe(element)}{Flags(element, page)}");
+            var named = Named(page).Select(n => n.Item2).ToList();
+            var built = Descendants(page).Where(d => !named.Contains(d) && Shown(d, page) && (d is Button || d is ImageButton || d is Label && Tappable(d, page)) && !string.IsNullOrWhiteSpace(TextOf(d)))
+                .Select(d => $"[{TextOf(d).Trim()}]{Flags(d, page)}").ToList();
+            if (built.Count > 0) sb.Append("\n  buttons: " + string.Join(" ", built));
             var tools = page.ToolbarItems.Select(t => $"[{t.Text}]").ToList();
             if (FlyoutOf(page) is FlyoutPage f && !f.IsPresented) tools.Insert(0, "[menu]");
+            if (Up(page) != null) tools.Insert(0, "[<]");
             if (tools.Count > 0) sb.Append("\n  toolbar: " + string.Join(" ", tools));
             return sb.ToString();
         }
+
+        /// <summary>The NavigationPage whose navigation bar shows the back arrow (Up) over the page: a page lies below it and its bar and back button are shown.</summary>
+        static NavigationPage Up(Page page) => page?.Parent is NavigationPage n && n.CurrentPage == page && n.RootPage != page
+            && NavigationPage.GetHasNavigationBar(page) && NavigationPage.GetHasBackButton(page) ? n : null;
 
         static FlyoutPage FlyoutOf(Page page)
         {
@@ -224,7 +233,7 @@ namespace Xamarin.Forms.Platform.Android
             var loop = MainLoop.Main;
             while (true)
             {
-                if (!loop.WaitIdle(MaxWait, 150, () => TopDialog != null)) break;
+                if (!loop.WaitIdle(MaxWait, 150, () => TopDialog != null || Answerable())) break;
                 string line = input.ReadLine();
                 if (line == null) break;
                 line = line.Trim();
@@ -240,6 +249,13 @@ namespace Xamarin.Forms.Platform.Android
                 loop.Post(() => Execute(line));
             }
             if (loop.IsStopped) Print("== (app ended)");
+        }
+
+        /// <summary>The app waits for the user's answer: the top popup, or a modal page over another (a lookup, photo or drawing), shows a button to tap.</summary>
+        static bool Answerable()
+        {
+            var page = PopupNavigation.Instance.PopupStack.LastOrDefault() ?? (Application.Current?.MainPage?.Navigation.ModalStack.Count > 1 ? Inner(RootPage()) : null);
+            return page != null && Descendants(page).Any(d => (d is Button || d is ImageButton) && Flags(d, page).Length == 0);
         }
 
         /// <summary>Runs one command on the main loop (an exception from the app's handlers crashes the app, as on the device).</summary>
@@ -285,6 +301,7 @@ namespace Xamarin.Forms.Platform.Android
             if (page == null) { Print("no page"); return; }
             var flyout = FlyoutOf(page);
             if (flyout != null && !flyout.IsPresented && Same(target, "menu")) { flyout.IsPresented = true; return; }
+            if (target == "<" && Up(page) is NavigationPage up) { up.PopAsync(); return; }
             var el = Find(page, target) ?? Descendants(page).FirstOrDefault(d => Same(target, TextOf(d)));
             if (el == null)
             {
@@ -316,6 +333,12 @@ namespace Xamarin.Forms.Platform.Android
                     return;
                 }
             Print($"{el.GetType().Name} {Q(target)} does not respond to a tap");
+        }
+
+        static bool Tappable(Element e, Page page)
+        {
+            for (; e != null && e != page; e = e.Parent) if (e is View v && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) return true;
+            return false;
         }
 
         static string TextOf(Element e) => e switch { Button b => b.Text, Label l => l.Text, ImageButton ib => ib.Source?.ToString(), _ => null };

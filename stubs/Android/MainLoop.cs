@@ -15,7 +15,7 @@ namespace Android.OS
         readonly Queue<Action> queue = new Queue<Action>();
         readonly Thread thread;
         readonly Stopwatch clock = Stopwatch.StartNew();
-        int pending, running;
+        int pending, running, calls;
         long lastBusy;
         bool stopped;
 
@@ -96,27 +96,33 @@ namespace Android.OS
             }), null, interval, Timeout.InfiniteTimeSpan);
         }
 
-        public override void OperationStarted() { lock (queue) { pending++; lastBusy = clock.ElapsedMilliseconds; } }
-        public override void OperationCompleted() { lock (queue) { pending--; lastBusy = clock.ElapsedMilliseconds; Monitor.PulseAll(queue); } }
+        public override void OperationStarted() { bool call = Call(); lock (queue) { pending++; if (call) calls++; lastBusy = clock.ElapsedMilliseconds; } }
+        public override void OperationCompleted() { bool call = Call(); lock (queue) { pending--; if (call) calls--; lastBusy = clock.ElapsedMilliseconds; Monitor.PulseAll(queue); } }
+
+        /// <summary>The operation is an event-based call (System.ComponentModel's AsyncOperation: the WCF client's call to the server), not an async void method.</summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static bool Call() => new StackFrame(2, false).GetMethod()?.DeclaringType?.Namespace == "System.ComponentModel";
+
         public override SynchronizationContext CreateCopy() => this;
 
         /// <summary>
         /// Waits until nothing is queued or running, no async operation is pending (unless allowWaiting() says the
-        /// pending work waits on the user) and settle ms have passed quietly; gives up after maxWait. False when stopped.
+        /// pending work waits on the user and no call to the server is in flight) and settle ms have passed quietly; gives up after maxWait. False when stopped.
         /// </summary>
         public bool WaitIdle(TimeSpan maxWait, int settle = 150, Func<bool> allowWaiting = null)
         {
             long end = clock.ElapsedMilliseconds + (long)maxWait.TotalMilliseconds;
             while (true)
             {
-                bool quiet, waiting;
+                bool quiet, waiting, calling;
                 lock (queue)
                 {
                     if (stopped) return false;
                     quiet = queue.Count == 0 && running == 0 && clock.ElapsedMilliseconds - lastBusy >= settle;
                     waiting = pending > 0;
+                    calling = calls > 0;
                 }
-                if (quiet && (!waiting || (allowWaiting != null && allowWaiting()))) return true;
+                if (quiet && (!waiting || (!calling && allowWaiting != null && allowWaiting()))) return true;
                 if (clock.ElapsedMilliseconds > end) return true;
                 Thread.Sleep(20);
             }
