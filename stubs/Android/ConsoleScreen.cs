@@ -35,6 +35,7 @@ namespace Xamarin.Forms.Platform.Android
         string lastShown;
         VisualElement focused;
         readonly HashSet<ScrollView> scrollViews = new HashSet<ScrollView>();
+        readonly HashSet<VisualElement> focusable = new HashSet<VisualElement>();
 
         public static ConsoleScreen Current { get; private set; }
         /// <summary>How long a command waits at most for the app to become idle.</summary>
@@ -111,6 +112,9 @@ namespace Xamarin.Forms.Platform.Android
             // A scroll view's renderer answers each scroll request (ScrollToAsync waits for it).
             foreach (var sv in now.SelectMany(p => Descendants(p)).OfType<ScrollView>().Where(v => scrollViews.Add(v)))
                 ((IScrollViewController)sv).ScrollToRequested += (s, e) => MainLoop.Main.Post(((IScrollViewController)sv).SendScrollFinished);
+            // Each element's renderer answers its Focus() and Unfocus() requests.
+            foreach (var v in now.SelectMany(p => Descendants(p)).OfType<VisualElement>().Where(v => focusable.Add(v)))
+                v.FocusChangeRequested += (s, e) => { if (e.Focus) Focus(v); else if (focused == v) Focus(null); e.Result = true; };
             shownPages = now;
             string sig = Signature();
             if (sig != lastShown) { lastShown = sig; Print(Render()); }
@@ -342,7 +346,16 @@ namespace Xamarin.Forms.Platform.Android
             if (focused == v) return;
             focused?.SetValueFromRenderer(isFocusedKey, false);
             focused = v;
-            v.SetValueFromRenderer(isFocusedKey, true);
+            v?.SetValueFromRenderer(isFocusedKey, true);
+        }
+
+        /// <summary>The reader's keyboard emulation: the text goes into the focused field of the visible page; Enter completes it.</summary>
+        public void KeyIn(string text, bool enter)
+        {
+            var page = VisiblePage();
+            if (!(focused is InputView field) || page == null || !Descendants(page).Contains(field) || Flags(field, page) != "") return;
+            field.Text = text;
+            if (enter) (field as IEntryController)?.SendCompleted();
         }
 
         void Type(string arg)

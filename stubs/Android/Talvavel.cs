@@ -91,9 +91,17 @@ namespace Com.Talvavel.Barcode
             throw new InvalidOperationException("java.lang.NoSuchMethodError: " + name + sig);
         }
 
-        /// <summary>A decoded scan: the data, framed by the configured prefix and suffix, goes to the apps as the PASS_DATA_2_APP broadcast.</summary>
+        /// <summary>
+        /// A decoded scan, framed by the configured prefix and suffix: with keyboard emulation on, typed into the focused field
+        /// (then the auto-enter key); with it off, sent to the apps as the PASS_DATA_2_APP broadcast.
+        /// </summary>
         public static void Scan(string data)
         {
+            if (Output.EnableKeyboardEmulation == KeyboardEmulationType.InputMethod)
+            {
+                Xamarin.Forms.Platform.Android.ConsoleScreen.Current?.KeyIn(Output.SzPrefixCode + data + Output.SzSuffixCode, Output.AutoEnterChar == AutoEnterChar.Enter);
+                return;
+            }
             var intent = new Intent(PassDataAction);
             intent.PutExtra("Decoder_Data", Output.SzPrefixCode + data + Output.SzSuffixCode);
             Android.App.Application.Context.SendBroadcast(intent);

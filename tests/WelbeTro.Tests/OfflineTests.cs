@@ -57,8 +57,9 @@ namespace WelbeTro.Tests
         static string ScanJob()
         {
             Assert.Contains("== FunctionArea", OfflineLogin());
-            Assert.Contains("Label lblLastScan: \"Last Input: SO1001\"", RunningApp.Run("tap Offline Receiving\ntype txtInput SO1001"));
-            return RunningApp.Run("type txtInput a100") + RunningApp.Run("type txtInput 12");
+            // The page asks for the focus only while it is built, before it is shown: the user taps the field for the first scan.
+            Assert.Contains("Label lblLastScan: \"Last Input: SO1001\"", RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001"));
+            return RunningApp.Run("scan a100") + RunningApp.Run("scan 12");
         }
 
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 6: function areas and online scanning behind the licence gate; issue 9: scanner data reaches the scan page.</summary>
+    /// <summary>Issue 6: function areas and online scanning behind the licence gate; issue 9: scanner data reaches the scan page; issue 13: the reader types into the focused step.</summary>
     public class ScanTests : IDisposable
     {
         // Scan pages await the user (lookups, popups): a short wait for idle keeps the steps fast.
@@ -65,7 +65,7 @@ namespace WelbeTro.Tests
         public void AJobOfThreeStepsRecordsItsValuesAndCompletes()
         {
             RunningApp.BehindTheGate();
-            string screen = RunningApp.Run("tap Goods Receiving\ntype txtInput SO1001\ntype txtInput A100\nshow\ntype txtInput 5");
+            string screen = RunningApp.Run("tap Goods Receiving\nscan SO1001\nscan A100\nshow\nscan 5");
             Assert.Contains("Enter quantity", screen);
             Assert.Contains("== FunctionArea", screen.Substring(screen.LastIndexOf("> show")));
             Assert.Equal("Complete:SO1001,A100,5", LastJob(1));
@@ -76,7 +76,7 @@ namespace WelbeTro.Tests
         {
             RunningApp.BehindTheGate();
             // Validation failure: the error is shown and the step is asked again.
-            string screen = RunningApp.Run("tap Goods Receiving\ntype txtInput SO9");
+            string screen = RunningApp.Run("tap Goods Receiving\nscan SO9");
             Assert.Contains("lblMessage: \"ERROR: Order not found\"", screen);
             Assert.Contains("lblPrompt: \"Scan order number\"", RunningApp.Run("tap Ok"));
             // Confirmation: Yes goes on with the closed order.
@@ -100,7 +100,7 @@ namespace WelbeTro.Tests
             RunningApp.BehindTheGate();
             string screen = RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\nscan DN-77");
             Assert.Contains("lblLastScan: \"Last Input: DN-77\"", screen);
-            Assert.Contains("Open:DN-77", LastJob(7));
+            Assert.Equal("Open:DN-77", LastJob(7));
             RunningApp.Run("tap btnCancelJob\ntap Yes");
         }
 
