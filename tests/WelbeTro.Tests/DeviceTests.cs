@@ -1,6 +1,4 @@
-using System.Collections;
 using System.Linq;
-using System.Reflection;
 using Android.Content;
 using Android.OS;
 using Com.Talvavel.Barcode;
@@ -19,9 +17,6 @@ namespace WelbeTro.Tests
         public void DriversLicenceScanGoesToTheDecoderAndItsRawDataReachesThePage()
         {
             RunningApp.Restart();
-            // Pages of earlier tests may still wait for EXTERNALDATA (an RFID step keeps its subscription until a broadcast comes); a new start of the app has none.
-            var subscriptions = (IDictionary)typeof(MessagingCenter).GetField("_subscriptions", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MessagingCenter.Instance);
-            RunningApp.OnMain(() => { foreach (var k in subscriptions.Keys.Cast<object>().Where(k => k.ToString().Contains("EXTERNALDATA")).ToList()) subscriptions.Remove(k); return 0; });
             var page = new ContentPage();
             object from = null; string data = null;
             RunningApp.OnMain(() =>

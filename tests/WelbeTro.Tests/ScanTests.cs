@@ -174,8 +174,11 @@ namespace WelbeTro.Tests
         public void ACancelledJobTakesNoMoreScans()
         {
             RunningApp.BehindTheGate();
-            RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\ntap btnCancelJob\ntap Yes");
-            RunningApp.Run("tap Dispatch Check\nscan DN-900");
+            RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check\ntap btnCancelJob\ntap Yes\ntap Dispatch Check");
+            // The reader's data by broadcast (as on a DL step): it reaches every page that waits for EXTERNALDATA.
+            RunningApp.OnMain(() => { MessagingCenter.Send<object, string>(this, "ScannerInput", "DL"); return 0; });
+            RunningApp.Run("scan DN-900");
+            RunningApp.OnMain(() => { MessagingCenter.Send<object, string>(this, "ScannerInput", "Standard"); return 0; });
             Assert.Equal("Open:DN-900", LastJob(7));
             Assert.Equal(1L, Server("SELECT COUNT(*) FROM JobLine WHERE ScannedData = 'DN-900'"));
             RunningApp.Run("tap btnCancelJob\ntap Yes");

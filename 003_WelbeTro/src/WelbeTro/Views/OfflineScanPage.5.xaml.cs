@@ -475,6 +475,7 @@ namespace WelbeTro.Views
 
                 if (mblnFinishJob)
                 {
+                    MessagingCenter.Unsubscribe<object, string>(this, "EXTERNALDATA");
                     var basicHttpBinding = CreateBasicHttp();
                     wcfClient = new TalnoLiaWCFServiceClient(basicHttpBinding, EndPoint);
                     brJob br = new brJob();

@@ -280,7 +280,6 @@ namespace WelbeTro.Views
 
                 if (await YesNoMessage(msg.MessageText, poplogin) == "YES")
                 {
-                    MessagingCenter.Unsubscribe<object, string>(this, "EXTERNALDATA");
                     await FinishJob(false);
                     mblnEndOfSeqJob = true;
                     DisableKeyboard();

@@ -196,6 +196,7 @@ namespace WelbeTro.Views
 
                 if (mblnFinishJob == true)
                 {
+                    MessagingCenter.Unsubscribe<object, string>(this, "EXTERNALDATA");
                     var basicHttpBinding = CreateBasicHttp();
                     wcfClient = new CyvoNia.TalnoLiaService.TalnoLiaWCFServiceClient(basicHttpBinding, EndPoint);
 
