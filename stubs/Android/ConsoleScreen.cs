@@ -35,7 +35,7 @@ namespace Xamarin.Forms.Platform.Android
         string lastShown;
         VisualElement focused;
         readonly HashSet<ScrollView> scrollViews = new HashSet<ScrollView>();
-        readonly HashSet<VisualElement> focusable = new HashSet<VisualElement>();
+        readonly HashSet<VisualElement> rendered = new HashSet<VisualElement>();
 
         public static ConsoleScreen Current { get; private set; }
         /// <summary>How long a command waits at most for the app to become idle.</summary>
@@ -112,10 +112,12 @@ namespace Xamarin.Forms.Platform.Android
             // A scroll view's renderer answers each scroll request (ScrollToAsync waits for it).
             foreach (var sv in now.SelectMany(p => Descendants(p)).OfType<ScrollView>().Where(v => scrollViews.Add(v)))
                 ((IScrollViewController)sv).ScrollToRequested += (s, e) => MainLoop.Main.Post(((IScrollViewController)sv).SendScrollFinished);
-            foreach (var v in now.SelectMany(p => Descendants(p)).OfType<VisualElement>()) ElementView.Of(v);
-            // Each element's renderer answers its Focus() and Unfocus() requests.
-            foreach (var v in now.SelectMany(p => Descendants(p)).OfType<VisualElement>().Where(v => focusable.Add(v)))
+            // Each element's renderer: its native view (its effects attach to it), and the answer to its Focus() and Unfocus() requests.
+            foreach (var v in now.SelectMany(p => Descendants(p)).OfType<VisualElement>().Where(v => rendered.Add(v)))
+            {
+                ElementView.Of(v);
                 v.FocusChangeRequested += (s, e) => { if (e.Focus) Focus(v); else if (focused == v) Focus(null); e.Result = true; };
+            }
             shownPages = now;
             string sig = Signature();
             if (sig != lastShown) { lastShown = sig; Print(Render()); }
