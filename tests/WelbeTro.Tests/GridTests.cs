@@ -113,6 +113,20 @@ namespace WelbeTro.Tests
             Assert.Contains("== FunctionArea", Run("tap Back"));
         }
 
+        [Fact]
+        public void AnOverrideOutsideTheOuterLimitsStopsFurtherCapture()
+        {
+            NewInProcessSample();
+            Assert.True(Edit("dataGridLine", 2, "Result", "505"));
+            Run("tap btnSave\ntap btnYes\ntap OK");
+            Assert.True(Edit("dataGridLine", 2, "Override", "530"));
+            Assert.Contains("Weight | 530 | 530.00 |", Run("tap btnSave\ntap btnYes\ntap OK"));
+            // weight fails outright at its outer limits, so the sample read back takes no more results (pH not taken nor graded)
+            Run("type dataGridLine 1 Result 4.3\ntap OK");
+            Assert.Contains("pH | 4.3 |  | 4.8 | 4.6 | 4.0 | 3.8 [#FFFFFFFF]", Run("show"));
+            Assert.Contains("== FunctionArea", Run("tap Back\ntap btnYes"));
+        }
+
         /// <summary>Lab Results opened on sample 1001 as the demo data has it (no results, not released).</summary>
         string LabResults1001()
         {
@@ -180,16 +194,17 @@ namespace WelbeTro.Tests
             Assert.Contains("pH | 4.70 |  | 4.8 | 4.6 | 4.0 | 3.8 [#FFF5C123]", Run("show"));
             // outer spec (weight 495-520): outside red
             Assert.True(Edit("dataGridLine", 2, "Result", "530"));
-            Assert.Contains("Weight | 530.00 |  | 520 | 510 | 500 | 495 [#FFFFC6C6]", Run("show"));
+            Assert.Contains("Warning: The data captured will cause an immediate fail when you hit Save.", Run(""));
+            Assert.Contains("Weight | 530.00 |  | 520 | 510 | 500 | 495 [#FFFFC6C6]", Run("tap OK"));
             Run("tap btnSave\ntap btnYes");
             Assert.Contains("This test has failed", Run("show"));
             // override (saved rows come back locked): outside the capture limit refused, inside saved and shown as the result in force
             Assert.Contains("Weight | 530 |  |", Run("tap OK\ntap OK"));
             Assert.True(Edit("dataGridLine", 2, "Override", "700"));
-            Assert.Contains("Value entered is outside the allowed Capture Limit.", Run(""));
+            Assert.Contains("Value entered is outside the allowed Capture Limit.", Run("tap OK"));
             Assert.Contains("Weight | 530 |  |", Run("tap OK"));
             Assert.True(Edit("dataGridLine", 2, "Override", "505"));
-            Assert.Contains("Weight | 505 | 505.00 | 520 | 510 | 500 | 495 [#FFBDECBD]", Run("tap btnSave\ntap btnYes\ntap OK\ntap OK"));
+            Assert.Contains("Weight | 505 | 505.00 | 520 | 510 | 500 | 495 [#FFBDECBD]", Run("tap OK\ntap btnSave\ntap btnYes\ntap OK\ntap OK"));
             Assert.Equal(505.0, Server("SELECT OverrideNumericValue FROM QMSampleResult WHERE TestMethodID = 2 AND SampleID = (SELECT MAX(SampleID) FROM QMSample)"));
             Assert.Contains("== FunctionArea", Run("tap Back"));
         }

@@ -697,7 +697,7 @@ namespace WelbeTro.Views
                                     }
                                     // Same immediate-fail rule as in ProcessExtraForGrid: an inner
                                     // fail that is not status 20 sets the flag, and an outer fail
-                                    // with status 15 clears it.
+                                    // with status 15 (outside the outer limits) sets it too.
                                     if (testMethodData.ImmediateFailInner == true || testMethodData.ImmediateFailOuter == true)
                                     {
                                         if (testMethodData.ImmediateFailInner == true && testMethodData.ProcessStatus != 20)
@@ -706,7 +706,7 @@ namespace WelbeTro.Views
                                         }
                                         else if (testMethodData.ImmediateFailOuter == true && testMethodData.ProcessStatus == 15)
                                         {
-                                            mblnPreviousCaptureFailed = false;
+                                            mblnPreviousCaptureFailed = true;
                                         }
                                     }
                                 }
@@ -866,10 +866,9 @@ namespace WelbeTro.Views
                             testMethodData.Result = Convert.ToString(testMethodData.OverrideNumericValue);
                             CalculateProcessStatus(testMethodData.TestMethodID, "Result");
                             mblnResultEditable = false;
-                            // Only an inner-limit immediate fail whose status is not 20 (inside
+                            // An inner-limit immediate fail whose status is not 20 (inside
                             // inner limits) marks the sample as failed. An outer-limit immediate
-                            // fail with status 15 clears the flag again, so the row order can
-                            // decide the final value.
+                            // fail with status 15 (outside the outer limits) marks it too.
                             if (testMethodData.ImmediateFailInner == true || testMethodData.ImmediateFailOuter == true)
                             {
                                 if (testMethodData.ImmediateFailInner == true && testMethodData.ProcessStatus != 20)
@@ -878,7 +877,7 @@ namespace WelbeTro.Views
                                 }
                                 else if (testMethodData.ImmediateFailOuter == true && testMethodData.ProcessStatus == 15)
                                 {
-                                    mblnPreviousCaptureFailed = false;
+                                    mblnPreviousCaptureFailed = true;
                                 }
                             }
                         }
@@ -895,7 +894,7 @@ namespace WelbeTro.Views
                                 }
                                 else if (testMethodData.ImmediateFailOuter == true && testMethodData.ProcessStatus == 15)
                                 {
-                                    mblnPreviousCaptureFailed = false;
+                                    mblnPreviousCaptureFailed = true;
                                 }
                             }
                         }
