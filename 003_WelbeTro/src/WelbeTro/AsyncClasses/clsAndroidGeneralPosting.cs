@@ -14,17 +14,19 @@ namespace WelbeTro.AsyncClasses
         public static Task<AndroidGeneralPostingCompletedEventArgs> AndroidGeneralPostingAsyncTask(this TalnoLiaWCFServiceClient client, String strSelectedIDs, string strCurrentDataCSV, string strViewName, int intFAID,
         string strTableName, int intVBPID, int intVBPButtonID, String strDatabaseServer, String strDatabaseName, int intUserId, String strRequestSource, String strBOName, int intBOID, int intPostType, Int32 intRowCount, String strScannerName, String strReturnMessage)        
         {
-            // The completion handler is never removed. Each call adds another handler to the same
-            // client, and later completions run every earlier handler as well. TrySet ignores
-            // repeat completions on tasks that have already finished.
+            // The completion handler only handles the completion of its own call, matched through
+            // the user state, and removes itself from the client once it has run.
             TaskCompletionSource<AndroidGeneralPostingCompletedEventArgs> tcs = CreateSource<AndroidGeneralPostingCompletedEventArgs>(null);
-            client.AndroidGeneralPostingCompleted +=
+            EventHandler<AndroidGeneralPostingCompletedEventArgs> handler = null;
+            handler =
                 delegate(object sender, AndroidGeneralPostingCompletedEventArgs e) 
                 {
-                    TransferCompletion(tcs, e, () => { return e; }, null);
+                    if (e.UserState != tcs) return;
+                    TransferCompletion(tcs, e, () => { return e; }, () => client.AndroidGeneralPostingCompleted -= handler);
                 };
+            client.AndroidGeneralPostingCompleted += handler;
             // The database provider is always sent as "SQL Server", whatever the caller uses.
-            client.AndroidGeneralPostingAsync(strSelectedIDs, strCurrentDataCSV, strViewName, intFAID, strTableName, intVBPID, intVBPButtonID, "SQL Server", strDatabaseServer, strDatabaseName, intUserId, strRequestSource, strBOName, intBOID, intPostType, intRowCount, strScannerName, strReturnMessage);            
+            client.AndroidGeneralPostingAsync(strSelectedIDs, strCurrentDataCSV, strViewName, intFAID, strTableName, intVBPID, intVBPButtonID, "SQL Server", strDatabaseServer, strDatabaseName, intUserId, strRequestSource, strBOName, intBOID, intPostType, intRowCount, strScannerName, strReturnMessage, tcs);            
             return tcs.Task;
         }
 
