@@ -77,6 +77,24 @@ namespace WelbeTro.Tests
         });
 
         [Fact]
+        public void ADecisionRuleThatAnswersWithAnErrorClosesTheJob() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            // The product's decision made "product code > 100": a code that is not a number takes no ">", and the rule answers with its error.
+            using (var db = AppDb())
+            {
+                db.Execute("UPDATE STEP_VALIDATION SET Validation = 'CompareValues' WHERE FVRID = 44");
+                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value1' WHERE FVRId = 44 AND Parameter = 'SourceData'");
+                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value2', FixedValue = '100' WHERE FVRId = 44 AND Parameter = 'StringToFind'");
+                db.InsertOrReplace(new VALIDATION_PARAMETER { ID = 11, FVRId = 44, Parameter = "Operator", FixedValue = ">", StandardValue = "", ValidationType = "D ", Validation = "CompareValues", ScannedData = "" });
+            }
+            string screen = RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001\nscan a100\ntap Ok");
+            Assert.Contains("Label lblMessage: \"Operator is not valid\"", screen);
+            Assert.DoesNotContain("Quantity of A100", screen);
+            Assert.Contains("== FunctionArea", screen);
+        });
+
+        [Fact]
         public void ADrawingTakenOfflineIsKeptInTheOfflineMediaTable() => Offline(() =>
         {
             Assert.Contains("== FunctionArea", OfflineLogin());

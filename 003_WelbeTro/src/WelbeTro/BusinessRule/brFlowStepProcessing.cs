@@ -438,9 +438,9 @@ namespace WelbeTro.BusinessRule
                                         // The decision and its outcome are stored before the error
                                         // check, so a failed decision is still logged.
                                         objdalFlowStepProcessing.AddFlowStepProcessedData(connection, intJobLineId, intFlowStepId, nextSequence, "DECISION STEP", Convert.ToString(blnDecisionResult), intUserId, blnIsSubroutine, intFunctionAreaId, 0);
-                                        // Messages beginning with "ERROR" close the job. The
-                                        // comparison is case sensitive.
-                                        if (strMessage.StartsWith("ERROR"))
+                                        // Messages beginning with "ERROR", and a decision rule's
+                                        // error, close the job. The comparison is case sensitive.
+                                        if (strMessage.StartsWith("ERROR") || blnErrorMessage)
                                         {
                                             blnErrorCloseJob = true;
                                             strOutput = strMessage;
@@ -852,15 +852,15 @@ namespace WelbeTro.BusinessRule
                 {
                     if (strErrorMsg != "")
                     {
-                        // For a decision step, "FALSE" in any letter case gives false and any
-                        // other non-empty text gives true. An empty message leaves the value the
-                        // caller passed in.
+                        // For a decision step, "FALSE" in any letter case gives false and "TRUE"
+                        // gives true; any other text is the rule's error. An empty message leaves
+                        // the value the caller passed in.
                         if (blnDecisionIndicator == true && strErrorMsg.ToUpper() == "FALSE")
                         {
                             strErrorMsg = "";
                             blnDecisionResult = false;
                         }
-                        else if (blnDecisionIndicator == true)
+                        else if (blnDecisionIndicator == true && strErrorMsg.ToUpper() == "TRUE")
                         {
                             strErrorMsg = "";
                             blnDecisionResult = true;
@@ -1305,7 +1305,7 @@ namespace WelbeTro.BusinessRule
             }
             catch (Exception ex)
             {
-                return "Error: " + ex.Message;
+                return "ERROR: " + ex.Message;
             }
         }
 
