@@ -53,6 +53,25 @@ namespace WelbeTro.Tests
             Assert.Equal("Data Exist for SalesOrder|Data Exist for StockItem", string.Join("|", db.QueryScalars<string>("SELECT Message FROM DOWNLOAD_DATA_AUDIT ORDER BY Id")));
         }
 
+        /// <summary>The online and the offline download, each failing (the server cannot be reached), keep what the last download stored.</summary>
+        [Fact]
+        public void AFailedDownloadKeepsTheFunctionAreasAndTheOfflineSetup()
+        {
+            Download();
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string closed = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port.ToString();
+            probe.Stop();
+            var online = RunningApp.OnMain(() => new brFunctionArea().FunctionAreaData("127.0.0.1", closed, "127.0.0.1", "TalnoLiaDemo", RunningApp.Device, 1));
+            Assert.ThrowsAny<Exception>(() => online.Wait(TimeSpan.FromSeconds(30)));
+            var offline = RunningApp.OnMain(() => new brOfflineFunctionArea().FunctionAreaOfflineData("127.0.0.1", closed, "127.0.0.1", "TalnoLiaDemo", RunningApp.Device, 1, true));
+            Assert.ThrowsAny<Exception>(() => offline.Wait(TimeSpan.FromSeconds(30)));
+            using var db = AppDb();
+            Assert.Equal("Offline Receiving|Offline Dispatch", string.Join("|", db.QueryScalars<string>("SELECT Description FROM FUNCTION_AREA ORDER BY Id")));
+            Assert.Equal(7, db.ExecuteScalar<int>("SELECT COUNT(*) FROM FLOW_STEP WHERE ParentFunctionAreaId = 10"));
+            Assert.Equal(3, db.ExecuteScalar<int>("SELECT COUNT(*) FROM StockItem"));
+        }
+
         /// <summary>Scans a whole job of the offline area: order (validated against the lookup table), product (manipulated to capitals, validated, then decided on), quantity (its suggestion names the product).</summary>
         static string ScanJob()
         {

@@ -87,26 +87,27 @@ namespace WelbeTro.BusinessRule
         {
             try
             {
-                // The table is emptied before the download, so if the service call or the parsing
-                // fails the scanner is left with no function areas at all.
-                ClearData("FUNCTION_AREA");
+                // The table is emptied only after the download has been received and parsed, so
+                // a failed call or parse keeps the existing function areas.
                 BasicHttpBinding basicHttpBinding = CreateBasicHttp();
                 wcfClient = new TalnoLiaWCFServiceClient(basicHttpBinding, EndPoint);
 
                 // Each call builds a new binding and client, so nothing from an earlier download
                 // is reused.
                 GetScannerFunctionAreaAndroidCompletedEventArgs funct = await clsGetFunctionArea.GetScannerFunctionAreaAndroid(wcfClient, mstrDatabaseServer, mstrDatabaseName, mstrScannerName, mintAppUserId);
-                // An empty result is taken to mean no data; the table stays empty and an empty
+                // An empty result is taken to mean no data; the table is emptied and an empty
                 // string is returned. A null result is not equal to "" and goes on to
                 // deserialisation.
                 if (funct.Result != "") 
                 {
                     faobjFA = JsonConvert.DeserializeObject<FunctionAreaObject>(funct.Result);
+                    ClearData("FUNCTION_AREA");
                     await InsertFunctiondata(faobjFA);
                     return funct.Result;
                 }
                 else
                 {
+                    ClearData("FUNCTION_AREA");
                     return "";
                 }
             }

@@ -107,13 +107,7 @@ namespace WelbeTro.BusinessRule
 
                 if (blnGetOfflineData == true)
                 {
-                    // Runs before the clear and the insert, so lookup and log tables from the last
-                    // download are gone before the new ones are created under the same names.
-                    DropTablesNotInList(); //Drop Tables ThatHave Been Added Via Function Area Offline
                     CreateConnection();
-                    // Runs before the insert so the new rows do not mix with the old offline
-                    // setup.
-                    connection.ClearData(); //Clear The Current Offline App Data
                     await GetOffLineFunctionData(mstrDatabaseServer, mstrDatabaseName, mstrScannerName, mintAppUserId); //Insert New Offline Data
                     // Has to run after GetOffLineFunctionData, because it deserializes fields that
                     // InsertOffLineData has already wrapped with AlterJSON.
@@ -203,6 +197,12 @@ namespace WelbeTro.BusinessRule
                 wcfClient = new CyvoNia.TalnoLiaService.TalnoLiaWCFServiceClient(binding, EndPoint);
 
                 CyvoNia.TalnoLiaService.GetScannerOfflineFunctionAreaAndroidCompletedEventArgs fa = await clsGetOfflineFunctionArea.GetScannerOfflineFunctionAreaAndroid(wcfClient, strDatabaseServer, strDatabaseName, strScannerName, intUserId);
+                // The old offline setup is dropped and cleared only once the download has arrived,
+                // so a failed call keeps it. Both still run before the insert, so lookup and log
+                // tables from the last download are gone before the new ones are created under
+                // the same names, and the new rows do not mix with the old.
+                DropTablesNotInList(); //Drop Tables ThatHave Been Added Via Function Area Offline
+                connection.ClearData(); //Clear The Current Offline App Data
 
 
                 // The service can return the literal text "null" as well as a real null. Both
