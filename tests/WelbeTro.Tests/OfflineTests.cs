@@ -95,6 +95,30 @@ namespace WelbeTro.Tests
             }
         });
 
+        /// <summary>Log tables keyed as the server keys them: an OFFLINE_ID beside the other ID columns takes the numbers, a text ID is the key.</summary>
+        [Fact]
+        public void ALogTableKeyedByOfflineIdOrATextIdIsCreatedAndTakesTheJobsLog() => Offline(() =>
+        {
+            void Server(string sql) { using var c = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db")); c.Open(); using var q = c.CreateCommand(); q.CommandText = sql; q.ExecuteNonQuery(); }
+            RunningApp.Start();
+            Server("ALTER TABLE ReceiptLog ADD COLUMN OFFLINE_ID INTEGER NOT NULL DEFAULT 0");
+            Server("CREATE TABLE LabelLog(ID uniqueidentifier NOT NULL, Scanner TEXT NOT NULL, JOB_ID INTEGER NOT NULL, ScanTime TEXT NOT NULL)");
+            Server("INSERT INTO FlowStepLogTable VALUES (9046, 10, 'LabelLog', 1, 9046)");
+            try
+            {
+                ScanJob();
+                using var db = AppDb();
+                Assert.Equal("SO1001 A100 12 1", db.ExecuteScalar<string>("SELECT OrderNo || ' ' || StockCode || ' ' || Quantity || ' ' || OFFLINE_ID FROM ReceiptLog"));
+                Assert.Equal("ID", db.ExecuteScalar<string>("SELECT name FROM pragma_table_info('LabelLog') WHERE pk = 1"));
+            }
+            finally
+            {
+                Server("DELETE FROM FlowStepLogTable WHERE FlowStepID = 9046");
+                Server("DROP TABLE LabelLog");
+                Server("ALTER TABLE ReceiptLog DROP COLUMN OFFLINE_ID");
+            }
+        });
+
         [Fact]
         public void ADecisionRuleThatAnswersWithAnErrorClosesTheJob() => Offline(() =>
         {

@@ -95,10 +95,9 @@ namespace WelbeTro.BusinessRule
                 // Each call builds a new binding and client, so nothing from an earlier download
                 // is reused.
                 GetScannerFunctionAreaAndroidCompletedEventArgs funct = await clsGetFunctionArea.GetScannerFunctionAreaAndroid(wcfClient, mstrDatabaseServer, mstrDatabaseName, mstrScannerName, mintAppUserId);
-                // An empty result is taken to mean no data; the table is emptied and an empty
-                // string is returned. A null result is not equal to "" and goes on to
-                // deserialisation.
-                if (funct.Result != "") 
+                // An empty result, a real null or the text "null" is taken to mean no data; the
+                // table is emptied and an empty string is returned.
+                if ((funct.Result != "") && (funct.Result != null) && (funct.Result != "null")) 
                 {
                     faobjFA = JsonConvert.DeserializeObject<FunctionAreaObject>(funct.Result);
                     ClearData("FUNCTION_AREA");

@@ -176,7 +176,7 @@ namespace WelbeTro.BusinessRule
             // The server sends a bare JSON array. Wrapping it as {"Table":[...]} lets it
             // deserialize into the *Object classes through their Table property. This changes the
             // string in place, so wrapping the same field twice would nest it.
-            strJSON = "{" + objName + ":" + strJSON + "}";
+            strJSON = "{" + objName + ":" + (strJSON ?? "[]") + "}";
         }
 
         //Wraps A Table Or Column Name So It Can Be Used Safely In SQL
@@ -771,13 +771,13 @@ namespace WelbeTro.BusinessRule
                                 {
                                     strNull = "NULL"; //Because We May HAve to Insert Blank Strings.
                                 }
-                                if ((blnIDField == false) && (blnOfflineIDField == true) && (row.ColumnName.ToUpper() == "OFFLINE_ID"))
+                                if ((blnOfflineIDField == true) && (row.ColumnName.ToUpper() == "OFFLINE_ID"))
                                 {
-                                    qStr += strDataType + " PRIMARY KEY AUTOINCREMENT " + strNull + ", ";
+                                    qStr += strDataType + (strDataType == "INTEGER" ? " PRIMARY KEY AUTOINCREMENT " : " PRIMARY KEY ") + strNull + ", ";
                                 }
                                 else if ((blnIDField == true) && (blnOfflineIDField == false) && (row.ColumnName.ToUpper() == "ID"))
                                 {
-                                    qStr += strDataType + " PRIMARY KEY AUTOINCREMENT " + strNull + ", ";
+                                    qStr += strDataType + (strDataType == "INTEGER" ? " PRIMARY KEY AUTOINCREMENT " : " PRIMARY KEY ") + strNull + ", ";
                                 }
                                 else
                                 {
@@ -830,7 +830,7 @@ namespace WelbeTro.BusinessRule
                         // inside the loop below, once for each base table.
                         AlterJSON(ref mstrValidationDataTableStruct);
                     }
-                    if (mstrValidationData != "")
+                    if ((mstrValidationData != null) && (mstrValidationData != "null") && (mstrValidationData != ""))
                     {
                         // Expects a JSON object whose property names are source table names and
                         // whose values are arrays of row objects.
@@ -924,7 +924,7 @@ namespace WelbeTro.BusinessRule
                                 }
                             }
 
-                            if (mstrValidationData != "")
+                            if (obj != null)
                             {
                                 //Insert Validation Data.
                                 JArray arrayOne = (JArray)obj[strTable];
@@ -1098,7 +1098,7 @@ namespace WelbeTro.BusinessRule
         {
             //Second Pass to Add Capture Regarding Drill Down and Other Ancillary Data 
             FunctionAreaObject faobj = JsonConvert.DeserializeObject<FunctionAreaObject>(mstrFunctionArea);
-            if (faobj.Table != null)
+            if ((faobj != null) && (faobj.Table != null))
             {
                 foreach (FUNCTION_AREA iRow in faobj.Table)
                 {
