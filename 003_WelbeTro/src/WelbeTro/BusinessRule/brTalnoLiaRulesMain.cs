@@ -77,9 +77,9 @@ namespace WelbeTro.BusinessRule
                 dsStandardValues = dalFS.GetStandardValuesByJobLineID(connection, intJobID);
 
                 List<ManipulateParameters> dsManipParams = null;
-                // This check is case-sensitive, unlike the call type checks below. A lowercase
-                // "manipulation" loads the validate parameters.
-                if (strValidationOrDecision == "MANIPULATION")
+                // This check ignores case, like the call type checks below. A lowercase
+                // "manipulation" loads the manipulate parameters.
+                if (strValidationOrDecision.ToUpper() == "MANIPULATION")
                 {
                     dsManipParams = dal.GetManipulateParameters(connection, intValDetID);
                 }
