@@ -138,6 +138,21 @@ namespace WelbeTro.Tests
         });
 
         [Fact]
+        public void AStepMappedToASubroutineParameterKeepsItsOwnScan() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            // The area run as a subroutine whose parameter 900 is mapped to the order step with a fixed value.
+            using (var db = AppDb())
+            {
+                db.Execute("UPDATE FLOW_STEP SET SubroutineIndicator = 1 WHERE FlowStepId = 41");
+                db.InsertOrReplace(new FLOW_STEP_SUBROUTINE_MAPPING { ID = 1, FLOW_STEP_ID = 41, FLOW_FUNCTION_AREA_SUBROUTINE_PARAMETER_ID = 900, MAPPED_FLOW_STEP_ID = 41, FIXED_VALUE = "FIXED", STANDARD_VALUE = "" });
+            }
+            RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001");
+            using (var db = AppDb())
+                Assert.Equal("900 FIXED|41 SO1001", string.Join("|", db.QueryScalars<string>("SELECT FLOW_STEP_ID || ' ' || SCANNED_DATA FROM FLOW_STEP_PROCESSED_DATA ORDER BY ID")));
+        });
+
+        [Fact]
         public void ADrawingTakenOfflineIsKeptInTheOfflineMediaTable() => Offline(() =>
         {
             Assert.Contains("== FunctionArea", OfflineLogin());

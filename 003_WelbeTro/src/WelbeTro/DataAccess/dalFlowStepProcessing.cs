@@ -110,7 +110,7 @@ namespace WelbeTro.DataAccess
 
                 strSQL = "INSERT INTO [FLOW_STEP_PROCESSED_DATA] ([JOB_LINE_ID],[FLOW_STEP_ID],[SEQUENCE],[SCANNED_DATA],[ACTUAL_SCANNED_DATA],[MEDIA_ID],[ACTIVE_INDICATOR],[AUDIT_APP_USER_ID],[AUDIT_ACTION],[AUDIT_TIME])";
                 strSQL += "VALUES (?,?,?,?,?,?, true ,?, 'C' , DATETIME('now','localtime'))";
-                connection.Execute(strSQL, intDummy1, intDummy2, intDummy3, strDummy1, strDummy2, intDummy4, intDummy5);
+                connection.Execute(strSQL, intDummy1, intDummy2, intDummy3, strScannedData, strActualScannedData, intDummy4, intDummy5);
 
                 strSQL = "";
 
@@ -572,7 +572,7 @@ namespace WelbeTro.DataAccess
                 // Step 1
                 strSQL = "SELECT FlowStepId, Sequence, ReportMasterId FROM FLOW_STEP WHERE (ReportMasterId > 0) AND (ActiveIndicator = 1) AND (FlowStepId = ?)";
 
-                connection.Query<WelbeTro.Models.FLOW_STEP>(strSQL, intFowStepId);
+                liReportMasterId = connection.Query<WelbeTro.Models.FLOW_STEP>(strSQL, intFowStepId);
                 return liReportMasterId;
             }
             // Catch Block
@@ -1064,7 +1064,7 @@ namespace WelbeTro.DataAccess
                     // returns the rows, and that query has no ORDER BY.
                     foreach (var conditionMapping in liConditionMapping)
                     {
-                        if (conditionMapping.Condition != strPrevCondition)
+                        if (conditionMapping.Condition.Trim() != strPrevCondition)
                         {
                             blnNewConditionGroup = true;
                         }
@@ -1084,7 +1084,7 @@ namespace WelbeTro.DataAccess
                             }
                             else
                             {
-                                strCondition = strCondition + "AND (([" + conditionMapping.MappedColumn + "]";
+                                strCondition = strCondition + "AND ((([" + conditionMapping.MappedColumn + "]";
                             }
                             // The first row never starts a new group, because the opening text
                             // already supplies the double parenthesis that a group needs.
@@ -1197,7 +1197,7 @@ namespace WelbeTro.DataAccess
                         strConditionId = strConditionId + conditionMapping.ID.ToString();
                     }
 
-                    strCondition = strCondition + ")";
+                    strCondition = strCondition + ")" + (blnOriginalMapping ? ")" : "");
                 }
 
                 strCondition = strCondition.TrimEnd(',');
