@@ -1,6 +1,7 @@
 using SQLite;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using WelbeTro.Models;
 using Xamarin.Forms;
 
@@ -72,7 +73,7 @@ namespace WelbeTro.DataAccess
             {
                 strSQL = "SELECT * FROM " + QuoteIdentifier(strValueViewOrTable) + " WHERE " + " (" + QuoteIdentifier(strColumnName) + " = ?)";
 
-                return connection.Query<List<string>>(strSQL, strValue);
+                return QueryRows(connection, strSQL, new object[] { strValue });
             }
             catch (SQLiteException e)
             {
@@ -92,7 +93,7 @@ namespace WelbeTro.DataAccess
             {
                 strSQL = strSQLStatement;
 
-                return connection.Query<List<string>>(strSQL, objparam);
+                return QueryRows(connection, strSQL, objparam);
             }
             catch (SQLiteException e)
             {
@@ -102,6 +103,38 @@ namespace WelbeTro.DataAccess
             {
                 throw ex;
             }
+        }
+
+        private static List<List<string>> QueryRows(SQLiteConnection connection, string strSQL, object[] objArgs)
+        {
+            var lstRows = new List<List<string>>();
+            var stmt = SQLite3.Prepare2(connection.Handle, strSQL);
+            try
+            {
+                for (int i = 0; objArgs != null && i < objArgs.Length; i++)
+                {
+                    object objArg = objArgs[i];
+                    if (objArg == null) SQLite3.BindNull(stmt, i + 1);
+                    else if (objArg is bool) SQLite3.BindInt64(stmt, i + 1, (bool)objArg ? 1 : 0);
+                    else if (objArg is int || objArg is long || objArg is short || objArg is byte) SQLite3.BindInt64(stmt, i + 1, Convert.ToInt64(objArg));
+                    else if (objArg is double || objArg is float || objArg is decimal) SQLite3.BindDouble(stmt, i + 1, Convert.ToDouble(objArg));
+                    else SQLite3.BindText(stmt, i + 1, Convert.ToString(objArg, CultureInfo.InvariantCulture), -1, new IntPtr(-1));
+                }
+                SQLite3.Result r;
+                while ((r = SQLite3.Step(stmt)) == SQLite3.Result.Row)
+                {
+                    var lstRow = new List<string>();
+                    int intCount = SQLite3.ColumnCount(stmt);
+                    for (int c = 0; c < intCount; c++) lstRow.Add(SQLite3.ColumnString(stmt, c));
+                    lstRows.Add(lstRow);
+                }
+                if (r != SQLite3.Result.Done) throw SQLiteException.New(r, SQLite3.GetErrmsg(connection.Handle));
+            }
+            finally
+            {
+                SQLite3.Finalize(stmt);
+            }
+            return lstRows;
         }
 
         private static string QuoteIdentifier(string strName)
