@@ -170,9 +170,11 @@ namespace WelbeTro.Database
         {
             try
             {
-                // Passing a list here goes to DeleteAsync(object), so this may not delete each row
-                // in the list.
-                return await asyncConn.DeleteAsync(functionAreaData);
+                // Each row in the list is deleted on its own, and the deleted counts are summed.
+                int intCount = 0;
+                foreach (var functionArea in functionAreaData)
+                    intCount += await asyncConn.DeleteAsync(functionArea);
+                return intCount;
             }
             catch (Exception ex)
             {
