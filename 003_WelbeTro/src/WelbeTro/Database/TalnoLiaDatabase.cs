@@ -698,9 +698,9 @@ namespace WelbeTro.Database
         {
             try
             {
-                // Binds the workflow id to the ? placeholder. The statement reads from Items, not
-                // FUNCTION_AREA, so the query needs a table by that name to exist.
-                return connection.Query<FUNCTION_AREA>("SELECT * FROM Items WHERE WFID = ?",intWorkFlowId);
+                // Binds the workflow id to the ? placeholder. The statement reads from the
+                // FUNCTION_AREA table.
+                return connection.Query<FUNCTION_AREA>("SELECT * FROM FUNCTION_AREA WHERE WFID = ?",intWorkFlowId);
 
             }
             catch (Exception)
