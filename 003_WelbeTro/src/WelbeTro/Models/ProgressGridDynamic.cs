@@ -8,7 +8,7 @@ namespace WelbeTro.Models
     /// <summary>
     /// Represents a class that has dynamic properties.
     /// </summary>
-    public class ProgressGridDynamic 
+    public class ProgressGridDynamic : INotifyPropertyChanged
     {
         public Dictionary<string, object> data;
         // Setting the grouped property to Null default
