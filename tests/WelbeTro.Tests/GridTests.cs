@@ -64,6 +64,19 @@ namespace WelbeTro.Tests
         }
 
         [Fact]
+        public void AButtonTappedAgainWhileItsRequestIsPendingPostsOnce()
+        {
+            Open("Sales Orders");
+            Run("pick dataGridHeader SO1001");
+            Assert.True(Edit("dataGridLine", 1, "Select", true));
+            object before = Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 2'");
+            // the second tap comes before the server has answered the first
+            RunningApp.OnMain(() => { RunningApp.Screen.Execute("tap Allocate"); RunningApp.Screen.Execute("tap Allocate"); return 0; });
+            Run("tap OK\ntap OK");
+            Assert.Equal((long)before + 1, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 2'"));
+        }
+
+        [Fact]
         public void TLSelectorShowsRowsPostsAndRunsItsButtons()
         {
             string s = Open("Stock Selector");

@@ -590,6 +590,7 @@ namespace WelbeTro.Views
                 btnVBP3.IsEnabled = false;
                 btnVBP4.IsEnabled = false;
                 btnVBP5.IsEnabled = false;
+                bool blnStarted = false;
                 try
                 {
                     // The clicked button is matched by its caption, so two buttons with the same
@@ -626,11 +627,11 @@ namespace WelbeTro.Views
                     // An id of 0 means no entry matched, so nothing is executed.
                     if (intVBPId > 0)
                     {
+                        // ExecuteVBP and ExecuteSubroutine are not awaited, so they re-enable the
+                        // buttons themselves once the server has replied.
+                        blnStarted = true;
                         if (blnVBP)
                         {
-                            // ExecuteVBP and ExecuteSubroutine are not awaited, so the finally
-                            // block re-enables the buttons as soon as the call returns, possibly
-                            // before the server replies.
                             ExecuteVBP(intVBPId, intButtonMapId);
                         }
                         else
@@ -646,12 +647,15 @@ namespace WelbeTro.Views
                 finally
                 {
                     //guarantee thread will restart
-                    mblnWorkerActive = false;
-                    btnVBP1.IsEnabled = true;
-                    btnVBP2.IsEnabled = true;
-                    btnVBP3.IsEnabled = true;
-                    btnVBP4.IsEnabled = true;
-                    btnVBP5.IsEnabled = true;
+                    if (!blnStarted)
+                    {
+                        mblnWorkerActive = false;
+                        btnVBP1.IsEnabled = true;
+                        btnVBP2.IsEnabled = true;
+                        btnVBP3.IsEnabled = true;
+                        btnVBP4.IsEnabled = true;
+                        btnVBP5.IsEnabled = true;
+                    }
                 }
 
             }
@@ -757,6 +761,16 @@ namespace WelbeTro.Views
             catch (Exception ex)
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
+            }
+            finally
+            {
+                //guarantee thread will restart
+                mblnWorkerActive = false;
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
             }
         }
     }

@@ -397,6 +397,16 @@ namespace WelbeTro.Views
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
+            finally
+            {
+                //guarantee thread will restart
+                mblnWorkerActive = false;
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
+            }
         }
 
         private async System.Threading.Tasks.Task<String> AsyncAndroidVBPButtonClick(int intVBPID)

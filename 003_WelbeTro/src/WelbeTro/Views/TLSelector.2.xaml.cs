@@ -413,7 +413,7 @@ namespace WelbeTro.Views
         private void btnVBPClicked(object sender, System.EventArgs e)
         {
             // This flag and the disabled buttons stop a second press from starting another action
-            // while one is in progress. The finally block resets both.
+            // while one is in progress. The started action, or else the finally block, resets both.
             if (!this.mblnWorkerActive)
             {
                 this.TLSelectorGrid.EndEdit();
@@ -423,6 +423,7 @@ namespace WelbeTro.Views
                 btnVBP3.IsEnabled = false;
                 btnVBP4.IsEnabled = false;
                 btnVBP5.IsEnabled = false;
+                bool blnStarted = false;
                 try
                 {
                     var strButtonText = ((Button)sender).Text;
@@ -456,6 +457,7 @@ namespace WelbeTro.Views
                     // every other type runs ExecuteVBP.
                     if (intVBPId > 0)
                     {
+                        blnStarted = true;
                         if (blnVBPOrSubroutine)
                         {
                             ExecuteVBP(intVBPId, intButtonMapId);
@@ -472,12 +474,15 @@ namespace WelbeTro.Views
                 }
                 finally
                 {
-                    this.mblnWorkerActive = false;
-                    btnVBP1.IsEnabled = true;
-                    btnVBP2.IsEnabled = true;
-                    btnVBP3.IsEnabled = true;
-                    btnVBP4.IsEnabled = true;
-                    btnVBP5.IsEnabled = true;
+                    if (!blnStarted)
+                    {
+                        this.mblnWorkerActive = false;
+                        btnVBP1.IsEnabled = true;
+                        btnVBP2.IsEnabled = true;
+                        btnVBP3.IsEnabled = true;
+                        btnVBP4.IsEnabled = true;
+                        btnVBP5.IsEnabled = true;
+                    }
                 }
             }
         }
@@ -563,6 +568,15 @@ namespace WelbeTro.Views
             catch (Exception ex)
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
+            }
+            finally
+            {
+                this.mblnWorkerActive = false;
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
             }
         }
 

@@ -319,6 +319,15 @@ namespace WelbeTro.Views
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
+            finally
+            {
+                this.mblnWorkerActive = false;
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
+            }
         }
 
         //WCF
