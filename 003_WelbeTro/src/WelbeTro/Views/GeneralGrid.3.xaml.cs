@@ -255,6 +255,8 @@ namespace WelbeTro.Views
 
                     if (mblnHeader)
                     {
+                        intHeaderRowSelected = dataGridHeader.SelectedIndex;
+
                         mstrLineGridAsCSV = "Select" + "Ǎ";
 
                         foreach (GridColumn col in dataGridHeader.Columns)
