@@ -365,7 +365,7 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
 
@@ -567,7 +567,7 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
 
