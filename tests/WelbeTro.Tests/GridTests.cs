@@ -140,6 +140,17 @@ namespace WelbeTro.Tests
             Assert.Contains("== FunctionArea", Run("tap Back\ntap btnYes"));
         }
 
+        [Fact]
+        public void ASaveThatFailsOnAResultIsReportedAndTheAppGoesOn()
+        {
+            NewInProcessSample();
+            Assert.True(Edit("dataGridLine", 3, "Result", "Yes"));
+            Run("tap OK");
+            // the seal's result is no boolean: the save stops with the page's error, the app and the unsaved results stay
+            Assert.Contains("== Alert \"Error\": String 'Yes' was not recognized as a valid Boolean.", Run("tap btnSave\ntap btnYes"));
+            Assert.Contains("Seal | Yes |", Run("tap OK"));
+        }
+
         /// <summary>Lab Results opened on sample 1001 as the demo data has it (no results, not released).</summary>
         string LabResults1001()
         {

@@ -202,7 +202,14 @@ namespace WelbeTro.Views
                 {
                     if (strReturnValue.ToUpper() == "YES")
                     {
-                        await SaveResults(sender, e);
+                        try
+                        {
+                            await SaveResults(sender, e);
+                        }
+                        catch (Exception exSave)
+                        {
+                            await DisplayAlert("Error", exSave.Message.ToString(), "OK");
+                        }
                     }
 
                     MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
@@ -542,7 +549,7 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
 
