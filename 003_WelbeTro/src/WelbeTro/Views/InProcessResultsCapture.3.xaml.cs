@@ -265,9 +265,11 @@ namespace WelbeTro.Views
                                         {
                                             objTestMethodData.OverrideNumericValue = dcmValue;
                                         }
-                                        // A valid numeric override continues scanning instead of
-                                        // returning. Because of that, the save flags set further
-                                        // down are not updated on this path.
+                                        // A valid numeric override enables Save, flags the result
+                                        // as an override and continues scanning instead of
+                                        // returning.
+                                        mblnEnableSave = true;
+                                        mblnOverrideResult = true;
                                         continue;
                                     }
                                     else
