@@ -92,12 +92,12 @@ namespace WelbeTro.Views
 
                     // The header and visibility settings are taken from the first row only.
                     var testMethodDescription = mlstTestMethodData.FirstOrDefault();
-                    var showDescription = testMethodDescription.ShowDescription;
-                    var showAdditionalColumn1 = testMethodDescription.ShowAdditionalColumn1;
-                    var showAdditionalColumn2 = testMethodDescription.ShowAdditionalColumn2;
-                    var descriptionText = testMethodDescription.DescriptionText;
-                    string additionalColumn1Text = testMethodDescription.AdditionalColumn1Text;
-                    string additionalColumn2Text = testMethodDescription.AdditionalColumn2Text;
+                    var showDescription = testMethodDescription?.ShowDescription;
+                    var showAdditionalColumn1 = testMethodDescription?.ShowAdditionalColumn1;
+                    var showAdditionalColumn2 = testMethodDescription?.ShowAdditionalColumn2;
+                    var descriptionText = testMethodDescription?.DescriptionText;
+                    string additionalColumn1Text = testMethodDescription?.AdditionalColumn1Text ?? "";
+                    string additionalColumn2Text = testMethodDescription?.AdditionalColumn2Text ?? "";
 
                     foreach (TestMethodData testMethodData in mlstTestMethodData)
                     {
@@ -675,7 +675,7 @@ namespace WelbeTro.Views
                         // When overrides are off, any stored override value is written into
                         // Result. Numeric overrides are applied only to rows that are still
                         // editable, and only those rows are regraded and locked. Text and dropdown
-                        // overrides are copied even when they are empty.
+                        // overrides are copied only when they are not empty.
                         if (mblnOverrideResult == false)
                         {
                             mblnResultEditable = true;
@@ -713,11 +713,13 @@ namespace WelbeTro.Views
                             }
                             else if (testMethodData.ResultType.ToString().ToUpper() == "TEXT")
                             {
-                                testMethodData.Result = testMethodData.OverrideTextValue;
+                                if (!string.IsNullOrEmpty(testMethodData.OverrideTextValue))
+                                    testMethodData.Result = testMethodData.OverrideTextValue;
                             }
                             else if (testMethodData.ResultType.ToString().ToUpper() == "DROPDOWN")
                             {
-                                testMethodData.Result = testMethodData.OverrideTextValue;
+                                if (!string.IsNullOrEmpty(testMethodData.OverrideTextValue))
+                                    testMethodData.Result = testMethodData.OverrideTextValue;
                             }
                         }
                         else

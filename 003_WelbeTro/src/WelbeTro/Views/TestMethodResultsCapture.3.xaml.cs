@@ -393,9 +393,10 @@ namespace WelbeTro.Views
                             }
                             else if (item.ResultType.ToString().ToUpper() == "TEXT" | item.ResultType.ToString().ToUpper() == "DROPDOWN")
                             {
-                                // For text and dropdown rows, Result is always replaced by the
-                                // stored text override, even when that override is empty.
-                                item.Result = item.OverrideTextValue;
+                                // For text and dropdown rows, Result is replaced by the stored
+                                // text override when that override is not empty.
+                                if (!string.IsNullOrEmpty(item.OverrideTextValue))
+                                    item.Result = item.OverrideTextValue;
                             }
                         }
                         else
