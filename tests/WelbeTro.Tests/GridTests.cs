@@ -151,6 +151,18 @@ namespace WelbeTro.Tests
             Assert.Contains("Seal | Yes |", Run("tap OK"));
         }
 
+        [Fact]
+        public void ATapOnAVBPButtonWhileItsRoutineRunsIsIgnored()
+        {
+            NewInProcessSample();
+            long last = (long)Server("SELECT COALESCE(MAX(Id), 0) FROM GridAuditTrail");
+            // the second tap comes while the first waits for the server
+            RunningApp.OnMain(() => { RunningApp.Screen.Execute("tap Release"); RunningApp.Screen.Execute("tap Release"); return 0; });
+            Assert.Contains("Button btnVBP1: \"Release\"\n", Run("tap OK"));
+            // the routine ran once, over the sample's four rows
+            Assert.Equal(4L, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3' AND Id > " + last));
+        }
+
         /// <summary>Lab Results opened on sample 1001 as the demo data has it (no results, not released).</summary>
         string LabResults1001()
         {

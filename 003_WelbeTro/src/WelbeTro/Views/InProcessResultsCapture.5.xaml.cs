@@ -182,6 +182,7 @@ namespace WelbeTro.Views
                     btnVBP4.IsEnabled = false;
                     btnVBP5.IsEnabled = false;
 
+                    bool blnVBPStarted = false;
 
                     try
                     {
@@ -195,6 +196,7 @@ namespace WelbeTro.Views
                                 if (foo == result)
                                 {
                                     ExecuteVBP(Convert.ToInt32(mstrVBPIdListArray[count]));
+                                    blnVBPStarted = true;
                                     break;
                                 }
                                 count += 1;
@@ -208,15 +210,18 @@ namespace WelbeTro.Views
                     }
                     finally
                     {
-                        mblnWorkerActive = false;
+                        if (!blnVBPStarted)
+                        {
+                            mblnWorkerActive = false;
 
-                        //Enable buttons
+                            //Enable buttons
 
-                        btnVBP1.IsEnabled = true;
-                        btnVBP2.IsEnabled = true;
-                        btnVBP3.IsEnabled = true;
-                        btnVBP4.IsEnabled = true;
-                        btnVBP5.IsEnabled = true;
+                            btnVBP1.IsEnabled = true;
+                            btnVBP2.IsEnabled = true;
+                            btnVBP3.IsEnabled = true;
+                            btnVBP4.IsEnabled = true;
+                            btnVBP5.IsEnabled = true;
+                        }
 
                     }
                 }
@@ -244,6 +249,7 @@ namespace WelbeTro.Views
                 btnVBP4.IsEnabled = false;
                 btnVBP5.IsEnabled = false;
 
+                bool blnVBPStarted = false;
 
                 try
                 {
@@ -257,6 +263,7 @@ namespace WelbeTro.Views
                             if (foo == result)
                             {
                                 ExecuteVBP(Convert.ToInt32(mstrVBPIdListArray[count]));
+                                blnVBPStarted = true;
                                 break;
                             }
                             count += 1;
@@ -270,15 +277,18 @@ namespace WelbeTro.Views
                 }
                 finally
                 {
-                    mblnWorkerActive = false;
+                    if (!blnVBPStarted)
+                    {
+                        mblnWorkerActive = false;
 
-                    //Enable buttons
-                   
-                    btnVBP1.IsEnabled = true;
-                    btnVBP2.IsEnabled = true;
-                    btnVBP3.IsEnabled = true;
-                    btnVBP4.IsEnabled = true;
-                    btnVBP5.IsEnabled = true;
+                        //Enable buttons
+
+                        btnVBP1.IsEnabled = true;
+                        btnVBP2.IsEnabled = true;
+                        btnVBP3.IsEnabled = true;
+                        btnVBP4.IsEnabled = true;
+                        btnVBP5.IsEnabled = true;
+                    }
 
 
                 }
@@ -377,6 +387,17 @@ namespace WelbeTro.Views
             catch (Exception ex)
             {
                 await this.DisplayAlert("Error", ex.Message.ToString(), "OK");
+            }
+            finally
+            {
+                mblnWorkerActive = false;
+
+                //Enable buttons
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
             }
         }
 
