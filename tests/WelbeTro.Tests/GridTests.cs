@@ -163,6 +163,25 @@ namespace WelbeTro.Tests
             Assert.Equal(4L, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3' AND Id > " + last));
         }
 
+        [Fact]
+        public void APickedSampleDateIsKeptWhenThePickerLosesFocus()
+        {
+            Open("In Process QC");
+            Assert.True(Edit("dataGridHeader", 3, "Value", null));
+            DateTime date = DateTime.Today.AddDays(-3);
+            // the picker as the device drives it: focused, a date chosen, then the focus gone
+            RunningApp.OnMain(() =>
+            {
+                var picker = (DatePicker)typeof(WelbeTro.Views.InProcessResultsCapture).GetField("dpDatePicker", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(Application.Current.MainPage.Navigation.ModalStack[^1]);
+                picker.Focus();
+                picker.Date = date;
+                picker.Unfocus();
+                return 0;
+            });
+            Assert.Contains("Sample date | " + date.ToString("dd-MMM-yyyy") + " |", Run(""));
+        }
+
         /// <summary>Lab Results opened on sample 1001 as the demo data has it (no results, not released).</summary>
         string LabResults1001()
         {

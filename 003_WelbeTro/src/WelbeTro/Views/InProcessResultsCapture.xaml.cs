@@ -530,7 +530,8 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                mblnCellEditing = false;
+                await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }              
 
         }
@@ -546,7 +547,7 @@ namespace WelbeTro.Views
                 if (!mblnDropDown)
                 {
                     string strNewValue = ((object)e.NewValue).ToString();
-                    string strOldValue = ((object)e.OldValue).ToString();
+                    string strOldValue = Convert.ToString(e.OldValue);
 
                     var record = SelectionHelper.GetRecordAtRowIndex(dataGridLine, mintRowIndex);
                     var intTestMethodId = Convert.ToInt32(dataGridLine.View.GetPropertyAccessProvider().GetValue(record, dataGridLine.Columns["TestMethodID"].MappingName));
@@ -639,6 +640,7 @@ namespace WelbeTro.Views
             catch (Exception)
             {
                 mblnCellEditing = false;
+                mblnDropDown = false;
 
                 popupListView.IsVisible = false;
                 lvSampleList.IsVisible = false;
@@ -697,6 +699,7 @@ namespace WelbeTro.Views
             catch (Exception)
             {
                 mblnCellEditing = false;
+                mblnDropDown = false;
 
                 popupListView2.IsVisible = false;
             }
@@ -732,7 +735,12 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                mblnDropDown = false;
+                mblnCellEditing = false;
+                popupListView.IsVisible = false;
+                lvSampleList.IsVisible = false;
+                dpDatePicker.IsVisible = false;
+                DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
 
@@ -744,6 +752,10 @@ namespace WelbeTro.Views
         {
             try
             {
+                if (!mblnCellEditing)
+                {
+                    return;
+                }
                 mblnDateTime = true;
                 if (mstrDDItemSelected == "")
                 {

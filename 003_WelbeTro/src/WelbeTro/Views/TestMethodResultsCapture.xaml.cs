@@ -666,10 +666,10 @@ namespace WelbeTro.Views
                 // by that write is ignored.
                 if (!sfgrdResults.IsBusy)
                 {
-                    // NewValue or OldValue can be null, and ToString then throws. That case ends
-                    // up in the catch at the bottom.
+                    // NewValue can be null, and ToString then throws. That case ends up in the
+                    // catch at the bottom. A cell that held no value gives an empty OldValue.
                     string strNewValue = e.NewValue.ToString();
-                    string strOldValue = e.OldValue.ToString();
+                    string strOldValue = Convert.ToString(e.OldValue);
 
                     var selectedRecord = SelectionHelper.GetRecordAtRowIndex(sfgrdResults, mintRowIndex);
                     var propAccess = sfgrdResults.View.GetPropertyAccessProvider();
