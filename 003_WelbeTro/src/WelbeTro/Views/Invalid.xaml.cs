@@ -20,6 +20,13 @@ namespace WelbeTro.Views
             result.Text = "Please contact Administrator";
             result.BackgroundColor = Color.Red;
 
+            View existing = Content;
+            Content = null;
+            StackLayout layout = new StackLayout();
+            if (existing != null)
+                layout.Children.Add(existing);
+            layout.Children.Add(result);
+            Content = layout;
         }
     }
 }
