@@ -114,6 +114,7 @@ namespace WelbeTro.Views
                                 DisableKeyboard();
                                 MessagingCenter.Send("0", "FUNCTIONFINISHED");
                                 await Navigation.PopModalAsync();
+                                return;
                             }
                             break;
                         }
@@ -211,7 +212,7 @@ namespace WelbeTro.Views
                                         }
                                         if (fsdObjScannerProcessedData.InputType.ToUpper() == "USER SELECTION")
                                         {
-                                            if (txtInput.Effects.Count == 0)
+                                            if (txtInput.Effects.Count > 0)
                                             {
                                                 txtInput.Effects.Remove(mNoKeyboardEffect);
                                             }
@@ -281,11 +282,12 @@ namespace WelbeTro.Views
                                     case 10:  //Validation
                                         // A validation step runs only when it is flagged for
                                         // server execution. Otherwise a popup reports that it
-                                        // cannot run on the scanner. In both cases the job is
-                                        // finished and the method returns.
+                                        // cannot run on the scanner, the job is finished and the
+                                        // method returns.
                                         if (blnVBP_Server == true)
                                         {
                                             blnDisplaySuggestion = true;
+                                            break;
                                         }
                                         else
                                         {
@@ -429,7 +431,7 @@ namespace WelbeTro.Views
                                 }
                                 // When grid rows remain, the step table is reset and the method
                                 // calls itself for the next row. The call is not awaited, so this
-                                // loop goes on while the next row starts. With a repeating step
+                                // method returns while the next row starts. With a repeating step
                                 // set, only that step restarts.
                                 if (!mblnFirstRowOnly == true && mintGridRowCount > 0)
                                 {
@@ -440,12 +442,14 @@ namespace WelbeTro.Views
                                         {
                                             fsdObjScannerProcessedData.CurrentSequence = 1;
                                             BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                            return;
                                         }
                                     }
                                     else
                                     {
                                         fsdObjScannerProcessedData.CurrentSequence = 1;
                                         BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                        return;
                                     }
                                 }
                                 else
@@ -545,7 +549,7 @@ namespace WelbeTro.Views
                                 }
                                 else if (fsdObjScannerProcessedData.InputType.ToUpper() == "USER SELECTION")
                                 {
-                                    if (txtInput.Effects.Count == 0)
+                                    if (txtInput.Effects.Count > 0)
                                     {
                                         txtInput.Effects.Remove(mNoKeyboardEffect);
                                     }
