@@ -421,7 +421,7 @@ namespace WelbeTro.Views
                                     // exit.
                                     MessagingCenter.Send("0", "FUNCTIONFINISHED");
                                     await Navigation.PopModalAsync();
-                                    break;
+                                    return;
                                 default:
                                     break;
                             }
@@ -517,6 +517,7 @@ namespace WelbeTro.Views
                                             varScannerProcessedData.CurrentSequence = 1;
 
                                             BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                            return;
                                         }
                                     }
                                     else
@@ -524,6 +525,7 @@ namespace WelbeTro.Views
                                         varScannerProcessedData.CurrentSequence = 1;
 
                                         BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                        return;
                                     }
                                 }
                                 else
