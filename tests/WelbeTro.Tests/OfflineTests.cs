@@ -190,6 +190,16 @@ namespace WelbeTro.Tests
             using (var db = AppDb()) Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM JOB"));
         });
 
+        [Fact]
+        public void SkippingTheSignatureOfflineEndsTheJobAndClosesThePage() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            Assert.Contains("== OfflineDrawingPage", RunningApp.Run("tap Offline Dispatch\ntype txtInput DN-81"));
+            string screen = RunningApp.Run("tap Cancel");
+            Assert.Contains("== FunctionArea", screen.Substring(screen.LastIndexOf("> show")));
+            using (var db = AppDb()) Assert.Equal(3, db.ExecuteScalar<int>("SELECT PROCESS_STATUS FROM JOB ORDER BY ID DESC LIMIT 1"));
+        });
+
         /// <summary>A rule as the engine calls it (brTalnoLiaRulesMain.StandardValidation, internal to the app): its arguments are VALIDATION_PARAMETER rows of one FVRId (fixed values here).</summary>
         static string Rule(string kind, string name, string args, string conditionalText = "")
         {

@@ -603,10 +603,9 @@ namespace WelbeTro.Views
 
                                     if (varScannerProcessedData.InputType.ToUpper() == "USER SELECTION")
                                     {
-                                        // Removes the old effect only when the collection is
-                                        // empty, so the remove never finds anything. Each pass
-                                        // then adds one more NoKeyboardEffect.
-                                        if (txtInput.Effects.Count == 0)
+                                        // Removes the old effect, then adds a new
+                                        // NoKeyboardEffect.
+                                        if (txtInput.Effects.Count > 0)
                                         {
                                             txtInput.Effects.Remove(mNoKeyboardEffect);
                                         }
@@ -1056,9 +1055,9 @@ namespace WelbeTro.Views
                 MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
             });
 
-            // This uses the page navigation stack instead of the popup stack that the other
-            // dialogs use, while the caller removes it with RemovePopupPageAsync.
-            await Navigation.PushAsync(poplogin);
+            // This uses the popup stack like the other dialogs, and the caller removes it with
+            // RemovePopupPageAsync.
+            await Navigation.PushPopupAsync(poplogin, true);
 
             return await tcs.Task;
         }
