@@ -798,7 +798,7 @@ namespace WelbeTro.Views
                     //keyboard is not visible as keyboard is hidden by user but not a no keyboard step
                     txtInputHideKeyboard.IsVisible = false;
                     txtInput.Focus();
-                    if (txtInput.Effects.Count == 0)
+                    if (txtInput.Effects.Count > 0)
                         txtInput.Effects.Remove(mNoKeyboardEffect);
                     // A new effect instance is stored each time so the next removal targets the
                     // one actually attached.
@@ -811,7 +811,7 @@ namespace WelbeTro.Views
                     txtInputHideKeyboard.IsVisible = false;
                     txtInput.Focus();
 
-                    if (txtInput.Effects.Count == 0)
+                    if (txtInput.Effects.Count > 0)
                         txtInput.Effects.Remove(mNoKeyboardEffect);
                     mNoKeyboardEffect = new NoKeyboardEffect();
                     txtInput.Effects.Add(mNoKeyboardEffect);
@@ -823,7 +823,7 @@ namespace WelbeTro.Views
                     txtInputHideKeyboard.IsVisible = false;
                     txtInput.Focus();
 
-                    if (txtInput.Effects.Count == 0)
+                    if (txtInput.Effects.Count > 0)
                         txtInput.Effects.Remove(mNoKeyboardEffect);
                     mNoKeyboardEffect = new NoKeyboardEffect();
                     txtInput.Effects.Add(mNoKeyboardEffect);
@@ -848,7 +848,7 @@ namespace WelbeTro.Views
         /// </summary>
         private void DisableKeyboard()
         {
-            if (txtInput.Effects.Count == 0)
+            if (txtInput.Effects.Count > 0)
                 txtInput.Effects.Remove(mNoKeyboardEffect);
             mNoKeyboardEffect = new NoKeyboardEffect();
             txtInput.Effects.Add(mNoKeyboardEffect);
