@@ -56,7 +56,7 @@ namespace WelbeTro.Views
                     if (fsdObjScannerProcessedDataTable.Table.Count > 0)
                     {
 
-                        // Only the first row is examined, because both branches break. A first
+                        // Only the first row is examined, because both branches leave the loop. A first
                         // step with NextStepId below 1 means the flow cannot advance past it, so
                         // the function area is abandoned.
                         foreach (FLOW_STEP row in fsdObjScannerProcessedDataTable.Table)
@@ -67,12 +67,11 @@ namespace WelbeTro.Views
                                 DisableKeyboard();
 
                                 // Sends "0" on FUNCTIONFINISHED so the listener knows this
-                                // function area ended, then closes the modal. Execution still
-                                // continues past the loop afterwards.
+                                // function area ended, then closes the modal and returns.
                                 MessagingCenter.Send<string>("0", "FUNCTIONFINISHED");
 
                                 await Navigation.PopModalAsync();
-                                break;
+                                return;
                             }
                             else // First row next step id is > 0 so should be fine
                             {
@@ -258,11 +257,12 @@ namespace WelbeTro.Views
                                     case 10:  // VBP PROCESSING STEP
                                         // A VBP step is only accepted when it is the final
                                         // job-processing step. In every other case the user is
-                                        // shown that it cannot run on the scanner. Both paths then
-                                        // finish the job and return, so no later step runs.
+                                        // shown that it cannot run on the scanner, and the job is
+                                        // finished and the method returns, so no later step runs.
                                         if (blnFinalJobProcessingStep == true)
                                         {
                                             blnFirstRow = true;
+                                            break;
                                         }
                                         else
                                         {
@@ -440,13 +440,14 @@ namespace WelbeTro.Views
 
                                 // If grid rows remain, the subroutine restarts at this row with a
                                 // fresh sequence state instead of closing. That call is not
-                                // awaited.
+                                // awaited, and this method returns.
                                 if (mblnFirstRowOnly == false && mintGridRowCount > 0)
                                 {
                                     ResetSequentialStepControl();
                                     grdScannerProcessedData.CurrentSequence = 1;
 
                                     BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                    return;
                                 }
                                 else
                                 {
