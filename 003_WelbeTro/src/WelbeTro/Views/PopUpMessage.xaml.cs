@@ -131,9 +131,9 @@ namespace WelbeTro.Views
             {
                 var eButton = new Button();
                 eButton.Text = arrMessage.btnYesText;
-                // If the entry text is null this throws. The catch below reports the message and
-                // closes the popup.
-                if (((Entry)sender).Text.Length >= 1)
+                // A null or empty entry text does nothing. The catch below reports any other
+                // error and closes the popup.
+                if (!string.IsNullOrEmpty(((Entry)sender).Text))
                 { OnYes(eButton, ea); }
             }
             catch (Exception eException)
@@ -166,13 +166,14 @@ namespace WelbeTro.Views
                     { gstrSuggestionResult = "No stored procedure configured"; }
                     else
                     {
-                        // The query value comes from arrMessage.MessageText, not from reading
-                        // txtQuery directly.
-                        if (arrMessage.MessageText == "")
+                        // The query value comes from arrMessage.MessageText, or from txtQuery
+                        // when the dialog is an input prompt.
+                        string strQuery = arrMessage.MessageText == "" ? txtQuery.Text : arrMessage.MessageText;
+                        if (string.IsNullOrEmpty(strQuery))
                         { gstrSuggestionResult = "Please input value to query."; ; }
                         else
                         {
-                            string strResult = await AsyncExecuteStoredProcedure(mstrStoredProcedure, arrMessage.MessageText);
+                            string strResult = await AsyncExecuteStoredProcedure(mstrStoredProcedure, strQuery);
                             // A result containing "[]" is treated as no rows, and no grid is
                             // shown. In every case other than the two checks above,
                             // gstrSuggestionResult stays "" when sent.
