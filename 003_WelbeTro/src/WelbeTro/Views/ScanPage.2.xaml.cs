@@ -204,9 +204,9 @@ namespace WelbeTro.Views
 								"no Next Step defined.", "OK");
 							DisableKeyboard();
 							MessagingCenter.Send<string>("0", "FUNCTIONFINISHED");
-							// The loop is left after the modal closes, but the method goes on
-							// running the rest of the setup.
+							// The method ends after the modal closes.
 							await Navigation.PopModalAsync();
+							return;
 						}
 						break;
 					}
@@ -312,10 +312,9 @@ namespace WelbeTro.Views
 									}
 									if (varScannerProcessedData.InputType.ToUpper() == "USER SELECTION")
 									{
-										// The effect is removed only when the list is already
-										// empty, so the Remove never runs against an existing
-										// effect. A new NoKeyboardEffect is added each time.
-										if (txtInput.Effects.Count == 0)
+										// The old effect is removed before a new
+										// NoKeyboardEffect is added.
+										if (txtInput.Effects.Count > 0)
 										{
 											// Entry No Keyboard
 											txtInput.Effects.Remove(mNoKeyboardEffect);
@@ -400,6 +399,7 @@ namespace WelbeTro.Views
 									if (VBPServerExecuteIndicator == true)
 									{
 										blnProcessStepAction = true;
+										break;
 									}
 									else
 									{
@@ -581,8 +581,9 @@ namespace WelbeTro.Views
 											NextRow();
 
 											// This call is not awaited. It runs for the next row
-											// while this loop goes on over the same table.
+											// after this method returns.
 											BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+											return;
 										}
 									}
 									else
@@ -594,6 +595,7 @@ namespace WelbeTro.Views
 										NextRow();
 
 										BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+										return;
 									}
 								}
 								else
@@ -748,7 +750,7 @@ namespace WelbeTro.Views
 							if (varScannerProcessedData.StepTypeNo == 4)
 							{
 								// Entry No Keyboard
-								if (txtInput.Effects.Count == 0)
+								if (txtInput.Effects.Count > 0)
 								{
 									// Entry No Keyboard
 									txtInput.Effects.Remove(mNoKeyboardEffect);
@@ -820,6 +822,7 @@ namespace WelbeTro.Views
 															strColumnName = "[" + table.ColumnName + "]";
 														}
 														strInputData = table.ScannedData;
+														break;
 													}
 												}
 											}
@@ -964,7 +967,7 @@ namespace WelbeTro.Views
 								if (varScannerProcessedData.InputType.ToUpper() == "USER SELECTION")
 								{
 									//Entry No Keyboard
-									if (txtInput.Effects.Count == 0)
+									if (txtInput.Effects.Count > 0)
 									{
 										// Entry No Keyboard
 										txtInput.Effects.Remove(mNoKeyboardEffect);

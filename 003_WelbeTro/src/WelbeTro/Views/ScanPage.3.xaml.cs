@@ -413,7 +413,7 @@ namespace WelbeTro.Views
                                         // exit.
                                         MessagingCenter.Send<string>("0", "FUNCTIONFINISHED");
                                         await Navigation.PopModalAsync();
-                                        break;
+                                        return;
                                 }
 
 
@@ -503,6 +503,7 @@ namespace WelbeTro.Views
                                         varScannerProcessedData.CurrentSequence = 1;
                                         NextRow();
                                         BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                        return;
                                     }
                                 }
                                 else
@@ -510,6 +511,7 @@ namespace WelbeTro.Views
                                     varScannerProcessedData.CurrentSequence = 1;
                                     NextRow();
                                     BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                    return;
                                 }
                             }
                             else
