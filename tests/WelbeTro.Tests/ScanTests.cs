@@ -201,5 +201,19 @@ namespace WelbeTro.Tests
             RunningApp.Run("tap Cancel");
             Assert.Equal("Complete:DN-701,FastFreight", LastJob(7));
         }
+
+        [Fact]
+        public void ASuggestionScriptAnsweringOkWithoutACommaIsShown()
+        {
+            RunningApp.BehindTheGate();
+            Server("INSERT INTO StoredProcedure(Name, QueryText) VALUES ('spSuggestOk', 'SELECT ''OK''')");
+            Server("UPDATE FlowStep SET SuggestionTextType = 'S', SuggestionScript = 'spSuggestOk' WHERE FlowStepId = 1");
+            try
+            {
+                Assert.Contains("txtData: \"OK\"", RunningApp.Run("tap Goods Receiving"));
+                RunningApp.Run("tap btnCancelJob\ntap Yes");
+            }
+            finally { Server("UPDATE FlowStep SET SuggestionTextType = '', SuggestionScript = '' WHERE FlowStepId = 1; DELETE FROM StoredProcedure WHERE Name = 'spSuggestOk'"); }
+        }
     }
 }

@@ -86,9 +86,8 @@ namespace WelbeTro.Views
         {
             try
             {
-                // Remove only runs when the collection is empty, so it never removes anything;
-                // effects can build up over repeated calls.
-                if(txtInput.Effects.Count==0)
+                // The old effect is removed before a new one is added.
+                if(txtInput.Effects.Count>0)
                 {
                     txtInput.Effects.Remove(mNoKeyboardEffect); //Remove It
                 }
@@ -394,10 +393,11 @@ namespace WelbeTro.Views
                 {                    
                     if (strResults != "")
                     {
-                        // Expects "STATUS,message". With no comma, IndexOf returns -1 and
-                        // Substring throws.
-                        String sStatus = strResults.Substring(0, strResults.IndexOf(",")).ToUpper();
-                        String sMessage = strResults.Substring(strResults.IndexOf(",") + 1);
+                        // Expects "STATUS,message". With no comma, the whole part is the status
+                        // and the message.
+                        int intComma = strResults.IndexOf(",");
+                        String sStatus = (intComma >= 0 ? strResults.Substring(0, intComma) : strResults).ToUpper();
+                        String sMessage = strResults.Substring(intComma + 1);
 
                         if (!Directed)
                         {
