@@ -549,7 +549,7 @@ namespace WelbeTro.Views
                                 // the lookup list, and the no-keyboard effect keeps the soft
                                 // keyboard closed while the entry has focus.
                                 case 4: //Lookup
-                                    if (txtInput.Effects.Count == 0)
+                                    if (txtInput.Effects.Count > 0)
                                     {
                                         txtInput.Effects.Remove(mNoKeyboardEffect);
                                     }
@@ -792,7 +792,7 @@ namespace WelbeTro.Views
                                     // by the selection check near the top of this method.
                                     if (varScannerProcessedData.InputType.ToUpper() == "USER SELECTION")
                                     {
-                                        if (txtInput.Effects.Count == 0)
+                                        if (txtInput.Effects.Count > 0)
                                         {
                                             txtInput.Effects.Remove(mNoKeyboardEffect);
                                         }

@@ -563,7 +563,7 @@ namespace WelbeTro.Views
                     txtInputHideKeyboard.IsVisible = false;
                     txtInput.Focus();
 
-                    if (txtInput.Effects.Count == 0)
+                    if (txtInput.Effects.Count > 0)
                     {
                         txtInput.Effects.Remove(mNoKeyboardEffect);
                     }
@@ -578,7 +578,7 @@ namespace WelbeTro.Views
                     txtInputHideKeyboard.IsVisible = false;
                     txtInput.Focus();
 
-                    if (txtInput.Effects.Count == 0)
+                    if (txtInput.Effects.Count > 0)
                     {
                         txtInput.Effects.Remove(mNoKeyboardEffect);
                     }
@@ -591,7 +591,7 @@ namespace WelbeTro.Views
                     txtInputHideKeyboard.IsVisible = false;
                     txtInput.Focus();
 
-                    if (txtInput.Effects.Count == 0)
+                    if (txtInput.Effects.Count > 0)
                     {
                         txtInput.Effects.Remove(mNoKeyboardEffect);
                     }
@@ -616,7 +616,7 @@ namespace WelbeTro.Views
 
         private void DisableKeyboard()
         {
-            if (txtInput.Effects.Count == 0)
+            if (txtInput.Effects.Count > 0)
             {
                 txtInput.Effects.Remove(mNoKeyboardEffect);
             }
