@@ -215,5 +215,21 @@ namespace WelbeTro.Tests
             }
             finally { Server("UPDATE FlowStep SET SuggestionTextType = '', SuggestionScript = '' WHERE FlowStepId = 1; DELETE FROM StoredProcedure WHERE Name = 'spSuggestOk'"); }
         }
+
+        [Fact]
+        public void AVbpStepRunOnTheServerGoesOnToTheNextStep()
+        {
+            RunningApp.BehindTheGate();
+            if (Server("SELECT COUNT(*) FROM pragma_table_info('FlowStep') WHERE name = 'VBPServerExecuteIndicator'") is 0L)
+                Server("ALTER TABLE FlowStep ADD COLUMN VBPServerExecuteIndicator BOOLEAN NOT NULL DEFAULT 0");
+            Server("UPDATE FlowStep SET StepTypeNo = 10, VBPServerExecuteIndicator = 1 WHERE FlowStepId = 11");
+            try
+            {
+                Assert.Contains("lblPrompt: \"Select carrier\"", RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check"));
+                Assert.Equal("Open:", LastJob(7));
+                RunningApp.Run("tap btnCancelJob\ntap Yes");
+            }
+            finally { Server("UPDATE FlowStep SET StepTypeNo = 1, VBPServerExecuteIndicator = 0 WHERE FlowStepId = 11"); }
+        }
     }
 }

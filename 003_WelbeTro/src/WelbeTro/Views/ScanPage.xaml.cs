@@ -52,9 +52,10 @@ namespace WelbeTro.Views
                                 await DisplayAlert("Message", "Function Area cannot be used. The first step has no Next Step defined.", "OK");
                                 DisableKeyboard();
                                 MessagingCenter.Send<string>("0", "FUNCTIONFINISHED");
-                                // Nothing returns after the modal is popped, so the method goes on
-                                // with the rest of the setup.
+                                // The method returns after the modal is popped, so none of the
+                                // rest of the setup runs.
                                 await Navigation.PopModalAsync();
+                                return;
                             }
                             break;
                         }
@@ -208,12 +209,13 @@ namespace WelbeTro.Views
                                         blnExecuteQuery = true;
                                         break;
                                     case 10:
-                                        // A type 10 step always ends the job here. When server
-                                        // execution is not allowed, the popup is shown first, then
+                                        // A type 10 step runs on the server when server execution
+                                        // is allowed. Otherwise the popup is shown first, then
                                         // FinishJob runs and the method returns.
                                         if (blnVBPServerExecuteIndicator)
                                         {
                                             blnExecuteQuery = true;
+                                            break;
                                         }
                                         else
                                         {
@@ -387,6 +389,7 @@ namespace WelbeTro.Views
                                                 // the subroutine works on the new row.
                                                 NextRow();
                                                 BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                                return;
                                             }
                                         }
                                         else
@@ -394,9 +397,10 @@ namespace WelbeTro.Views
                                             varScannerProcessedData.CurrentSequence = 1;
 
                                             NextRow();
-                                            // This call is not awaited, so the loop carries on
+                                            // This call is not awaited, so the method returns
                                             // while the grid subroutine runs.
                                             BeginFlowStepProcessingJobGridSubroutine(mstrFunctionArea, false);
+                                            return;
 
                                         }
                                     }
@@ -788,7 +792,7 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                await DisplayAlert("Message", ex.Message, "OK");
             }
             finally
             {
