@@ -110,7 +110,7 @@ namespace WelbeTro.Views
                                     mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(testdata) + "Ǎ";
                                 }
                                 // Strip last instance of string
-                                mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                                mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                                 // Each row ends with 'Ǧ' and fields inside a row are split by 'Ǎ'.
                                 // A header "A","B" with one selected row 1,x gives "AǍBǦ1ǍxǦ".
                                 mstrLineGridAsCSV = mstrLineGridAsCSV + "Ǧ";
@@ -713,7 +713,7 @@ namespace WelbeTro.Views
                                 mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(testdata) + "Ǎ";
                             }
                             // Strip last instance of string
-                            mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                            mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                             mstrLineGridAsCSV = mstrLineGridAsCSV + "Ǧ";
 
                             mintRowCount = mintRowCount + 1;

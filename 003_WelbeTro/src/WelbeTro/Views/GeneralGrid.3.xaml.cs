@@ -128,7 +128,7 @@ namespace WelbeTro.Views
                                 mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(objCellValue) + "Ǎ";
                             }
 
-                            mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                            mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                         }
                         else
                         {
@@ -151,7 +151,7 @@ namespace WelbeTro.Views
                                         object objCellValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(intRow), col.MappingName);
                                         mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(objCellValue) + "Ǎ";
                                     }
-                                    mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                                    mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                                     mstrLineGridAsCSV = mstrLineGridAsCSV + "Ǧ";
                                     mintRowCount = mintRowCount + 1;
                                 }
@@ -298,7 +298,7 @@ namespace WelbeTro.Views
                                     object objCellValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(intRow), col.MappingName);
                                     mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(objCellValue) + "Ǎ";
                                 }
-                                mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                                mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                                 mstrLineGridAsCSV = mstrLineGridAsCSV + "Ǧ";
                                 mintRowCount = mintRowCount + 1;
                             }

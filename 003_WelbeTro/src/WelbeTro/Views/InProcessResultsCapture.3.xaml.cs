@@ -564,8 +564,8 @@ namespace WelbeTro.Views
                     }
                 }
 
-                // Only the trailing separators are removed. Because TrimEnd removes every trailing
-                // "Ǎ", empty trailing fields are removed along with them.
+                // TrimEnd removes every trailing "Ǎ" from the header line. Each row line drops only
+                // its final "Ǎ", so empty trailing values keep their fields.
                 mstrResultsCSV = mstrResultsCSV.TrimEnd('Ǎ');
                 mstrResultsCSV = mstrResultsCSV + "Ǧ";
 
@@ -586,7 +586,7 @@ namespace WelbeTro.Views
                         mstrResultsCSV = mstrResultsCSV + Convert.ToString(objValue) + "Ǎ";
                     }
 
-                    mstrResultsCSV = mstrResultsCSV.TrimEnd('Ǎ');
+                    mstrResultsCSV = mstrResultsCSV.Remove(mstrResultsCSV.Length - 1);
                     mstrResultsCSV = mstrResultsCSV + "Ǧ";
                     // mintRowCount is added to for each exported row and is never reset here, so
                     // repeated exports keep adding to it.

@@ -324,7 +324,7 @@ namespace WelbeTro.Views
                         var value = dataGridLine.View.GetPropertyAccessProvider().GetValue((SelectionHelper.GetRecordAtRowIndex(dataGridLine, i)), column.MappingName);
                         mstrResultsCSV += Convert.ToString(value) + '\u01cd';
                     }
-                    mstrResultsCSV = mstrResultsCSV.TrimEnd('\u01cd');
+                    mstrResultsCSV = mstrResultsCSV.Remove(mstrResultsCSV.Length - 1);
                     mstrResultsCSV += '\u01e6';
 
                     mintRowCount += 1;

@@ -253,8 +253,8 @@ namespace WelbeTro.Views
                     {
                         mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + column2.HeaderText + "Ǎ";
                     }
-                    // TrimEnd removes every trailing 'Ǎ', not just one. If the last values of a
-                    // row are empty, that row line ends up with fewer fields than the header.
+                    // TrimEnd removes every trailing 'Ǎ' from the header line. Each row line drops
+                    // only its final 'Ǎ', so empty trailing values keep their fields.
                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + "Ǧ";
                     for (int i = 1; i < TLSelectorGrid.View.Records.Count() + 1; i++)
@@ -266,7 +266,7 @@ namespace WelbeTro.Views
                                 var test2 = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column2.MappingName);
                                 mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(test2) + "Ǎ";
                             }
-                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
+                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
                             mstrTLSelectorAsCSV += "Ǧ";
                             // mintRowCount counts the selected rows that were added to the
                             // payload, and it is reset to 0 at the start of each post.
@@ -530,7 +530,7 @@ namespace WelbeTro.Views
                                 var test2 = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column2.MappingName);
                                 mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(test2) + "Ǎ";
                             }
-                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
+                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
                             mstrTLSelectorAsCSV += "Ǧ";
                             mintRowCount += 1;
                         }

@@ -79,8 +79,8 @@ namespace WelbeTro.Views
                         }
                         // Fields are joined with Ǎ, and every line, including the header line,
                         // ends with Ǧ. For example, headers A and B with one ticked row 1, 2 give
-                        // "AǍBǦ1Ǎ2Ǧ". TrimEnd removes every trailing Ǎ, so empty values at the end
-                        // of a line leave no separator behind.
+                        // "AǍBǦ1Ǎ2Ǧ". TrimEnd removes every trailing Ǎ from the header line. Each
+                        // row line drops only its final Ǎ, so empty trailing values keep their fields.
                         mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
 
                         mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + "Ǧ";
@@ -94,9 +94,7 @@ namespace WelbeTro.Views
                                     var y = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(Syncfusion.SfDataGrid.XForms.SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), GC.MappingName);
                                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(y) + "Ǎ";
                                 }
-                                // Same trim as the header line. A row whose last fields are empty
-                                // ends up with fewer separators than there are columns.
-                                mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
+                                mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
 
                                 mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + "Ǧ";
                                 mintRowCount = mintRowCount + 1;
@@ -228,7 +226,7 @@ namespace WelbeTro.Views
                                 mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(y) + "Ǎ";
                             }
 
-                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
+                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
 
                             mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + "Ǧ";
                             mintRowCount = mintRowCount + 1;

@@ -257,7 +257,7 @@ namespace WelbeTro.Views
                     }
 
                     //Remove extra Ǎ added after the last row cell and add the row seperator Ǧ
-                    mstrResultsCSV = mstrResultsCSV.TrimEnd(Convert.ToChar("Ǎ"));
+                    mstrResultsCSV = mstrResultsCSV.Remove(mstrResultsCSV.Length - 1);
                     mstrResultsCSV = mstrResultsCSV + "Ǧ";
                     mintRowCount = mintRowCount + 1;
                 }
