@@ -189,7 +189,7 @@ namespace WelbeTro.Views
                 return;
             }
 
-            System.Collections.Generic.IEnumerable<TLSelectorRow> myIQueryDVs = TLSelectorRepository.SelectAll();
+            System.Collections.Generic.IEnumerable<TLSelectorRow> myIQueryDVs = TLSelectorRows;
 
             foreach(TLSelectorRow row in myIQueryDVs)
             {
@@ -278,7 +278,7 @@ namespace WelbeTro.Views
                 return;
             }
 
-            System.Collections.Generic.IEnumerable<TLSelectorRow> ObjQuery = TLSelectorRepository.SelectAll();
+            System.Collections.Generic.IEnumerable<TLSelectorRow> ObjQuery = TLSelectorRows;
 
             foreach (TLSelectorRow row in ObjQuery)
             {
