@@ -220,6 +220,28 @@ namespace WelbeTro.Tests
         }
 
         [Fact]
+        public void ASampleCheckQuestionAnsweredYesLoadsTheSample()
+        {
+            Open("Lab Results");
+            Server("UPDATE StoredProcedure SET Name = 'spSampleLookupKept' WHERE Name = 'spSampleLookup'; INSERT INTO StoredProcedure VALUES ('spSampleLookup', " +
+                "'SELECT ''YN:Sample '' || SampleID || '' is not checked yet. Go on?'' AS Message FROM QMSample WHERE CAST(SampleID AS TEXT) = @param')");
+            try { Assert.Contains("is not checked yet. Go on?", Run("type txtSample 1001")); }
+            finally { Server("DELETE FROM StoredProcedure WHERE Name = 'spSampleLookup'; UPDATE StoredProcedure SET Name = 'spSampleLookup' WHERE Name = 'spSampleLookupKept'"); }
+            Assert.Contains("Entry txtProduct: \"Yoghurt 500g\"", Run("tap Yes"));
+        }
+
+        [Fact]
+        public void ResultsNotOfTheirTypeOrJustOutsideTheCaptureLimitAreRefused()
+        {
+            LabResults1001();
+            Assert.Contains("String 'abc' was not recognized as a valid Boolean.", Run("type sfgrdResults 3 Result abc"));
+            Assert.Contains("Seal | False |", Run("tap OK"));
+            // weight's capture limit is 400-600
+            Assert.Contains("Value entered is outside the allowed Capture Limit.", Run("type sfgrdResults 2 Result 600.004"));
+            Assert.Contains("Weight |  |  | 520", Run("tap OK"));
+        }
+
+        [Fact]
         public void ARefusedCellEditLeavesTheNextEditToItsOwnRow()
         {
             Open("Stock Selector");

@@ -37,6 +37,7 @@ namespace WelbeTro.Views
                         CustomMessage cm = new CustomMessage { TitleText = "TalnoLia", TitleTextVisibilty = true, MessageText = strErrorMessage.Substring(3), btnYesText = "Yes", btnYesVisibility = true, btnNoText = "", btnNoVisibility = false, btnBufferText = "No", btnBufferVisibility = true, btnBufferTextColour = "#00609c" };
                         poplogin = new PopUpMessage(cm, "", false);
                         poplogin.BindingContext = cm;
+                        TaskCompletionSource<bool> tcsReply = new TaskCompletionSource<bool>();
                         // The popup reports the user's choice through MessagingCenter. A "YES"
                         // reply clears the message so the caller can treat the check as accepted.
                         MessagingCenter.Subscribe<string>(this, "SUBSCRIPTIONTRIGGER", (strReturnValue) =>
@@ -49,8 +50,10 @@ namespace WelbeTro.Views
                             // reply. It also stops a later popup's reply from reaching a stale
                             // handler.
                             MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
+                            tcsReply.TrySetResult(true);
                         });
                         await Navigation.PushPopupAsync(poplogin);
+                        await tcsReply.Task;
                     }
                     else
                     {
@@ -353,6 +356,7 @@ namespace WelbeTro.Views
                 // Conversion errors, such as a bad boolean or decimal, land here. They are shown
                 // to the user instead of being rethrown.
                 mblnCellEditing = false;
+                strMessage = ex.Message.ToString();
                 DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
@@ -404,11 +408,10 @@ namespace WelbeTro.Views
                                         {
                                             intStringLength = strNewValue.Substring(strNewValue.IndexOf(",") + 1).Length;
                                         }
-                                        // The value is rounded to three decimals when more were
-                                        // typed, otherwise to two. For example, "1.2345" gives
-                                        // 1.235, and "1.005" gives 1.01 because format rounding
-                                        // goes away from zero.
-                                        if (intStringLength > 3)
+                                        // The value is rounded to three decimals when three or
+                                        // more were typed, otherwise to two. For example, "1.2345"
+                                        // gives 1.235, and "1.005" stays 1.005.
+                                        if (intStringLength >= 3)
                                         {
                                             decTestValue = Convert.ToDecimal(decimal.Parse(strNewValue).ToString("0.000"));
                                         }
@@ -520,9 +523,9 @@ namespace WelbeTro.Views
                                             }
                                         }
 
-                                        // Same rounding rule as Result: three decimals when more
-                                        // were typed, otherwise two.
-                                        if (intStringLength > 3)
+                                        // Same rounding rule as Result: three decimals when three
+                                        // or more were typed, otherwise two.
+                                        if (intStringLength >= 3)
                                         {
                                             decTestValue = Convert.ToDecimal(decimal.Parse(strNewValue).ToString("0.000"));
                                         }
