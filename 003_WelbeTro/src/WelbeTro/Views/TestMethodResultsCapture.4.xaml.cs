@@ -299,6 +299,16 @@ namespace WelbeTro.Views
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
+            finally
+            {
+                mblnWorkerActive = false;
+
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
+            }
         }
 
         void btnVBPClicked(object sender, EventArgs e)
@@ -315,6 +325,7 @@ namespace WelbeTro.Views
                     btnVBP4.IsEnabled = false;
                     btnVBP5.IsEnabled = false;
 
+                    bool blnVBPStarted = false;
                     try
                     {
                         mstrSelectedIDs = txtSample.Text + "," + mstrSample;
@@ -328,6 +339,7 @@ namespace WelbeTro.Views
                                 if (strButton == strButtonPress)
                                 {
                                     ExecuteVBP(Convert.ToInt32(mstrVBPIdListArray[intButtonCount]));
+                                    blnVBPStarted = true;
                                     break;
                                 }
                                 intButtonCount++;
@@ -342,13 +354,16 @@ namespace WelbeTro.Views
                     }
                     finally
                     {
-                        mblnWorkerActive = false;
+                        if (!blnVBPStarted)
+                        {
+                            mblnWorkerActive = false;
 
-                        btnVBP1.IsEnabled = true;
-                        btnVBP2.IsEnabled = true;
-                        btnVBP3.IsEnabled = true;
-                        btnVBP4.IsEnabled = true;
-                        btnVBP5.IsEnabled = true;
+                            btnVBP1.IsEnabled = true;
+                            btnVBP2.IsEnabled = true;
+                            btnVBP3.IsEnabled = true;
+                            btnVBP4.IsEnabled = true;
+                            btnVBP5.IsEnabled = true;
+                        }
                     }
                 }
             }
@@ -369,6 +384,7 @@ namespace WelbeTro.Views
                 btnVBP4.IsEnabled = false;
                 btnVBP5.IsEnabled = false;
 
+                bool blnVBPStarted = false;
                 try
                 {
                     mstrSelectedIDs = txtSample.Text;
@@ -382,6 +398,7 @@ namespace WelbeTro.Views
                             if (strInternalButtonName == strButtonPress)
                             {
                                 ExecuteVBP(Convert.ToInt32(mstrVBPIdListArray[intButtonCount]));
+                                blnVBPStarted = true;
                                 break;
                             }
                             intButtonCount++;
@@ -395,13 +412,16 @@ namespace WelbeTro.Views
                 }
                 finally
                 {
-                    mblnWorkerActive = false;
+                    if (!blnVBPStarted)
+                    {
+                        mblnWorkerActive = false;
 
-                    btnVBP1.IsEnabled = true;
-                    btnVBP2.IsEnabled = true;
-                    btnVBP3.IsEnabled = true;
-                    btnVBP4.IsEnabled = true;
-                    btnVBP5.IsEnabled = true;
+                        btnVBP1.IsEnabled = true;
+                        btnVBP2.IsEnabled = true;
+                        btnVBP3.IsEnabled = true;
+                        btnVBP4.IsEnabled = true;
+                        btnVBP5.IsEnabled = true;
+                    }
                 }
             }
         }
