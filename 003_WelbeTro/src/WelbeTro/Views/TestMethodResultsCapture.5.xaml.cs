@@ -519,11 +519,9 @@ namespace WelbeTro.Views
             // A null or empty entry does nothing.
             if (txtSample.Text!=null && txtSample.Text != "")
             {
-                // Convert.ToInt64 throws on text that is not a whole number or that is outside the
-                // long range. This handler has no catch, so the exception leaves the event. Zero
-                // and negative ids are parsed but not queried.
-                _sampleId = Convert.ToInt64(txtSample.Text.Trim());
-                if (_sampleId > 0)
+                // Text that is not a whole number or that is outside the long range is ignored.
+                // Zero and negative ids are parsed but not queried.
+                if (long.TryParse(txtSample.Text.Trim(), out _sampleId) && _sampleId > 0)
                 {
                     OnQueryOprations(_sampleId);
                 }
