@@ -261,6 +261,33 @@ namespace WelbeTro.Tests
         }
 
         [Fact]
+        public void AResultsLoadTheServerFailsIsReported()
+        {
+            Open("Lab Results");
+            string view = (string)Server("SELECT sql FROM sqlite_master WHERE name = 'vwQMSampleResults'");
+            Server("DROP VIEW vwQMSampleResults");
+            string s;
+            try { s = Run("type txtSample 1001"); }
+            finally { Server(view); }
+            Run("tap OK");
+            Assert.Contains("== Alert \"Error\": SQLite Error 1: 'no such table: vwQMSampleResults'.", s);
+        }
+
+        [Fact]
+        public void ASaveTheServerRefusesPartWayIsReported()
+        {
+            LabResults1001();
+            Assert.True(Edit("sfgrdResults", 2, "Result", "515"));
+            Assert.True(Edit("sfgrdResults", 3, "Result", "True"));
+            Server("CREATE TRIGGER SealLocked BEFORE INSERT ON QMSampleResult WHEN NEW.TestMethodID = 3 BEGIN SELECT RAISE(ABORT, 'Seal results are locked'); END");
+            string s;
+            try { s = Run("tap btnSave\ntap btnYes"); }
+            finally { Server("DROP TRIGGER SealLocked"); }
+            Run("tap OK");
+            Assert.Contains("Seal results are locked", s);
+        }
+
+        [Fact]
         public void ARefusedCellEditLeavesTheNextEditToItsOwnRow()
         {
             Open("Stock Selector");

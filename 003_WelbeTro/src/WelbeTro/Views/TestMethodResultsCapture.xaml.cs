@@ -262,15 +262,21 @@ namespace WelbeTro.Views
                 // The handler removes itself after the first reply, so each confirmation popup
                 // triggers at most one save. Subscribing again before a reply would add a second
                 // handler on the same key.
-                Xamarin.Forms.MessagingCenter.Subscribe<string>(this, "SUBSCRIPTIONTRIGGER", (strReturnValue) =>
+                Xamarin.Forms.MessagingCenter.Subscribe<string>(this, "SUBSCRIPTIONTRIGGER", async (strReturnValue) =>
                 {
+                    Xamarin.Forms.MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
                     if (strReturnValue.ToUpper() == "YES")
                     {
-                        // Not awaited. An exception from SaveResults ends up in the returned task
-                        // and is not caught by the surrounding try.
-                        SaveResults(sender, e);
+                        // Awaited here, so an error from SaveResults is shown to the user.
+                        try
+                        {
+                            await SaveResults(sender, e);
+                        }
+                        catch (Exception exSave)
+                        {
+                            await DisplayAlert("Error", exSave.Message.ToString(), "OK");
+                        }
                     }
-                    Xamarin.Forms.MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
                 });
                 await Navigation.PushPopupAsync(poplogin);
             }
@@ -442,8 +448,8 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                // Rethrowing this way resets the stack trace. The caller does not await this task,
-                // so the exception is not observed.
+                // Rethrowing this way resets the stack trace. The caller awaits this task and
+                // shows the error.
                 throw ex;
             }
         }
@@ -652,9 +658,10 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                // This is an async void handler, so a rethrown exception goes to the
-                // synchronisation context and is not handled here.
-                throw ex;
+                // This is an async void handler, so the error is shown here and the edit is
+                // released.
+                mblnCellEditing = false;
+                await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
 
@@ -698,11 +705,17 @@ namespace WelbeTro.Views
                                 // the grid finish the edit first.
                                 sfgrdResults.IsBusy = true;
                                 sfgrdResults.View.BeginInit();
-                                await Task.Delay(5);
-                                sfgrdResults.View.GetPropertyAccessProvider().SetValue(SelectionHelper.GetRecordAtRowIndex(sfgrdResults, mintRowIndex), sfgrdResults.Columns[mintColumnRowIndex.ColumnIndex].MappingName, strNewValue);
-                                sfgrdResults.View.EndInit();
-                                sfgrdResults.View.Refresh();
-                                sfgrdResults.IsBusy = false;
+                                try
+                                {
+                                    await Task.Delay(5);
+                                    sfgrdResults.View.GetPropertyAccessProvider().SetValue(SelectionHelper.GetRecordAtRowIndex(sfgrdResults, mintRowIndex), sfgrdResults.Columns[mintColumnRowIndex.ColumnIndex].MappingName, strNewValue);
+                                }
+                                finally
+                                {
+                                    sfgrdResults.View.EndInit();
+                                    sfgrdResults.View.Refresh();
+                                    sfgrdResults.IsBusy = false;
+                                }
                                 sfgrdResults.Refresh();
 
                                 mblnCellEditing = false;
@@ -874,7 +887,7 @@ namespace WelbeTro.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                await DisplayAlert("Error", ex.Message.ToString(), "OK");
             }
         }
     }
