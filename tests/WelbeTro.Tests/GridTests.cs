@@ -64,6 +64,19 @@ namespace WelbeTro.Tests
         }
 
         [Fact]
+        public void AButtonTappedAgainWhileItsRequestIsPendingPostsOnce()
+        {
+            Open("Sales Orders");
+            Run("pick dataGridHeader SO1001");
+            Assert.True(Edit("dataGridLine", 1, "Select", true));
+            object before = Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 2'");
+            // the second tap comes before the server has answered the first
+            RunningApp.OnMain(() => { RunningApp.Screen.Execute("tap Allocate"); RunningApp.Screen.Execute("tap Allocate"); return 0; });
+            Run("tap OK\ntap OK");
+            Assert.Equal((long)before + 1, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 2'"));
+        }
+
+        [Fact]
         public void TLSelectorShowsRowsPostsAndRunsItsButtons()
         {
             string s = Open("Stock Selector");
@@ -127,6 +140,48 @@ namespace WelbeTro.Tests
             Assert.Contains("== FunctionArea", Run("tap Back\ntap btnYes"));
         }
 
+        [Fact]
+        public void ASaveThatFailsOnAResultIsReportedAndTheAppGoesOn()
+        {
+            NewInProcessSample();
+            Assert.True(Edit("dataGridLine", 3, "Result", "Yes"));
+            Run("tap OK");
+            // the seal's result is no boolean: the save stops with the page's error, the app and the unsaved results stay
+            Assert.Contains("== Alert \"Error\": String 'Yes' was not recognized as a valid Boolean.", Run("tap btnSave\ntap btnYes"));
+            Assert.Contains("Seal | Yes |", Run("tap OK"));
+        }
+
+        [Fact]
+        public void ATapOnAVBPButtonWhileItsRoutineRunsIsIgnored()
+        {
+            NewInProcessSample();
+            long last = (long)Server("SELECT COALESCE(MAX(Id), 0) FROM GridAuditTrail");
+            // the second tap comes while the first waits for the server
+            RunningApp.OnMain(() => { RunningApp.Screen.Execute("tap Release"); RunningApp.Screen.Execute("tap Release"); return 0; });
+            Assert.Contains("Button btnVBP1: \"Release\"\n", Run("tap OK"));
+            // the routine ran once, over the sample's four rows
+            Assert.Equal(4L, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3' AND Id > " + last));
+        }
+
+        [Fact]
+        public void APickedSampleDateIsKeptWhenThePickerLosesFocus()
+        {
+            Open("In Process QC");
+            Assert.True(Edit("dataGridHeader", 3, "Value", null));
+            DateTime date = DateTime.Today.AddDays(-3);
+            // the picker as the device drives it: focused, a date chosen, then the focus gone
+            RunningApp.OnMain(() =>
+            {
+                var picker = (DatePicker)typeof(WelbeTro.Views.InProcessResultsCapture).GetField("dpDatePicker", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(Application.Current.MainPage.Navigation.ModalStack[^1]);
+                picker.Focus();
+                picker.Date = date;
+                picker.Unfocus();
+                return 0;
+            });
+            Assert.Contains("Sample date | " + date.ToString("dd-MMM-yyyy") + " |", Run(""));
+        }
+
         /// <summary>Lab Results opened on sample 1001 as the demo data has it (no results, not released).</summary>
         string LabResults1001()
         {
@@ -162,6 +217,74 @@ namespace WelbeTro.Tests
             Assert.Equal(15L, Server("SELECT ProcessStatus FROM QMSampleResult WHERE SampleID = 1001 AND TestMethodID = 1"));
             Run("tap OK\ntap OK");
             Assert.False(Edit("sfgrdResults", 4, "Result", "Good"));
+        }
+
+        [Fact]
+        public void ASampleCheckQuestionAnsweredYesLoadsTheSample()
+        {
+            Open("Lab Results");
+            Server("UPDATE StoredProcedure SET Name = 'spSampleLookupKept' WHERE Name = 'spSampleLookup'; INSERT INTO StoredProcedure VALUES ('spSampleLookup', " +
+                "'SELECT ''YN:Sample '' || SampleID || '' is not checked yet. Go on?'' AS Message FROM QMSample WHERE CAST(SampleID AS TEXT) = @param')");
+            try { Assert.Contains("is not checked yet. Go on?", Run("type txtSample 1001")); }
+            finally { Server("DELETE FROM StoredProcedure WHERE Name = 'spSampleLookup'; UPDATE StoredProcedure SET Name = 'spSampleLookup' WHERE Name = 'spSampleLookupKept'"); }
+            Assert.Contains("Entry txtProduct: \"Yoghurt 500g\"", Run("tap Yes"));
+        }
+
+        [Fact]
+        public void ResultsNotOfTheirTypeOrJustOutsideTheCaptureLimitAreRefused()
+        {
+            LabResults1001();
+            Assert.Contains("String 'abc' was not recognized as a valid Boolean.", Run("type sfgrdResults 3 Result abc"));
+            Assert.Contains("Seal | False |", Run("tap OK"));
+            // weight's capture limit is 400-600
+            Assert.Contains("Value entered is outside the allowed Capture Limit.", Run("type sfgrdResults 2 Result 600.004"));
+            Assert.Contains("Weight |  |  | 520", Run("tap OK"));
+        }
+
+        [Fact]
+        public void ADoubleTapOnAVBPButtonRunsItOnce()
+        {
+            LabResults1001();
+            long before = (long)Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3'");
+            // two taps on Release before the server has answered the first
+            RunningApp.OnMain(() =>
+            {
+                var page = ((NavigationPage)Application.Current.MainPage).Navigation.ModalStack[^1];
+                var release = (IButtonController)page.GetType().GetField("btnVBP1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                release.SendClicked();
+                release.SendClicked();
+                return 0;
+            });
+            Run("tap OK\ntap OK");
+            // one audit row for each of the sample's four results, once
+            Assert.Equal(before + 4, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3'"));
+        }
+
+        [Fact]
+        public void AResultsLoadTheServerFailsIsReported()
+        {
+            Open("Lab Results");
+            string view = (string)Server("SELECT sql FROM sqlite_master WHERE name = 'vwQMSampleResults'");
+            Server("DROP VIEW vwQMSampleResults");
+            string s;
+            try { s = Run("type txtSample 1001"); }
+            finally { Server(view); }
+            Run("tap OK");
+            Assert.Contains("== Alert \"Error\": SQLite Error 1: 'no such table: vwQMSampleResults'.", s);
+        }
+
+        [Fact]
+        public void ASaveTheServerRefusesPartWayIsReported()
+        {
+            LabResults1001();
+            Assert.True(Edit("sfgrdResults", 2, "Result", "515"));
+            Assert.True(Edit("sfgrdResults", 3, "Result", "True"));
+            Server("CREATE TRIGGER SealLocked BEFORE INSERT ON QMSampleResult WHEN NEW.TestMethodID = 3 BEGIN SELECT RAISE(ABORT, 'Seal results are locked'); END");
+            string s;
+            try { s = Run("tap btnSave\ntap btnYes"); }
+            finally { Server("DROP TRIGGER SealLocked"); }
+            Run("tap OK");
+            Assert.Contains("Seal results are locked", s);
         }
 
         [Fact]

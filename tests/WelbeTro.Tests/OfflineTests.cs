@@ -53,6 +53,25 @@ namespace WelbeTro.Tests
             Assert.Equal("Data Exist for SalesOrder|Data Exist for StockItem", string.Join("|", db.QueryScalars<string>("SELECT Message FROM DOWNLOAD_DATA_AUDIT ORDER BY Id")));
         }
 
+        /// <summary>The online and the offline download, each failing (the server cannot be reached), keep what the last download stored.</summary>
+        [Fact]
+        public void AFailedDownloadKeepsTheFunctionAreasAndTheOfflineSetup()
+        {
+            Download();
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string closed = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port.ToString();
+            probe.Stop();
+            var online = RunningApp.OnMain(() => new brFunctionArea().FunctionAreaData("127.0.0.1", closed, "127.0.0.1", "TalnoLiaDemo", RunningApp.Device, 1));
+            Assert.ThrowsAny<Exception>(() => online.Wait(TimeSpan.FromSeconds(30)));
+            var offline = RunningApp.OnMain(() => new brOfflineFunctionArea().FunctionAreaOfflineData("127.0.0.1", closed, "127.0.0.1", "TalnoLiaDemo", RunningApp.Device, 1, true));
+            Assert.ThrowsAny<Exception>(() => offline.Wait(TimeSpan.FromSeconds(30)));
+            using var db = AppDb();
+            Assert.Equal("Offline Receiving|Offline Dispatch", string.Join("|", db.QueryScalars<string>("SELECT Description FROM FUNCTION_AREA ORDER BY Id")));
+            Assert.Equal(7, db.ExecuteScalar<int>("SELECT COUNT(*) FROM FLOW_STEP WHERE ParentFunctionAreaId = 10"));
+            Assert.Equal(3, db.ExecuteScalar<int>("SELECT COUNT(*) FROM StockItem"));
+        }
+
         /// <summary>Scans a whole job of the offline area: order (validated against the lookup table), product (manipulated to capitals, validated, then decided on), quantity (its suggestion names the product).</summary>
         static string ScanJob()
         {
@@ -74,6 +93,63 @@ namespace WelbeTro.Tests
                 Assert.Equal("SO1001|a100|A100|DECISION STEP|12", string.Join("|", db.QueryScalars<string>("SELECT SCANNED_DATA FROM FLOW_STEP_PROCESSED_DATA ORDER BY ID").Take(5)));
                 Assert.Equal("SO1001 A100 12", db.ExecuteScalar<string>("SELECT OrderNo || ' ' || StockCode || ' ' || Quantity FROM ReceiptLog"));
             }
+        });
+
+        /// <summary>Log tables keyed as the server keys them: an OFFLINE_ID beside the other ID columns takes the numbers, a text ID is the key.</summary>
+        [Fact]
+        public void ALogTableKeyedByOfflineIdOrATextIdIsCreatedAndTakesTheJobsLog() => Offline(() =>
+        {
+            void Server(string sql) { using var c = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db")); c.Open(); using var q = c.CreateCommand(); q.CommandText = sql; q.ExecuteNonQuery(); }
+            RunningApp.Start();
+            Server("ALTER TABLE ReceiptLog ADD COLUMN OFFLINE_ID INTEGER NOT NULL DEFAULT 0");
+            Server("CREATE TABLE LabelLog(ID uniqueidentifier NOT NULL, Scanner TEXT NOT NULL, JOB_ID INTEGER NOT NULL, ScanTime TEXT NOT NULL)");
+            Server("INSERT INTO FlowStepLogTable VALUES (9046, 10, 'LabelLog', 1, 9046)");
+            try
+            {
+                ScanJob();
+                using var db = AppDb();
+                Assert.Equal("SO1001 A100 12 1", db.ExecuteScalar<string>("SELECT OrderNo || ' ' || StockCode || ' ' || Quantity || ' ' || OFFLINE_ID FROM ReceiptLog"));
+                Assert.Equal("ID", db.ExecuteScalar<string>("SELECT name FROM pragma_table_info('LabelLog') WHERE pk = 1"));
+            }
+            finally
+            {
+                Server("DELETE FROM FlowStepLogTable WHERE FlowStepID = 9046");
+                Server("DROP TABLE LabelLog");
+                Server("ALTER TABLE ReceiptLog DROP COLUMN OFFLINE_ID");
+            }
+        });
+
+        [Fact]
+        public void ADecisionRuleThatAnswersWithAnErrorClosesTheJob() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            // The product's decision made "product code > 100": a code that is not a number takes no ">", and the rule answers with its error.
+            using (var db = AppDb())
+            {
+                db.Execute("UPDATE STEP_VALIDATION SET Validation = 'CompareValues' WHERE FVRID = 44");
+                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value1' WHERE FVRId = 44 AND Parameter = 'SourceData'");
+                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value2', FixedValue = '100' WHERE FVRId = 44 AND Parameter = 'StringToFind'");
+                db.InsertOrReplace(new VALIDATION_PARAMETER { ID = 11, FVRId = 44, Parameter = "Operator", FixedValue = ">", StandardValue = "", ValidationType = "D ", Validation = "CompareValues", ScannedData = "" });
+            }
+            string screen = RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001\nscan a100\ntap Ok");
+            Assert.Contains("Label lblMessage: \"Operator is not valid\"", screen);
+            Assert.DoesNotContain("Quantity of A100", screen);
+            Assert.Contains("== FunctionArea", screen);
+        });
+
+        [Fact]
+        public void AStepMappedToASubroutineParameterKeepsItsOwnScan() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            // The area run as a subroutine whose parameter 900 is mapped to the order step with a fixed value.
+            using (var db = AppDb())
+            {
+                db.Execute("UPDATE FLOW_STEP SET SubroutineIndicator = 1 WHERE FlowStepId = 41");
+                db.InsertOrReplace(new FLOW_STEP_SUBROUTINE_MAPPING { ID = 1, FLOW_STEP_ID = 41, FLOW_FUNCTION_AREA_SUBROUTINE_PARAMETER_ID = 900, MAPPED_FLOW_STEP_ID = 41, FIXED_VALUE = "FIXED", STANDARD_VALUE = "" });
+            }
+            RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001");
+            using (var db = AppDb())
+                Assert.Equal("900 FIXED|41 SO1001", string.Join("|", db.QueryScalars<string>("SELECT FLOW_STEP_ID || ' ' || SCANNED_DATA FROM FLOW_STEP_PROCESSED_DATA ORDER BY ID")));
         });
 
         [Fact]
@@ -112,6 +188,16 @@ namespace WelbeTro.Tests
             Assert.Equal(releases + 1, Count("SELECT COUNT(*) FROM LicenceCountLog WHERE LoggedOnIndicator = 0"));
             Assert.Single(Directory.GetFiles(RunningApp.DataDir, "*.db3"));
             using (var db = AppDb()) Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM JOB"));
+        });
+
+        [Fact]
+        public void SkippingTheSignatureOfflineEndsTheJobAndClosesThePage() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            Assert.Contains("== OfflineDrawingPage", RunningApp.Run("tap Offline Dispatch\ntype txtInput DN-81"));
+            string screen = RunningApp.Run("tap Cancel");
+            Assert.Contains("== FunctionArea", screen.Substring(screen.LastIndexOf("> show")));
+            using (var db = AppDb()) Assert.Equal(3, db.ExecuteScalar<int>("SELECT PROCESS_STATUS FROM JOB ORDER BY ID DESC LIMIT 1"));
         });
 
         /// <summary>A rule as the engine calls it (brTalnoLiaRulesMain.StandardValidation, internal to the app): its arguments are VALIDATION_PARAMETER rows of one FVRId (fixed values here).</summary>

@@ -201,5 +201,35 @@ namespace WelbeTro.Tests
             RunningApp.Run("tap Cancel");
             Assert.Equal("Complete:DN-701,FastFreight", LastJob(7));
         }
+
+        [Fact]
+        public void ASuggestionScriptAnsweringOkWithoutACommaIsShown()
+        {
+            RunningApp.BehindTheGate();
+            Server("INSERT INTO StoredProcedure(Name, QueryText) VALUES ('spSuggestOk', 'SELECT ''OK''')");
+            Server("UPDATE FlowStep SET SuggestionTextType = 'S', SuggestionScript = 'spSuggestOk' WHERE FlowStepId = 1");
+            try
+            {
+                Assert.Contains("txtData: \"OK\"", RunningApp.Run("tap Goods Receiving"));
+                RunningApp.Run("tap btnCancelJob\ntap Yes");
+            }
+            finally { Server("UPDATE FlowStep SET SuggestionTextType = '', SuggestionScript = '' WHERE FlowStepId = 1; DELETE FROM StoredProcedure WHERE Name = 'spSuggestOk'"); }
+        }
+
+        [Fact]
+        public void AVbpStepRunOnTheServerGoesOnToTheNextStep()
+        {
+            RunningApp.BehindTheGate();
+            if (Server("SELECT COUNT(*) FROM pragma_table_info('FlowStep') WHERE name = 'VBPServerExecuteIndicator'") is 0L)
+                Server("ALTER TABLE FlowStep ADD COLUMN VBPServerExecuteIndicator BOOLEAN NOT NULL DEFAULT 0");
+            Server("UPDATE FlowStep SET StepTypeNo = 10, VBPServerExecuteIndicator = 1 WHERE FlowStepId = 11");
+            try
+            {
+                Assert.Contains("lblPrompt: \"Select carrier\"", RunningApp.Run("tap Dispatch Workflow\ntap Dispatch Check"));
+                Assert.Equal("Open:", LastJob(7));
+                RunningApp.Run("tap btnCancelJob\ntap Yes");
+            }
+            finally { Server("UPDATE FlowStep SET StepTypeNo = 1, VBPServerExecuteIndicator = 0 WHERE FlowStepId = 11"); }
+        }
     }
 }

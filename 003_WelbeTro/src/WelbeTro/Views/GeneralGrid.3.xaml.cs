@@ -128,7 +128,7 @@ namespace WelbeTro.Views
                                 mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(objCellValue) + "Ǎ";
                             }
 
-                            mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                            mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                         }
                         else
                         {
@@ -151,7 +151,7 @@ namespace WelbeTro.Views
                                         object objCellValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(intRow), col.MappingName);
                                         mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(objCellValue) + "Ǎ";
                                     }
-                                    mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                                    mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                                     mstrLineGridAsCSV = mstrLineGridAsCSV + "Ǧ";
                                     mintRowCount = mintRowCount + 1;
                                 }
@@ -255,6 +255,8 @@ namespace WelbeTro.Views
 
                     if (mblnHeader)
                     {
+                        intHeaderRowSelected = dataGridHeader.SelectedIndex;
+
                         mstrLineGridAsCSV = "Select" + "Ǎ";
 
                         foreach (GridColumn col in dataGridHeader.Columns)
@@ -296,7 +298,7 @@ namespace WelbeTro.Views
                                     object objCellValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(intRow), col.MappingName);
                                     mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(objCellValue) + "Ǎ";
                                 }
-                                mstrLineGridAsCSV = mstrLineGridAsCSV.TrimEnd('Ǎ');
+                                mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
                                 mstrLineGridAsCSV = mstrLineGridAsCSV + "Ǧ";
                                 mintRowCount = mintRowCount + 1;
                             }
@@ -396,6 +398,16 @@ namespace WelbeTro.Views
             catch (Exception ex)
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
+            }
+            finally
+            {
+                //guarantee thread will restart
+                mblnWorkerActive = false;
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
             }
         }
 

@@ -265,9 +265,11 @@ namespace WelbeTro.Views
                                         {
                                             objTestMethodData.OverrideNumericValue = dcmValue;
                                         }
-                                        // A valid numeric override continues scanning instead of
-                                        // returning. Because of that, the save flags set further
-                                        // down are not updated on this path.
+                                        // A valid numeric override enables Save, flags the result
+                                        // as an override and continues scanning instead of
+                                        // returning.
+                                        mblnEnableSave = true;
+                                        mblnOverrideResult = true;
                                         continue;
                                     }
                                     else
@@ -562,8 +564,8 @@ namespace WelbeTro.Views
                     }
                 }
 
-                // Only the trailing separators are removed. Because TrimEnd removes every trailing
-                // "Ǎ", empty trailing fields are removed along with them.
+                // TrimEnd removes every trailing "Ǎ" from the header line. Each row line drops only
+                // its final "Ǎ", so empty trailing values keep their fields.
                 mstrResultsCSV = mstrResultsCSV.TrimEnd('Ǎ');
                 mstrResultsCSV = mstrResultsCSV + "Ǧ";
 
@@ -584,7 +586,7 @@ namespace WelbeTro.Views
                         mstrResultsCSV = mstrResultsCSV + Convert.ToString(objValue) + "Ǎ";
                     }
 
-                    mstrResultsCSV = mstrResultsCSV.TrimEnd('Ǎ');
+                    mstrResultsCSV = mstrResultsCSV.Remove(mstrResultsCSV.Length - 1);
                     mstrResultsCSV = mstrResultsCSV + "Ǧ";
                     // mintRowCount is added to for each exported row and is never reset here, so
                     // repeated exports keep adding to it.

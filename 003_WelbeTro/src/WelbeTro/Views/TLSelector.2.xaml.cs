@@ -253,8 +253,8 @@ namespace WelbeTro.Views
                     {
                         mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + column2.HeaderText + "Ǎ";
                     }
-                    // TrimEnd removes every trailing 'Ǎ', not just one. If the last values of a
-                    // row are empty, that row line ends up with fewer fields than the header.
+                    // TrimEnd removes every trailing 'Ǎ' from the header line. Each row line drops
+                    // only its final 'Ǎ', so empty trailing values keep their fields.
                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + "Ǧ";
                     for (int i = 1; i < TLSelectorGrid.View.Records.Count() + 1; i++)
@@ -266,7 +266,7 @@ namespace WelbeTro.Views
                                 var test2 = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column2.MappingName);
                                 mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(test2) + "Ǎ";
                             }
-                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
+                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
                             mstrTLSelectorAsCSV += "Ǧ";
                             // mintRowCount counts the selected rows that were added to the
                             // payload, and it is reset to 0 at the start of each post.
@@ -413,7 +413,7 @@ namespace WelbeTro.Views
         private void btnVBPClicked(object sender, System.EventArgs e)
         {
             // This flag and the disabled buttons stop a second press from starting another action
-            // while one is in progress. The finally block resets both.
+            // while one is in progress. The started action, or else the finally block, resets both.
             if (!this.mblnWorkerActive)
             {
                 this.TLSelectorGrid.EndEdit();
@@ -423,6 +423,7 @@ namespace WelbeTro.Views
                 btnVBP3.IsEnabled = false;
                 btnVBP4.IsEnabled = false;
                 btnVBP5.IsEnabled = false;
+                bool blnStarted = false;
                 try
                 {
                     var strButtonText = ((Button)sender).Text;
@@ -456,6 +457,7 @@ namespace WelbeTro.Views
                     // every other type runs ExecuteVBP.
                     if (intVBPId > 0)
                     {
+                        blnStarted = true;
                         if (blnVBPOrSubroutine)
                         {
                             ExecuteVBP(intVBPId, intButtonMapId);
@@ -472,12 +474,15 @@ namespace WelbeTro.Views
                 }
                 finally
                 {
-                    this.mblnWorkerActive = false;
-                    btnVBP1.IsEnabled = true;
-                    btnVBP2.IsEnabled = true;
-                    btnVBP3.IsEnabled = true;
-                    btnVBP4.IsEnabled = true;
-                    btnVBP5.IsEnabled = true;
+                    if (!blnStarted)
+                    {
+                        this.mblnWorkerActive = false;
+                        btnVBP1.IsEnabled = true;
+                        btnVBP2.IsEnabled = true;
+                        btnVBP3.IsEnabled = true;
+                        btnVBP4.IsEnabled = true;
+                        btnVBP5.IsEnabled = true;
+                    }
                 }
             }
         }
@@ -525,7 +530,7 @@ namespace WelbeTro.Views
                                 var test2 = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column2.MappingName);
                                 mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(test2) + "Ǎ";
                             }
-                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
+                            mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
                             mstrTLSelectorAsCSV += "Ǧ";
                             mintRowCount += 1;
                         }
@@ -563,6 +568,15 @@ namespace WelbeTro.Views
             catch (Exception ex)
             {
                 await DisplayAlert("Error", ex.Message.ToString(), "OK");
+            }
+            finally
+            {
+                this.mblnWorkerActive = false;
+                btnVBP1.IsEnabled = true;
+                btnVBP2.IsEnabled = true;
+                btnVBP3.IsEnabled = true;
+                btnVBP4.IsEnabled = true;
+                btnVBP5.IsEnabled = true;
             }
         }
 
