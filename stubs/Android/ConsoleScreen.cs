@@ -151,13 +151,13 @@ namespace Xamarin.Forms.Platform.Android
             if (built.Count > 0) sb.Append("\n  buttons: " + string.Join(" ", built));
             var tools = page.ToolbarItems.Select(t => $"[{t.Text}]").ToList();
             if (FlyoutOf(page) is FlyoutPage f && !f.IsPresented) tools.Insert(0, "[menu]");
-            if (Up(page) != null) tools.Insert(0, "[<]");
+            if (NavigationWithBackArrow(page) != null) tools.Insert(0, "[<]");
             if (tools.Count > 0) sb.Append("\n  toolbar: " + string.Join(" ", tools));
             return sb.ToString();
         }
 
         /// <summary>The NavigationPage whose navigation bar shows the back arrow (Up) over the page: a page lies below it and its bar and back button are shown.</summary>
-        static NavigationPage Up(Page page) => page?.Parent is NavigationPage n && n.CurrentPage == page && n.RootPage != page
+        static NavigationPage NavigationWithBackArrow(Page page) => page?.Parent is NavigationPage n && n.CurrentPage == page && n.RootPage != page
             && NavigationPage.GetHasNavigationBar(page) && NavigationPage.GetHasBackButton(page) ? n : null;
 
         static FlyoutPage FlyoutOf(Page page)
@@ -175,7 +175,7 @@ namespace Xamarin.Forms.Platform.Android
                         yield return (f.Name, e);
         }
 
-        static string Q(string s) => "\"" + s + "\"";
+        static string Quote(string s) => "\"" + s + "\"";
 
         static string Flags(Element e, Page page)
         {
@@ -187,11 +187,11 @@ namespace Xamarin.Forms.Platform.Android
 
         static string Describe(Element e) => e switch
         {
-            Label l => Q(l.FormattedText?.ToString() ?? l.Text),
-            Button b => Q(b.Text),
-            Entry en => Q(en.IsPassword ? new string('*', en.Text?.Length ?? 0) : en.Text) + (string.IsNullOrEmpty(en.Placeholder) ? "" : $" ({en.Placeholder})"),
-            Editor ed => Q(ed.Text),
-            SearchBar sb => Q(sb.Text),
+            Label l => Quote(l.FormattedText?.ToString() ?? l.Text),
+            Button b => Quote(b.Text),
+            Entry en => Quote(en.IsPassword ? new string('*', en.Text?.Length ?? 0) : en.Text) + (string.IsNullOrEmpty(en.Placeholder) ? "" : $" ({en.Placeholder})"),
+            Editor ed => Quote(ed.Text),
+            SearchBar sb => Quote(sb.Text),
             DatePicker d => d.Date.ToString("yyyy-MM-dd"),
             TimePicker tp => tp.Time.ToString(),
             Switch s => s.IsToggled ? "on" : "off",
@@ -199,10 +199,10 @@ namespace Xamarin.Forms.Platform.Android
             ProgressBar pb => pb.Progress.ToString(CultureInfo.InvariantCulture),
             ActivityIndicator ai => ai.IsRunning ? "running" : "stopped",
             Image i => i.Source?.ToString(),
-            ListView lv => $"{Items(lv).Count} items" + (lv.SelectedItem != null ? $", selected {Q(ItemText(lv, lv.SelectedItem))}" : "") + string.Concat(Items(lv).Select((it, n) => $"\n      {n}: {ItemText(lv, it)}")),
+            ListView lv => $"{Items(lv).Count} items" + (lv.SelectedItem != null ? $", selected {Quote(ItemText(lv, lv.SelectedItem))}" : "") + string.Concat(Items(lv).Select((it, n) => $"\n      {n}: {ItemText(lv, it)}")),
             SfComboBox cb => cb.ToString(),
             SfDataGrid g => g.ToString().Replace("\n", "\n    "),
-            MenuItem mi => Q(mi.Text),
+            MenuItem mi => Quote(mi.Text),
             _ => ""
         };
 
@@ -298,18 +298,18 @@ namespace Xamarin.Forms.Platform.Android
             {
                 case AlertArguments a:
                     if (Same(target, a.Accept) || Same(target, a.Cancel)) Answer(a, Same(target, a.Accept) ? a.Accept : a.Cancel);
-                    else Print($"no button {Q(target)} on the alert");
+                    else Print($"no button {Quote(target)} on the alert");
                     return;
                 case ActionSheetArguments s:
                     var button = (s.Buttons ?? new string[0]).Concat(new[] { s.Destruction, s.Cancel }).FirstOrDefault(b => Same(target, b));
-                    if (button != null) Answer(s, button); else Print($"no button {Q(target)} on the action sheet");
+                    if (button != null) Answer(s, button); else Print($"no button {Quote(target)} on the action sheet");
                     return;
             }
             var page = VisiblePage();
             if (page == null) { Print("no page"); return; }
             var flyout = FlyoutOf(page);
             if (flyout != null && !flyout.IsPresented && Same(target, "menu")) { flyout.IsPresented = true; return; }
-            if (target == "<" && Up(page) is NavigationPage up) { up.PopAsync(); return; }
+            if (target == "<" && NavigationWithBackArrow(page) is NavigationPage up) { up.PopAsync(); return; }
             var el = Find(page, target) ?? Descendants(page).FirstOrDefault(d => Same(target, TextOf(d)));
             if (el == null)
             {
@@ -320,7 +320,7 @@ namespace Xamarin.Forms.Platform.Android
                     int i = Items(lv).FindIndex(it => Same(target, ItemText(lv, it)));
                     if (i >= 0) { lv.NotifyRowTapped(i, null); return; }
                 }
-                Print($"nothing to tap named or showing {Q(target)}");
+                Print($"nothing to tap named or showing {Quote(target)}");
                 return;
             }
             if (!Usable(el, page)) return;
@@ -340,7 +340,7 @@ namespace Xamarin.Forms.Platform.Android
                     foreach (var tap in taps) tap.SendTapped(v);
                     return;
                 }
-            Print($"{el.GetType().Name} {Q(target)} does not respond to a tap");
+            Print($"{el.GetType().Name} {Quote(target)} does not respond to a tap");
         }
 
         static bool Tappable(Element e, Page page)
@@ -391,7 +391,7 @@ namespace Xamarin.Forms.Platform.Android
             string text = parts.Length > 1 ? parts[1] : "";
             var page = VisiblePage();
             var el = page == null ? null : Find(page, parts[0]);
-            if (el == null) { Print($"no field {Q(parts[0])}"); return; }
+            if (el == null) { Print($"no field {Quote(parts[0])}"); return; }
             if (!Usable(el, page)) return;
             switch (el)
             {
@@ -404,7 +404,7 @@ namespace Xamarin.Forms.Platform.Android
                     int row = int.Parse(cell[0]), column = g.ColumnIndexOf(cell.Length > 1 ? cell[1] : "");
                     g.TapCell(row, column);
                     if (cell.Length < 3) g.BeginEdit(row, column);
-                    else if (!g.EditCell(row, column, cell[2])) Print($"the cell takes no {Q(cell[2])}");
+                    else if (!g.EditCell(row, column, cell[2])) Print($"the cell takes no {Quote(cell[2])}");
                     break;
                 default: Print($"{el.GetType().Name} {parts[0]} takes no text"); break;
             }
@@ -416,7 +416,7 @@ namespace Xamarin.Forms.Platform.Android
             string choice = parts.Length > 1 ? parts[1].Trim() : "";
             var page = VisiblePage();
             var el = page == null ? null : Find(page, parts[0]);
-            if (el == null) { Print($"no list {Q(parts[0])}"); return; }
+            if (el == null) { Print($"no list {Quote(parts[0])}"); return; }
             if (!Usable(el, page)) return;
             bool isIndex = int.TryParse(choice, NumberStyles.Integer, CultureInfo.InvariantCulture, out int index);
             int Pos(IList<string> texts) => isIndex ? index : texts.ToList().FindIndex(t => Same(choice, t));
@@ -444,7 +444,7 @@ namespace Xamarin.Forms.Platform.Android
                     Print($"{el.GetType().Name} {parts[0]} has nothing to pick");
                     return;
             }
-            Print($"{parts[0]} has no {Q(choice)}");
+            Print($"{parts[0]} has no {Quote(choice)}");
         }
 
         /// <summary>draw NAME x,y x,y …: the finger goes down on the element's view at the first point (page units), moves through the others and lifts at the last.</summary>
@@ -453,7 +453,7 @@ namespace Xamarin.Forms.Platform.Android
             var parts = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             var page = VisiblePage();
             var el = page == null || parts.Length == 0 ? null : Find(page, parts[0]) as VisualElement;
-            if (el == null) { Print($"no element {Q(parts.FirstOrDefault())}"); return; }
+            if (el == null) { Print($"no element {Quote(parts.FirstOrDefault())}"); return; }
             if (!Usable(el, page)) return;
             var view = ElementView.Of(el);
             float density = view.Context.Resources.DisplayMetrics.Density;

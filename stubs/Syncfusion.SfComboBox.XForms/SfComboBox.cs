@@ -17,21 +17,21 @@ namespace Syncfusion.XForms.ComboBox
 
     public class SfComboBox : View
     {
-        static BindableProperty Bp<T>(string name, T dflt, BindingMode mode = BindingMode.OneWay, BindableProperty.BindingPropertyChangedDelegate changed = null)
+        static BindableProperty CreateProperty<T>(string name, T dflt, BindingMode mode = BindingMode.OneWay, BindableProperty.BindingPropertyChangedDelegate changed = null)
             => BindableProperty.Create(name, typeof(T), typeof(SfComboBox), dflt, mode, propertyChanged: changed);
 
-        public static readonly BindableProperty ComboBoxSourceProperty = Bp<IList<string>>(nameof(ComboBoxSource), null, changed: (b, o, n) => ((SfComboBox)b).SourceChanged());
-        public static readonly BindableProperty DataSourceProperty = Bp<IEnumerable>(nameof(DataSource), null, changed: (b, o, n) => ((SfComboBox)b).SourceChanged());
-        public static readonly BindableProperty DisplayMemberPathProperty = Bp<string>(nameof(DisplayMemberPath), null, changed: (b, o, n) => ((SfComboBox)b).SourceChanged());
-        public static readonly BindableProperty SelectedItemProperty = Bp<object>(nameof(SelectedItem), null, BindingMode.TwoWay, (b, o, n) => ((SfComboBox)b).ItemSet(n));
-        public static readonly BindableProperty SelectedIndexProperty = Bp(nameof(SelectedIndex), -1, BindingMode.TwoWay, (b, o, n) => ((SfComboBox)b).IndexSet((int)n));
-        public static readonly BindableProperty TextProperty = Bp(nameof(Text), "", BindingMode.TwoWay, (b, o, n) => ((SfComboBox)b).TextSet((string)n));
-        public static readonly BindableProperty WatermarkProperty = Bp<string>(nameof(Watermark), null);
-        public static readonly BindableProperty DropDownTextSizeProperty = Bp(nameof(DropDownTextSize), 16d);
-        public static readonly BindableProperty IsEditableModeProperty = Bp(nameof(IsEditableMode), false);
-        public static readonly BindableProperty AllowFilteringProperty = Bp(nameof(AllowFiltering), false);
-        public static readonly BindableProperty SuggestionModeProperty = Bp(nameof(SuggestionMode), SuggestionMode.StartsWith);
-        public static readonly BindableProperty MaximumDropDownHeightProperty = Bp(nameof(MaximumDropDownHeight), 400d);
+        public static readonly BindableProperty ComboBoxSourceProperty = CreateProperty<IList<string>>(nameof(ComboBoxSource), null, changed: (b, o, n) => ((SfComboBox)b).SourceChanged());
+        public static readonly BindableProperty DataSourceProperty = CreateProperty<IEnumerable>(nameof(DataSource), null, changed: (b, o, n) => ((SfComboBox)b).SourceChanged());
+        public static readonly BindableProperty DisplayMemberPathProperty = CreateProperty<string>(nameof(DisplayMemberPath), null, changed: (b, o, n) => ((SfComboBox)b).SourceChanged());
+        public static readonly BindableProperty SelectedItemProperty = CreateProperty<object>(nameof(SelectedItem), null, BindingMode.TwoWay, (b, o, n) => ((SfComboBox)b).ItemSet(n));
+        public static readonly BindableProperty SelectedIndexProperty = CreateProperty(nameof(SelectedIndex), -1, BindingMode.TwoWay, (b, o, n) => ((SfComboBox)b).IndexSet((int)n));
+        public static readonly BindableProperty TextProperty = CreateProperty(nameof(Text), "", BindingMode.TwoWay, (b, o, n) => ((SfComboBox)b).TextSet((string)n));
+        public static readonly BindableProperty WatermarkProperty = CreateProperty<string>(nameof(Watermark), null);
+        public static readonly BindableProperty DropDownTextSizeProperty = CreateProperty(nameof(DropDownTextSize), 16d);
+        public static readonly BindableProperty IsEditableModeProperty = CreateProperty(nameof(IsEditableMode), false);
+        public static readonly BindableProperty AllowFilteringProperty = CreateProperty(nameof(AllowFiltering), false);
+        public static readonly BindableProperty SuggestionModeProperty = CreateProperty(nameof(SuggestionMode), SuggestionMode.StartsWith);
+        public static readonly BindableProperty MaximumDropDownHeightProperty = CreateProperty(nameof(MaximumDropDownHeight), 400d);
 
         bool syncing;
         int curIndex = -1;
