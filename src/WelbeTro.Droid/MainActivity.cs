@@ -191,7 +191,6 @@ namespace WelbeTro.Droid
             private static string ACTION_PLUGIN_DATA = "com.honeywell.sadl_plugin.intent.action.PLUGIN_DATA";
             public override void OnReceive(Context context, Intent intent)
             {
-                string test = intent.Action;
                 if (intent.Action == ACTION_PLUGIN_DATA)
                 {
                     string path = intent.GetStringExtra("filename");
