@@ -10,7 +10,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 9: the driver's-licence path through MainActivity, and the barcode-service binding library.</summary>
+    /// <summary>The driver's-licence path through MainActivity, and the barcode-service binding library.</summary>
     public class DeviceTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit.Abstractions;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 7: the grid pages behind the licence gate (general grid, TL selector, results capture).</summary>
+    /// <summary>The grid pages behind the licence gate (general grid, TL selector, results capture).</summary>
     public class GridTests
     {
         readonly ITestOutputHelper log;

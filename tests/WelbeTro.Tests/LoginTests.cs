@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 2: Configuration, About, Close. Issue 4: login, licence refusal, password reset, licence release, version check.</summary>
+    /// <summary>Configuration, About, Close; login, licence refusal, password reset, licence release, version check.</summary>
     public class LoginTests
     {
         /// <summary>One value from the server stand-in's database (@p0, @p1 … are the arguments).</summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 8: offline download, offline scan, Check and Upload Offline Data, and the rule engine the offline scan runs.</summary>
+    /// <summary>Offline download, offline scan, Check and Upload Offline Data, and the rule engine the offline scan runs.</summary>
     public class OfflineTests
     {
         static SQLiteConnection AppDb() => new SQLiteConnection(Path.Combine(RunningApp.DataDir, "TalnoLia.db3"));

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 3: the generated client over BasicHttpBinding, through the app's call wrapper, to the server stand-in.</summary>
+    /// <summary>The generated client over BasicHttpBinding, through the app's call wrapper, to the server stand-in.</summary>
     public class ProxyTests
     {
         [Fact]

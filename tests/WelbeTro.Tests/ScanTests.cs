@@ -9,7 +9,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 6: function areas and online scanning behind the licence gate; issue 9: scanner data reaches the scan page; issue 13: the reader types into the focused step.</summary>
+    /// <summary>Function areas and online scanning behind the licence gate; scanner data reaches the scan page; the reader types into the focused step.</summary>
     public class ScanTests
     {
 

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 12: the console screen shows buttons built in code, has the navigation bar's back arrow, and does not stall while a popup waits.</summary>
+    /// <summary>The console screen shows buttons built in code, has the navigation bar's back arrow, and does not stall while a popup waits.</summary>
     public class ScreenTests
     {
         [Fact]

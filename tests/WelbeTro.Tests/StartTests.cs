@@ -2,7 +2,7 @@ using Xunit;
 
 namespace WelbeTro.Tests
 {
-    /// <summary>Issue 2: the start shows the login page, and the menu opens (Configuration, About and Close: LoginTests).</summary>
+    /// <summary>The start shows the login page, and the menu opens (Configuration, About and Close: LoginTests).</summary>
     public class StartTests
     {
         [Fact]
