@@ -193,7 +193,6 @@ namespace WelbeTro.Droid
             {
                 if (intent.Action == ACTION_PLUGIN_DATA)
                 {
-                    string path = intent.GetStringExtra("filename");
                     List<IParcelable> arrayList = new List<IParcelable>();
                     var outputFileUri = Android.Net.Uri.Parse(intent.GetStringExtra("filename"));
                     arrayList.Add(outputFileUri);
