@@ -180,7 +180,7 @@ namespace WelbeTro.Views
                                 // listed processes at once every time.
                                 switch (mintStepTypeNo)
                                 {
-                                    case 1:
+                                    case (int)FLOW_STEP.StepType.Input:
                                         if (fsdObjScannerProcessedData.InputType.ToUpper() == "TEXTBOX")
                                         {
                                             txtInputHideKeyboard.IsVisible = false;
@@ -270,7 +270,7 @@ namespace WelbeTro.Views
                                             blnDisplaySuggestion = true;
                                         }
                                         break;
-                                    case 12:
+                                    case (int)FLOW_STEP.StepType.GetReferenceData:
                                         if (!string.IsNullOrEmpty(strDefaultValue) && blnDefaultValueVisibility == false)
                                         {
                                             blnDisplaySuggestion = true;
@@ -467,7 +467,7 @@ namespace WelbeTro.Views
                                 mintFlowStepID = fsdObjScannerProcessedData.FlowStepId;
                                 mintStepTypeNo = fsdObjScannerProcessedData.StepTypeNo;
                                 // Step type 6 closes the job without showing a prompt.
-                                if (fsdObjScannerProcessedData.StepTypeNo == 6)
+                                if (fsdObjScannerProcessedData.StepTypeNo == (int)FLOW_STEP.StepType.Close)
                                 {
                                     await FinishJob(false);
                                     mblnEndOfSeqJob = true;
@@ -477,7 +477,7 @@ namespace WelbeTro.Views
                                 // Step type 12 opens the media capture page, the drawing page or
                                 // both, depending on its flags. It then returns without setting a
                                 // prompt on this page.
-                                if (fsdObjScannerProcessedData.StepTypeNo == 12)
+                                if (fsdObjScannerProcessedData.StepTypeNo == (int)FLOW_STEP.StepType.GetReferenceData)
                                 {
                                     if (fsdObjScannerProcessedData.CaptureNewDataIndicator)
                                     {

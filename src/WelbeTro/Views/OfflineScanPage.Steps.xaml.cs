@@ -105,7 +105,7 @@ namespace WelbeTro.Views
                     // auto-runs only when the server may execute it.
                     switch (intStepTypeNo)
                     {
-                        case 1:
+                        case (int)FLOW_STEP.StepType.Input:
                             if (!string.IsNullOrEmpty(strDefaultValue) && blnDefaultVisibleIndicator == false)
                             {
                                 blnProcessSkipStep = true;
@@ -131,7 +131,7 @@ namespace WelbeTro.Views
                             }
                             break;
                             
-                        case 12:
+                        case (int)FLOW_STEP.StepType.GetReferenceData:
                             if (!string.IsNullOrEmpty(strDefaultValue) && blnDefaultVisibleIndicator == false)
                             {
                                 blnProcessSkipStep = true;
@@ -142,7 +142,7 @@ namespace WelbeTro.Views
                             }
                             break;
 
-                        case 6:
+                        case (int)FLOW_STEP.StepType.Close:
                             // Type 6 finishes the job and closes this modal page.
                             // blnProcessSkipStep stays false, so execution continues into the
                             // prompt-display code below after the pop.
@@ -402,9 +402,9 @@ namespace WelbeTro.Views
                                             // Before the buffered retry, every type-3 step is
                                             // marked with PostType 3, and the table is saved so
                                             // that RetryBufferPost sees the change.
-                                            if (varScannerProcessedData.StepTypeNo == 3)
+                                            if (varScannerProcessedData.StepTypeNo == (int)FLOW_STEP.StepType.PostData)
                                             {
-                                                varScannerProcessedData.PostType = 3;
+                                                varScannerProcessedData.PostType = (int)FLOW_STEP.PreviousPostType.Failed;
                                             }
                                         }
 
@@ -547,7 +547,7 @@ namespace WelbeTro.Views
 
                             switch (intCurrentStepTypeNo)
                             {
-                                case 1:
+                                case (int)FLOW_STEP.StepType.Input:
 
                                     txtInput.Focus();
                                     mblnNoKeyboardStep = false;
@@ -676,7 +676,7 @@ namespace WelbeTro.Views
 
                                     break;
 
-                                case 6:
+                                case (int)FLOW_STEP.StepType.Close:
 
                                     await FinishJob(false);
 
@@ -690,7 +690,7 @@ namespace WelbeTro.Views
 
                                     break;
 
-                                case 12:
+                                case (int)FLOW_STEP.StepType.GetReferenceData:
 
                                     if (intStepReferenceId != 0)
                                     {

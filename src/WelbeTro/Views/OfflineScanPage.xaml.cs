@@ -148,7 +148,7 @@ namespace WelbeTro.Views
                                 // is always auto-processed through the default case.
                                 switch (mintStepTypeNo)
                                 {
-                                    case 1: // INPUT PROMPT
+                                    case (int)FLOW_STEP.StepType.Input: // INPUT PROMPT
                                         if (grdScannerProcessedData.InputType.ToUpper() == "TEXTBOX")
                                         {
                                             txtInputHideKeyboard.IsVisible = false;
@@ -242,7 +242,7 @@ namespace WelbeTro.Views
                                         }
                                         break;
 
-                                    case 12:  // CAPTURE NEW SIGNATURE OR IMAGE STEP
+                                    case (int)FLOW_STEP.StepType.GetReferenceData: // CAPTURE NEW SIGNATURE OR IMAGE STEP
                                         if (!String.IsNullOrEmpty(strDefaultValue))
                                         {
                                             if (blnStepHasDefaultValue == false)
@@ -471,7 +471,7 @@ namespace WelbeTro.Views
                                 mintStepTypeNo = grdScannerProcessedData.StepTypeNo;
 
                                 //Check if its the last step that requires final database processing
-                                if (grdScannerProcessedData.StepTypeNo == 6)
+                                if (grdScannerProcessedData.StepTypeNo == (int)FLOW_STEP.StepType.Close)
                                 {                                    
                                     await FinishJob(false);
                                     mblnEndOfSeqJob = true;
@@ -481,7 +481,7 @@ namespace WelbeTro.Views
 
                                 // Capture steps open the media page or the drawing page and
                                 // then return. Screen set-up for this step is skipped.
-                                if (grdScannerProcessedData.StepTypeNo == 12)
+                                if (grdScannerProcessedData.StepTypeNo == (int)FLOW_STEP.StepType.GetReferenceData)
                                 {
                                     if (grdScannerProcessedData.CaptureNewDataIndicator == true)
                                     {
