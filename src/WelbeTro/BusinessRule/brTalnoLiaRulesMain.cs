@@ -167,21 +167,21 @@ namespace WelbeTro.BusinessRule
                 }
 
                 String strContainsParamsSeq = "";
-                foreach (StandardRulesOrDecision rorD in allRulesDecisions)
+                foreach (StandardRulesOrDecision ruleOrDecision in allRulesDecisions)
                 {
                     // Only the rule whose name matches, ignoring case, fills the parameters. The
                     // array is sized to that rule's parameter count.
-                    if (rorD.ValidationName.ToUpper() == strValidationName.ToUpper())
+                    if (ruleOrDecision.ValidationName.ToUpper() == strValidationName.ToUpper())
                     {
 
-                        IEnumerable<StandardRulesOrDecision> blah = allRulesDecisions.Where(rule => rule.ValidationName.ToUpper() == strValidationName.ToUpper());
+                        IEnumerable<StandardRulesOrDecision> matchingRules = allRulesDecisions.Where(rule => rule.ValidationName.ToUpper() == strValidationName.ToUpper());
 
-                        parameters = new string[rorD.ParameterCount];
+                        parameters = new string[ruleOrDecision.ParameterCount];
 
                         int intCounter = 1;
 
                         // store this value for direct/fixed/static use in final calling
-                        String strJSONRulesOrDecisions = JsonConvert.SerializeObject(blah, Formatting.None);
+                        String strJSONRulesOrDecisions = JsonConvert.SerializeObject(matchingRules, Formatting.None);
 
                         AlterJSON(ref strJSONRulesOrDecisions);
 
@@ -222,7 +222,7 @@ namespace WelbeTro.BusinessRule
                                 }
                             }
 
-                            foreach (String i in rorD.ParamArray)
+                            foreach (String i in ruleOrDecision.ParamArray)
                             {
                                 if (i != null)
                                 {
