@@ -189,11 +189,11 @@ namespace WelbeTro.Views
                         mstrSelectedIDs = mstrSampleBarcode + "," + sfcboTestMethod.SelectedItem.ToString();
                         string result = ((Button)sender).Text;
                         int count = 0;
-                        foreach (string foo in mstrButtonTextArrayVBP)
+                        foreach (string buttonText in mstrButtonTextArrayVBP)
                         {
-                            if (foo != "")
+                            if (buttonText != "")
                             {
-                                if (foo == result)
+                                if (buttonText == result)
                                 {
                                     ExecuteVBP(Convert.ToInt32(mstrVBPIdListArray[count]));
                                     blnVBPStarted = true;
@@ -256,11 +256,11 @@ namespace WelbeTro.Views
                     mstrSelectedIDs = mstrSampleBarcode;
                     string result = "btnInProcessResultsCaptureSave";
                     int count = 0;
-                    foreach (string foo in mstrInternalButtonNameArray)
+                    foreach (string buttonName in mstrInternalButtonNameArray)
                     {
-                        if (foo != "")
+                        if (buttonName != "")
                         {
-                            if (foo == result)
+                            if (buttonName == result)
                             {
                                 ExecuteVBP(Convert.ToInt32(mstrVBPIdListArray[count]));
                                 blnVBPStarted = true;
