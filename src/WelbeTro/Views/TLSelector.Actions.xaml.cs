@@ -249,9 +249,9 @@ namespace WelbeTro.Views
                 // ticked row, the result is "SelectǍItemǍQtyǦTrueǍA1Ǎ5Ǧ".
                 mstrTLSelectorAsCSV = "";
                 if (blnSelected) {
-                    foreach (GridColumn column2 in TLSelectorGrid.Columns)
+                    foreach (GridColumn column in TLSelectorGrid.Columns)
                     {
-                        mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + column2.HeaderText + "Ǎ";
+                        mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + column.HeaderText + "Ǎ";
                     }
                     // TrimEnd removes every trailing 'Ǎ' from the header line. Each row line drops
                     // only its final 'Ǎ', so empty trailing values keep their fields.
@@ -261,10 +261,10 @@ namespace WelbeTro.Views
                     {
                         if (Convert.ToBoolean(TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), "Values[Select]")))
                         {
-                            foreach (GridColumn column2 in TLSelectorGrid.Columns)
+                            foreach (GridColumn column in TLSelectorGrid.Columns)
                             {
-                                var test2 = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column2.MappingName);
-                                mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(test2) + "Ǎ";
+                                var cellValue = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column.MappingName);
+                                mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(cellValue) + "Ǎ";
                             }
                             mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
                             mstrTLSelectorAsCSV += "Ǧ";
@@ -276,8 +276,7 @@ namespace WelbeTro.Views
 
                     // The posting call receives an empty string. The rows travel in
                     // mstrTLSelectorAsCSV, which must be built before this call.
-                    var blah = "";
-                    var returnValue = await AsyncAndroidGeneralPosting(blah);
+                    var returnValue = await AsyncAndroidGeneralPosting("");
 
                     await DisplayAlert("Information", returnValue, "OK");
                     // The grid reloads after the user dismisses the result alert, so rows that
@@ -515,9 +514,9 @@ namespace WelbeTro.Views
                 mstrTLSelectorAsCSV = "";
                 if (blnSelected)
                 {
-                    foreach (GridColumn column2 in TLSelectorGrid.Columns)
+                    foreach (GridColumn column in TLSelectorGrid.Columns)
                     {
-                        mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + column2.HeaderText + "Ǎ";
+                        mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + column.HeaderText + "Ǎ";
                     }
                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.TrimEnd('Ǎ');
                     mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + "Ǧ";
@@ -525,10 +524,10 @@ namespace WelbeTro.Views
                     {
                         if (Convert.ToBoolean(TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), "Values[Select]")))
                         {
-                            foreach (GridColumn column2 in TLSelectorGrid.Columns)
+                            foreach (GridColumn column in TLSelectorGrid.Columns)
                             {
-                                var test2 = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column2.MappingName);
-                                mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(test2) + "Ǎ";
+                                var cellValue = TLSelectorGrid.View.GetPropertyAccessProvider().GetValue(SelectionHelper.GetRecordAtRowIndex(TLSelectorGrid, i), column.MappingName);
+                                mstrTLSelectorAsCSV = mstrTLSelectorAsCSV + Convert.ToString(cellValue) + "Ǎ";
                             }
                             mstrTLSelectorAsCSV = mstrTLSelectorAsCSV.Remove(mstrTLSelectorAsCSV.Length - 1);
                             mstrTLSelectorAsCSV += "Ǧ";
