@@ -131,7 +131,7 @@ namespace WelbeTro.Views
                             // "Retry"
                             blnBufferPost = true;
 
-                            var popdata = new CustomMessage
+                            var message = new CustomMessage
                             {
                                 TitleText = "Retry",
                                 TitleTextVisibilty = true,
@@ -145,8 +145,8 @@ namespace WelbeTro.Views
                                 btnBufferTextColour = "#00609c"
                             };
 
-                            var poplogin = new PopUpMessage(popdata, "", false);
-                            poplogin.BindingContext = popdata;
+                            var poplogin = new PopUpMessage(message, "", false);
+                            poplogin.BindingContext = message;
                             mstrBufferPostSelection = await RetryMessage(strReturnMessage, poplogin);
                             await Navigation.RemovePopupPageAsync(poplogin, true);
 
@@ -156,7 +156,7 @@ namespace WelbeTro.Views
                             // "Retry Buffer"
                             blnBufferPost = true;
 
-                            var popdata = new CustomMessage
+                            var message = new CustomMessage
                             {
                                 TitleText = "Retry Buffer",
                                 TitleTextVisibilty = true,
@@ -170,15 +170,15 @@ namespace WelbeTro.Views
                                 btnBufferTextColour = "#00609c"
                             };
 
-                            var poplogin = new PopUpMessage(popdata, "", false);
-                            poplogin.BindingContext = popdata;
+                            var poplogin = new PopUpMessage(message, "", false);
+                            poplogin.BindingContext = message;
                             mstrBufferPostSelection = await RetryBufferMessage(strReturnMessage, poplogin);
                             MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
                             await Navigation.RemovePopupPageAsync(poplogin, true);
                         }
                         else
                         {
-                            var popdata = new CustomMessage
+                            var message = new CustomMessage
                             {
                                 TitleText = "",
                                 TitleTextVisibilty = false,
@@ -192,8 +192,8 @@ namespace WelbeTro.Views
                                 btnBufferTextColour = "#00609c"
                             };
 
-                            var poplogin = new PopUpMessage(popdata, "", false);
-                            poplogin.BindingContext = popdata;
+                            var poplogin = new PopUpMessage(message, "", false);
+                            poplogin.BindingContext = message;
                             mstrBufferPostSelection = await DefaultMessage(strReturnMessage, poplogin);
                             MessagingCenter.Unsubscribe<string>(this, "SUBSCRIPTIONTRIGGER");
                             await Navigation.RemovePopupPageAsync(poplogin, true);
@@ -601,7 +601,7 @@ namespace WelbeTro.Views
         {
             try
             {
-                var popdatanew = new CustomMessage
+                var message = new CustomMessage
                 {
                     TitleText = "",
                     TitleTextVisibilty = false,
@@ -621,25 +621,25 @@ namespace WelbeTro.Views
                         // The message is split at the first 'Ɣ'. For "YN:Qty ok?ƔCheck label", the
                         // main text is "Qty ok?" (prefix dropped) and the confirmation text is
                         // "Check label". A confirmation message without 'Ɣ' makes Substring throw.
-                        popdatanew.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ")).Substring(3);
+                        message.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ")).Substring(3);
                     }
                     else
                     {
-                        popdatanew.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ"));
+                        message.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ"));
                     }
 
-                    popdatanew.ConfirmationMessageText = mstrReturnMessage.Substring(mstrReturnMessage.IndexOf("Ɣ") + 1);
+                    message.ConfirmationMessageText = mstrReturnMessage.Substring(mstrReturnMessage.IndexOf("Ɣ") + 1);
 
 
                 }
                 else
                 {
                     // Drops the 3-character "YN:" prefix.
-                    popdatanew.MessageText = mstrReturnMessage.Substring(3);
+                    message.MessageText = mstrReturnMessage.Substring(3);
                 }
 
-                var poplogin = new PopUpMessage(popdatanew, "", mblnFullScreenMessageIndicator);
-                poplogin.BindingContext = popdatanew;
+                var poplogin = new PopUpMessage(message, "", mblnFullScreenMessageIndicator);
+                poplogin.BindingContext = message;
                 // A device notification is raised each time before the popup is shown.
                 DependencyService.Get<INotification>().CreateNotification("Error", "TalnoLia Notification", "Error Processing");
                 mstrBufferPostSelection = await YesNoMessage(mstrReturnMessage, poplogin);
@@ -666,7 +666,7 @@ namespace WelbeTro.Views
 
                         if (mstrReturnMessage.ToUpper().StartsWith("YN:") || mblnConfirmation)
                         {
-                            popdatanew = new CustomMessage
+                            message = new CustomMessage
                             {
                                 TitleText = "",
                                 TitleTextVisibilty = false,
@@ -683,24 +683,24 @@ namespace WelbeTro.Views
                             {
                                 if (mstrReturnMessage.ToUpper().StartsWith("YN:"))
                                 {
-                                    popdatanew.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ")).Substring(3);
+                                    message.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ")).Substring(3);
                                 }
                                 else
                                 {
-                                    popdatanew.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ"));
+                                    message.MessageText = mstrReturnMessage.Substring(0, mstrReturnMessage.IndexOf("Ɣ"));
                                 }
 
-                                popdatanew.ConfirmationMessageText = mstrReturnMessage.Substring(mstrReturnMessage.IndexOf("Ɣ") + 1);
+                                message.ConfirmationMessageText = mstrReturnMessage.Substring(mstrReturnMessage.IndexOf("Ɣ") + 1);
 
 
                             }
                             else
                             {
-                                popdatanew.MessageText = mstrReturnMessage.Substring(3);
+                                message.MessageText = mstrReturnMessage.Substring(3);
                             }
 
-                            poplogin = new PopUpMessage(popdatanew, "", mblnFullScreenMessageIndicator);
-                            poplogin.BindingContext = popdatanew;
+                            poplogin = new PopUpMessage(message, "", mblnFullScreenMessageIndicator);
+                            poplogin.BindingContext = message;
                             DependencyService.Get<INotification>().CreateNotification("Error", "TalnoLia Notification", "Error Processing");
                             mstrBufferPostSelection = await YesNoMessage(mstrReturnMessage, poplogin);
                             await Navigation.RemovePopupPageAsync(poplogin, true);

@@ -266,7 +266,7 @@ namespace WelbeTro.Views
                                         }
                                         else
                                         {
-                                            CustomMessage ffg = new CustomMessage
+                                            CustomMessage message = new CustomMessage
                                             {
                                                 TitleText = "VBP",
                                                 TitleTextVisibilty = true,
@@ -279,9 +279,9 @@ namespace WelbeTro.Views
                                                 btnBufferVisibility = false,
                                                 btnBufferTextColour = "#00609c"
                                             };
-                                            poplogin = new PopUpMessage(ffg, "", false)
+                                            poplogin = new PopUpMessage(message, "", false)
                                             {
-                                                BindingContext = ffg
+                                                BindingContext = message
                                             };
                                             DependencyService.Get<INotification>().CreateNotification("Error", "TalnoLia Notification", "Error Processing");
 
