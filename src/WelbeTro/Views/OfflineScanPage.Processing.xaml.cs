@@ -107,15 +107,15 @@ namespace WelbeTro.Views
                                 // Exactly one step ends with CurrentSequence 1, the one matching
                                 // intNextStepFlowID. All others get 0, so processing resumes at
                                 // that step. If no id matches, every step is 0.
-                                foreach (FLOW_STEP dofs in fsdObjScannerProcessedDataTable.Table)
+                                foreach (FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
                                 {
-                                    if (dofs.FlowStepId == intNextStepFlowID)
+                                    if (flowStep.FlowStepId == intNextStepFlowID)
                                     {
-                                        dofs.CurrentSequence = 1;
+                                        flowStep.CurrentSequence = 1;
                                     }
                                     else
                                     {
-                                        dofs.CurrentSequence = 0;
+                                        flowStep.CurrentSequence = 0;
                                     }
                                 }
                                 strReturnMessage = "";
@@ -224,11 +224,11 @@ namespace WelbeTro.Views
                                     // Buffer switches every passive step (StepTypeNo 3) to
                                     // PostType 3. The table is then serialized again, and the loop
                                     // reruns processing on the updated JSON.
-                                    foreach (FLOW_STEP dofsDone in fsdObjScannerProcessedDataTable.Table)
+                                    foreach (FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
                                     {
-                                        if (dofsDone.StepTypeNo == 3) // passive
+                                        if (flowStep.StepTypeNo == 3) // passive
                                         {
-                                            dofsDone.PostType = 3; // Buffer
+                                            flowStep.PostType = 3; // Buffer
                                         }
 
                                     }
@@ -712,15 +712,15 @@ namespace WelbeTro.Views
                                 mblnConfirmation = false;
 
                                 // Set flow to last calling step
-                                foreach (FLOW_STEP dofsnew in fsdObjScannerProcessedDataTable.Table)
+                                foreach (FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
                                 {
-                                    if (dofsnew.FlowStepId == intLastCallingStepID)
+                                    if (flowStep.FlowStepId == intLastCallingStepID)
                                     {
-                                        dofsnew.CurrentSequence = 1;
+                                        flowStep.CurrentSequence = 1;
                                     }
                                     else
                                     {
-                                        dofsnew.CurrentSequence = 0;
+                                        flowStep.CurrentSequence = 0;
                                     }
                                 }
                                 break;
@@ -729,15 +729,15 @@ namespace WelbeTro.Views
                         else
                         {
                             // Set flow to last calling step
-                            foreach (FLOW_STEP dofsnew in fsdObjScannerProcessedDataTable.Table)
+                            foreach (FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
                             {
-                                if (dofsnew.FlowStepId == intLastCallingStepID)
+                                if (flowStep.FlowStepId == intLastCallingStepID)
                                 {
-                                    dofsnew.CurrentSequence = 1;
+                                    flowStep.CurrentSequence = 1;
                                 }
                                 else
                                 {
-                                    dofsnew.CurrentSequence = 0;
+                                    flowStep.CurrentSequence = 0;
                                 }
                             }
                             break;
@@ -753,15 +753,15 @@ namespace WelbeTro.Views
                     mblnConfirmation = false;
 
                     // Set flow to last calling step
-                    foreach (FLOW_STEP dofsnew in fsdObjScannerProcessedDataTable.Table)
+                    foreach (FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
                     {
-                        if (dofsnew.FlowStepId == intLastCallingStepID)
+                        if (flowStep.FlowStepId == intLastCallingStepID)
                         {
-                            dofsnew.CurrentSequence = 1;
+                            flowStep.CurrentSequence = 1;
                         }
                         else
                         {
-                            dofsnew.CurrentSequence = 0;
+                            flowStep.CurrentSequence = 0;
                         }
                     }
                 }

@@ -774,11 +774,11 @@ namespace WelbeTro.Views
 								// unfiltered lookup.
 								int intRefStepID = varScannerProcessedData.StepReferenceId;
 
-								foreach (Models.FLOW_STEP flwstp in fsdObjScannerProcessedDataTable.Table)
+								foreach (Models.FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
 								{
-									if (flwstp.FlowStepId == intRefStepID)
+									if (flowStep.FlowStepId == intRefStepID)
 									{
-										intRefStepSequence = flwstp.Sequence;
+										intRefStepSequence = flowStep.Sequence;
 										break;
 									}
 								}
