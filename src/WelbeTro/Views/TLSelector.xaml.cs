@@ -332,8 +332,8 @@ namespace WelbeTro.Views
             try
             {
                 this.EndPoint = new EndpointAddress("http://" + mstrServerName + ":" + mstrPort + "/TalnoLia");
-                BasicHttpBinding bi = CreateBasicHttp();
-                this.wcfClient = new TalnoLiaWCFServiceClient(bi, this.EndPoint);
+                BasicHttpBinding binding = CreateBasicHttp();
+                this.wcfClient = new TalnoLiaWCFServiceClient(binding, this.EndPoint);
 
                 if (mblnUserFilterIndicator == true)
                 {
@@ -404,8 +404,8 @@ namespace WelbeTro.Views
             {
                 int intResult = 1;
                 this.EndPoint = new EndpointAddress("http://" + mstrServerName + ":" + mstrPort + "/TalnoLia");
-                BasicHttpBinding bi = CreateBasicHttp();
-                this.wcfClient = new TalnoLiaWCFServiceClient(bi, this.EndPoint);
+                BasicHttpBinding binding = CreateBasicHttp();
+                this.wcfClient = new TalnoLiaWCFServiceClient(binding, this.EndPoint);
 
                 var tcs = new TaskCompletionSource<int>();
                 wcfClient.CheckIfViewExistsTLSelectorCompleted += (s, e) => { if (e.Error != null) tcs.TrySetException(e.Error); else tcs.TrySetResult(e.Result); };
@@ -429,14 +429,14 @@ namespace WelbeTro.Views
             {
                 this.connection = new TalnoLiaDatabase();
 
-                List<DeviceConfiguration> m_dindent_Common_conn = this.connection.GetConfiguration();
-                if (m_dindent_Common_conn.Count() == 0)
+                List<DeviceConfiguration> configurations = this.connection.GetConfiguration();
+                if (configurations.Count() == 0)
                 {
                     DisplayAlert("Error", "Server settings not configured", "OK");
                 }
                 else
                 {
-                    foreach (DeviceConfiguration c in m_dindent_Common_conn)
+                    foreach (DeviceConfiguration c in configurations)
                     {
                         this.mstrServerName = c.TALNOLIA_SERVER;
                         this.mstrDatabaseServer = c.DATABASE_SERVER;
@@ -461,8 +461,8 @@ namespace WelbeTro.Views
             try
             {
                 this.EndPoint = new EndpointAddress("http://" + mstrServerName + ":" + mstrPort + "/TalnoLia");
-                BasicHttpBinding bi = CreateBasicHttp();
-                this.wcfClient = new TalnoLiaWCFServiceClient(bi, this.EndPoint);
+                BasicHttpBinding binding = CreateBasicHttp();
+                this.wcfClient = new TalnoLiaWCFServiceClient(binding, this.EndPoint);
 
                 // Cleared before posting so ids from an earlier post are never sent again.
                 this.mstrSelectedIDs = "";
