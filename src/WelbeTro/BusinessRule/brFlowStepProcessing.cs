@@ -1108,12 +1108,12 @@ namespace WelbeTro.BusinessRule
                                     //Convert back into a Json string
                                     var jsonString = JsonConvert.SerializeObject(standardValues, Formatting.None);
                                     AlterJSON(ref jsonString);
-                                    JObject objx = JObject.Parse(jsonString);
-                                    JArray arrayx = (JArray)objx["Table"];
+                                    JObject json = JObject.Parse(jsonString);
+                                    JArray rows = (JArray)json["Table"];
                                     // Only the first row of standard values is used. An empty list
-                                    // here would make arrayx[0] throw, and the exception reaches
+                                    // here would make rows[0] throw, and the exception reaches
                                     // the caller.
-                                    var standardRow = arrayx[0];
+                                    var standardRow = rows[0];
                                     //add standard static values
                                     foreach (JProperty property in ((JObject)standardRow).Properties())
                                     {
@@ -1491,10 +1491,10 @@ namespace WelbeTro.BusinessRule
                                         var jsonString = JsonConvert.SerializeObject(standardValues, Formatting.None);
                                         AlterJSON(ref jsonString);
                                         //Parse the json string in to a JObject and select the first jarray
-                                        JObject objx = JObject.Parse(jsonString);
-                                        JArray arrayx = (JArray)objx["Table"];
+                                        JObject json = JObject.Parse(jsonString);
+                                        JArray rows = (JArray)json["Table"];
                                         //select the first row
-                                        var standardRow = arrayx[0];
+                                        var standardRow = rows[0];
                                         //add standard static values
                                         foreach (JProperty property in ((JObject)standardRow).Properties())
                                         {

@@ -645,8 +645,8 @@ namespace WelbeTro.Views
                                                     if (mblnSubroutine)
                                                     {
                                                         var strMapping= await AsyncGetSubroutineMapping(mintSubroutineButtonMapID);
-                                                        var eitgTable = Newtonsoft.Json.JsonConvert.DeserializeObject<Subroutinebuttonmap>(strMapping).Table;
-                                                        foreach (var subPar in eitgTable)
+                                                        var mappingRows = Newtonsoft.Json.JsonConvert.DeserializeObject<Subroutinebuttonmap>(strMapping).Table;
+                                                        foreach (var subPar in mappingRows)
                                                         {
                                                             if (subPar.FLOW_FUNCTION_AREA_SUBROUTINE_PARAMETER_ID == intRefStepID)
                                                             {
