@@ -27,11 +27,11 @@ namespace WelbeTro.Views
             int intCompanyID = 0;
 
             // Only the first stored company is used, as in OfflineMediaPage.
-            foreach (Company oo in new TalnoLiaDatabase().GetCompany())
+            foreach (Company company in new TalnoLiaDatabase().GetCompany())
             {
-                intCompanyID = oo.CompanyId;
-                CommonDatabaseServer = oo.CommonDatabaseServer;
-                CommonDatabaseName = oo.CommonDatabaseName;
+                intCompanyID = company.CompanyId;
+                CommonDatabaseServer = company.CommonDatabaseServer;
+                CommonDatabaseName = company.CommonDatabaseName;
                 break;
             }
 

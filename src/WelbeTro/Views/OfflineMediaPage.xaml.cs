@@ -81,11 +81,11 @@ namespace WelbeTro.Views
 
                 // Only the first stored company is used; with none, the server and name stay empty
                 // and the company id stays zero.
-                foreach (Company oo in connection.GetCompany())
+                foreach (Company company in connection.GetCompany())
                 {
-                    intCompanyID = oo.CompanyId;
-                    CommonDatabaseServer = oo.CommonDatabaseServer;
-                    CommonDatabaseName = oo.CommonDatabaseName;
+                    intCompanyID = company.CompanyId;
+                    CommonDatabaseServer = company.CommonDatabaseServer;
+                    CommonDatabaseName = company.CommonDatabaseName;
                     break;
                 }
 
