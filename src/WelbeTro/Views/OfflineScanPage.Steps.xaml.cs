@@ -925,11 +925,11 @@ namespace WelbeTro.Views
 
                 string strTime;
 
-                DateTime ddd = DateTime.Today;
+                DateTime today = DateTime.Today;
                 // Adds the picker's time of day to midnight today, so only the time is formatted:
                 // 14:05 becomes "14:05".
-                DateTime ddd1 = ddd.Add(tpTime.Time);
-                strTime = ddd1.ToString("HH:mm");
+                DateTime pickedTime = today.Add(tpTime.Time);
+                strTime = pickedTime.ToString("HH:mm");
 
                 txtInputHideKeyboard.Text = strTime;
 
