@@ -16,7 +16,7 @@ namespace WelbeTro.Views
 {
     public partial class ScanPage : ContentPage
     {
-		#region .NET Air Method Calls
+		#region Grid Subroutine Job
 		/// <summary>
 		/// Runs the current step of a job for one grid row, then sets up the screen for the next
 		/// step. When the last step is reached it moves to the next selected row or closes the job.
