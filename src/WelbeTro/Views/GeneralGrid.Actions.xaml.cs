@@ -106,8 +106,8 @@ namespace WelbeTro.Views
                                     // Values are read by each column's MappingName, while the
                                     // header row uses HeaderText, so both lists follow the same
                                     // column order.
-                                    object testdata = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(rowIndex), column.MappingName);
-                                    mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(testdata) + "Ǎ";
+                                    object cellValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(rowIndex), column.MappingName);
+                                    mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(cellValue) + "Ǎ";
                                 }
                                 // Strip last instance of string
                                 mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
@@ -709,8 +709,8 @@ namespace WelbeTro.Views
                         {
                             foreach (GridColumn column in dataGridLine.Columns)
                             {
-                                object testdata = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(rowIndex), column.MappingName);
-                                mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(testdata) + "Ǎ";
+                                object cellValue = dataGridLine.View.GetPropertyAccessProvider().GetValue(dataGridLine.GetRecordAtRowIndex(rowIndex), column.MappingName);
+                                mstrLineGridAsCSV = mstrLineGridAsCSV + Convert.ToString(cellValue) + "Ǎ";
                             }
                             // Strip last instance of string
                             mstrLineGridAsCSV = mstrLineGridAsCSV.Remove(mstrLineGridAsCSV.Length - 1);
