@@ -16,7 +16,7 @@ namespace WelbeTro.Views
 {
     public partial class ScanPage : ContentPage
     {
-		#region .NET Air Method Calls
+		#region Grid Subroutine Job
 		/// <summary>
 		/// Runs the current step of a job for one grid row, then sets up the screen for the next
 		/// step. When the last step is reached it moves to the next selected row or closes the job.
@@ -774,11 +774,11 @@ namespace WelbeTro.Views
 								// unfiltered lookup.
 								int intRefStepID = varScannerProcessedData.StepReferenceId;
 
-								foreach (Models.FLOW_STEP flwstp in fsdObjScannerProcessedDataTable.Table)
+								foreach (Models.FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
 								{
-									if (flwstp.FlowStepId == intRefStepID)
+									if (flowStep.FlowStepId == intRefStepID)
 									{
-										intRefStepSequence = flwstp.Sequence;
+										intRefStepSequence = flowStep.Sequence;
 										break;
 									}
 								}
