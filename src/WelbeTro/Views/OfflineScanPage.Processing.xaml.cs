@@ -226,9 +226,9 @@ namespace WelbeTro.Views
                                     // reruns processing on the updated JSON.
                                     foreach (FLOW_STEP flowStep in fsdObjScannerProcessedDataTable.Table)
                                     {
-                                        if (flowStep.StepTypeNo == 3) // passive
+                                        if (flowStep.StepTypeNo == (int)FLOW_STEP.StepType.PostData) // passive
                                         {
-                                            flowStep.PostType = 3; // Buffer
+                                            flowStep.PostType = (int)FLOW_STEP.PreviousPostType.Failed; // Buffer
                                         }
 
                                     }
