@@ -20,7 +20,7 @@ namespace Xamarin.Forms.Platform.Android
 {
     /// <summary>
     /// Prints the visible page (type, title, x:Name elements), popup or alert whenever it changes, and runs commands on it:
-    /// tap NAME|TEXT (tap <: the navigation bar's back arrow), type NAME TEXT, pick NAME INDEX|TEXT, scan DATA, draw NAME x,y x,y …, back, show, wait SECONDS, quit.
+    /// tap NAME|TEXT (tap <: the navigation bar's back arrow), type NAME TEXT, pick NAME INDEX|TEXT (a date picker: pick NAME yyyy-MM-dd), scan DATA, draw NAME x,y x,y …, back, show, wait SECONDS, quit.
     /// A command runs only when the main loop is idle or the app waits for the user (an alert, or a popup or dialog page with a button to tap).
     /// </summary>
     public class ConsoleScreen : IDisposable
@@ -436,6 +436,8 @@ namespace Xamarin.Forms.Platform.Android
                     at = Pos(cb.ItemTexts);
                     if (at >= 0 && at < cb.ItemTexts.Count) { cb.SelectedIndex = at; return; }
                     break;
+                case DatePicker dp when DateTime.TryParse(choice, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date):
+                    dp.Focus(); dp.Date = date; dp.Unfocus(); return;
                 case SfDataGrid g:
                     at = isIndex ? index : g.FindRow(choice);
                     if (at > 0) { g.SelectRow(at); return; }

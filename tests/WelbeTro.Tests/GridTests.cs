@@ -169,16 +169,7 @@ namespace WelbeTro.Tests
             Open("In Process QC");
             Assert.True(Edit("dataGridHeader", 3, "Value", null));
             DateTime date = DateTime.Today.AddDays(-3);
-            // the picker as the device drives it: focused, a date chosen, then the focus gone
-            RunningApp.OnMain(() =>
-            {
-                var picker = (DatePicker)typeof(WelbeTro.Views.InProcessResultsCapture).GetField("dpDatePicker", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .GetValue(Application.Current.MainPage.Navigation.ModalStack[^1]);
-                picker.Focus();
-                picker.Date = date;
-                picker.Unfocus();
-                return 0;
-            });
+            Run("pick dpDatePicker " + date.ToString("yyyy-MM-dd"));
             Assert.Contains("Sample date | " + date.ToString("dd-MMM-yyyy") + " |", Run(""));
         }
 
