@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Microsoft.Data.Sqlite;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms;
@@ -238,14 +237,7 @@ namespace WelbeTro.Tests
             LabResults1001();
             long before = (long)Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3'");
             // two taps on Release before the server has answered the first
-            RunningApp.OnMain(() =>
-            {
-                var page = ((NavigationPage)Application.Current.MainPage).Navigation.ModalStack[^1];
-                var release = (IButtonController)page.GetType().GetField("btnVBP1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
-                release.SendClicked();
-                release.SendClicked();
-                return 0;
-            });
+            RunningApp.OnMain(() => { RunningApp.Screen.Execute("tap Release"); RunningApp.Screen.Execute("tap Release"); return 0; });
             Run("tap OK\ntap OK");
             // one audit row for each of the sample's four results, once
             Assert.Equal(before + 4, Server("SELECT COUNT(*) FROM GridAuditTrail WHERE Action = 'VBP 3'"));
