@@ -529,8 +529,7 @@ namespace WelbeTro.Views
                     this.TLSelectorGrid.ItemsSource = null;
                     this.TLSelectorGrid.ItemsSource = new GridViewModel.QueryableViewExt(viewModel.DynamicCollection, this.TLSelectorGrid);
                     // The text left in the search bar filters the reloaded rows too.
-                    this.viewModel.filtertextchanged = new GridViewModel.FilterChanged(OnFilterChanged);
-                    this.viewModel.FilterText = this.sbSearchGrid.Text ?? "";
+                    sbSearchGrid_TextChanged(this.sbSearchGrid, new TextChangedEventArgs(null, this.sbSearchGrid.Text));
 
                     // Subscribes on every load. Repeated loads add the handler again, so it can
                     // run more than once per row.
