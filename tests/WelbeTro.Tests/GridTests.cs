@@ -1,11 +1,11 @@
 using System;
 using System.IO;
-using Microsoft.Data.Sqlite;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 using Xunit.Abstractions;
+using static WelbeTro.Tests.RunningApp;
 
 namespace WelbeTro.Tests
 {
@@ -26,15 +26,6 @@ namespace WelbeTro.Tests
 
         /// <summary>A tap on a grid cell of the visible page and a value typed into its editor (null: only the tap that opens the editor).</summary>
         bool Edit(string grid, int row, string column, object value) => !Run($"type {grid} {row} {column} {value}".TrimEnd()).Contains("the cell takes no");
-
-        static object Server(string sql)
-        {
-            using var c = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db"));
-            c.Open();
-            var cmd = c.CreateCommand();
-            cmd.CommandText = sql;
-            return cmd.ExecuteScalar();
-        }
 
         [Fact]
         public void GeneralGridShowsLinesEditsPostsAndRunsASubroutine()

@@ -2,27 +2,16 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
-using Microsoft.Data.Sqlite;
 using SQLite;
 using WelbeTro.Models;
 using Xunit;
+using static WelbeTro.Tests.RunningApp;
 
 namespace WelbeTro.Tests
 {
     /// <summary>Configuration, About, Close; login, licence refusal, password reset, licence release, version check.</summary>
     public class LoginTests
     {
-        /// <summary>One value from the server stand-in's database (@p0, @p1 … are the arguments).</summary>
-        static object Server(string sql, params object[] args)
-        {
-            using var db = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db"));
-            db.Open();
-            using var cmd = db.CreateCommand();
-            cmd.CommandText = sql;
-            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-            return cmd.ExecuteScalar();
-        }
-
         /// <summary>Waits (the app sends licence releases without awaiting them) until the server holds a release matching the condition.</summary>
         static long Releases(string where, params object[] args)
         {

@@ -6,6 +6,7 @@ using SQLite;
 using WelbeTro.BusinessRule;
 using WelbeTro.Models;
 using Xunit;
+using static WelbeTro.Tests.RunningApp;
 
 namespace WelbeTro.Tests
 {
@@ -99,7 +100,6 @@ namespace WelbeTro.Tests
         [Fact]
         public void ALogTableKeyedByOfflineIdOrATextIdIsCreatedAndTakesTheJobsLog() => Offline(() =>
         {
-            void Server(string sql) { using var c = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db")); c.Open(); using var q = c.CreateCommand(); q.CommandText = sql; q.ExecuteNonQuery(); }
             RunningApp.Start();
             Server("ALTER TABLE ReceiptLog ADD COLUMN OFFLINE_ID INTEGER NOT NULL DEFAULT 0");
             Server("CREATE TABLE LabelLog(ID uniqueidentifier NOT NULL, Scanner TEXT NOT NULL, JOB_ID INTEGER NOT NULL, ScanTime TEXT NOT NULL)");

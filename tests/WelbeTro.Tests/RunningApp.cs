@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Microsoft.Data.Sqlite;
 using Android.OS;
 using SQLite;
 using WelbeTro.Models;
@@ -91,6 +92,17 @@ namespace WelbeTro.Tests
 
         /// <summary>Shows a page as the app's root, as a new start of the app does with its MainPage.</summary>
         public static void Show(Page page) => OnMain(() => Application.Current.MainPage = page);
+
+        /// <summary>One value from the server stand-in's database (@p0, @p1 … are the arguments).</summary>
+        public static object Server(string sql, params object[] args)
+        {
+            using var db = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "server.db"));
+            db.Open();
+            using var cmd = db.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            return cmd.ExecuteScalar();
+        }
 
         /// <summary>
         /// The state a licensed company login leaves (the server always refuses the licence, so tests begin behind

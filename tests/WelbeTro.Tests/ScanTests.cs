@@ -1,28 +1,17 @@
 using System;
 using System.IO;
 using System.Linq;
-using Microsoft.Data.Sqlite;
 using SkiaSharp;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static WelbeTro.Tests.RunningApp;
 
 namespace WelbeTro.Tests
 {
     /// <summary>Function areas and online scanning behind the licence gate; scanner data reaches the scan page; the reader types into the focused step.</summary>
     public class ScanTests
     {
-
-        static object Server(string sql)
-        {
-            using (var db = new SqliteConnection("Data Source=" + Path.Combine(RunningApp.DataDir, "server.db")))
-            {
-                db.Open();
-                var cmd = db.CreateCommand();
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
-        }
 
         static string LastJob(int fa) => Server($"SELECT Status || ':' || (SELECT group_concat(ScannedData, ',') FROM JobLine l WHERE l.JobId = j.JobId) FROM Job j WHERE FunctionAreaId = {fa} ORDER BY JobId DESC LIMIT 1") as string;
 
