@@ -46,6 +46,27 @@ namespace WelbeTro.Tests
             RunningApp.Run("tap btnCancelJob\ntap Yes");
         }
 
+        /// <summary>The device's own area 11 and area 1 in workflow 10 (ids whose digits join alike) are both kept.</summary>
+        [Fact]
+        public void AreasWhoseIdAndWorkflowDigitsJoinAlikeAreBothKept()
+        {
+            RunningApp.Start();
+            Server("INSERT INTO ScannerFunctionArea VALUES (1, 11, 7), (1, 10, 8)");
+            Server("INSERT INTO WorkflowFunctionArea VALUES (10, 1, 1)");
+            try
+            {
+                RunningApp.BehindTheGate();
+                Assert.Contains("[Offline Dispatch]", RunningApp.Run("show"));
+                using (var app = new SQLite.SQLiteConnection(Path.Combine(RunningApp.DataDir, "TalnoLia.db3")))
+                    Assert.Equal(1, app.ExecuteScalar<int>("SELECT COUNT(*) FROM FUNCTION_AREA WHERE Id = 1 AND WFID = 10"));
+            }
+            finally
+            {
+                Server("DELETE FROM ScannerFunctionArea WHERE FunctionAreaId IN (10, 11)");
+                Server("DELETE FROM WorkflowFunctionArea WHERE WorkflowId = 10");
+            }
+        }
+
         [Fact]
         public void AJobOfThreeStepsRecordsItsValuesAndCompletes()
         {

@@ -125,13 +125,11 @@ namespace WelbeTro.BusinessRule
             {
                 for (int i = 0; i <= faobjFA.Table.Count() - 1; i++)
                 {
-                    // ObjectId joins the digits of Id and WFID as text, for example Id 12 and WFID
-                    // 5 give "125" and so 125. Id 1 with WFID 25 gives the same value, so two rows
-                    // can share an ObjectId. The joined number must also fit in an int, otherwise
-                    // Convert.ToInt32 throws an OverflowException.
+                    // ObjectId is the row's place in the server's list, so every Id and WFID pair
+                    // keeps its own row.
                     var objFA = new FUNCTION_AREA
                     {
-                        ObjectId =Convert.ToInt32(Convert.ToString(faobjFA.Table[i].Id) + Convert.ToString(faobjFA.Table[i].WFID)),
+                        ObjectId = i + 1,
                         Id = faobjFA.Table[i].Id,
                         Description = faobjFA.Table[i].Description,
                         ProgressViewName = faobjFA.Table[i].ProgressViewName,

@@ -5,7 +5,7 @@ namespace WelbeTro.Models
 {
     /// <summary>
     /// A function area (a button of the function area menu) of the device, as the server sends it.
-    /// ObjectId joins the digits of Id and WFID.
+    /// ObjectId is the row's place in the list the server sent.
     /// </summary>
     public class FUNCTION_AREA
     {
