@@ -231,6 +231,7 @@ namespace WelbeTro.Tests
         [InlineData("TestOperatorLength", "Input=ABC;Length=4;Operator=>=", "The length of the scanned value is too short")]
         [InlineData("TestOperatorValue", "StepValueA=5;StepValueB=3;Operator=>", "")]
         [InlineData("TestOperatorValue", "StepValueA=2;StepValueB=3;Operator=>", "This value is not greater than the required value")]
+        [InlineData("TestOperatorValue", "StepValueA=2.5;StepValueB=2;Operator=>", "")]
         [InlineData("IsDataFoundInTableOrView", Device + "Value=" + RunningApp.Device, "")]
         [InlineData("IsDataFoundInTableOrView", Device + "Value=NOPE", "The data does not exist")]
         [InlineData("IsDataNotFoundInTableOrView", Device + "Value=NOPE", "")]

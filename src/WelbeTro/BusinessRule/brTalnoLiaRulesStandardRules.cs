@@ -310,18 +310,18 @@ namespace WelbeTro.BusinessRule
 
         #region TestOperatorValue
         /// <summary>
-        /// Both values must be all digits or the method returns early. The message says "Length"
-        /// even though it checks the values themselves.
+        /// Both values must be all digits, '.' or ',' or the method returns early. The message says
+        /// "Length" even though it checks the values themselves.
         /// </summary>
         public async Task<String> TestOperatorValue(String strStepValueA, String strStepValueB, String strOperator)
         {
             String strReturnMessage = "";
             try
             {
-                // This gate rules out '.', ',' and non-digit text. So the decimal sub-branches and
-                // the case-insensitive text branches below never run, and every comparison goes
-                // through Convert.ToInt32.
-                if (strStepValueA.All(Char.IsNumber) == false || strStepValueB.All(Char.IsNumber) == false)
+                // Digits with '.' or ',' go to the decimal sub-branches. This gate rules out other
+                // text, so the case-insensitive text branches below never run.
+                bool IsNumberOrSeparator(char c) => Char.IsNumber(c) || c == '.' || c == ',';
+                if (strStepValueA.All(IsNumberOrSeparator) == false || strStepValueB.All(IsNumberOrSeparator) == false)
                 {
                     strReturnMessage = "Length value is not numeric";
                     return strReturnMessage;
@@ -331,7 +331,7 @@ namespace WelbeTro.BusinessRule
                 switch (strOperator)
                 {
                     case "=":
-                        if ((strStepValueA.All(Char.IsNumber) == true) && (strStepValueB.All(Char.IsNumber) == true))
+                        if ((strStepValueA.All(IsNumberOrSeparator) == true) && (strStepValueB.All(IsNumberOrSeparator) == true))
                         {
                             if (strStepValueA.Contains(".") || strStepValueA.Contains(",") || strStepValueB.Contains(".") || strStepValueB.Contains(","))
                             {
@@ -362,7 +362,7 @@ namespace WelbeTro.BusinessRule
                         break;
 
                     case "<>":
-                        if ((strStepValueA.All(Char.IsNumber) == true) && (strStepValueB.All(Char.IsNumber) == true))
+                        if ((strStepValueA.All(IsNumberOrSeparator) == true) && (strStepValueB.All(IsNumberOrSeparator) == true))
                         {
                             if (strStepValueA.Contains(".") || strStepValueA.Contains(",") || strStepValueB.Contains(".") || strStepValueB.Contains(","))
                             {
@@ -390,7 +390,7 @@ namespace WelbeTro.BusinessRule
 
                     case ">":
 
-                        if ((strStepValueA.All(Char.IsNumber) == true) && (strStepValueB.All(Char.IsNumber) == true))
+                        if ((strStepValueA.All(IsNumberOrSeparator) == true) && (strStepValueB.All(IsNumberOrSeparator) == true))
                         {
                             if (strStepValueA.Contains(".") || strStepValueA.Contains(",") || strStepValueB.Contains(".") || strStepValueB.Contains(","))
                             {
@@ -410,7 +410,7 @@ namespace WelbeTro.BusinessRule
                         break;
 
                     case "<":
-                        if ((strStepValueA.All(Char.IsNumber) == true) && (strStepValueB.All(Char.IsNumber) == true))
+                        if ((strStepValueA.All(IsNumberOrSeparator) == true) && (strStepValueB.All(IsNumberOrSeparator) == true))
                         {
                             if (strStepValueA.Contains(".") || strStepValueA.Contains(",") || strStepValueB.Contains(".") || strStepValueB.Contains(","))
                             {
@@ -431,7 +431,7 @@ namespace WelbeTro.BusinessRule
 
                     case ">=":
 
-                        if ((strStepValueA.All(Char.IsNumber) == true) && (strStepValueB.All(Char.IsNumber) == true))
+                        if ((strStepValueA.All(IsNumberOrSeparator) == true) && (strStepValueB.All(IsNumberOrSeparator) == true))
                         {
                             if (strStepValueA.Contains(".") || strStepValueA.Contains(",") || strStepValueB.Contains(".") || strStepValueB.Contains(","))
                             {
@@ -453,7 +453,7 @@ namespace WelbeTro.BusinessRule
                         break;
 
                     case "<=":
-                        if ((strStepValueA.All(Char.IsNumber) == true) && (strStepValueB.All(Char.IsNumber) == true))
+                        if ((strStepValueA.All(IsNumberOrSeparator) == true) && (strStepValueB.All(IsNumberOrSeparator) == true))
                         {
                             if (strStepValueA.Contains(".") || strStepValueA.Contains(",") || strStepValueB.Contains(".") || strStepValueB.Contains(","))
                             {
