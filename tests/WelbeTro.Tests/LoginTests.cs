@@ -130,7 +130,7 @@ namespace WelbeTro.Tests
             {
                 var db = new WelbeTro.Database.TalnoLiaDatabase();
                 db.DeleteAllData("Login");
-                return db.SaveLogin(new Login { UserId = 2, Name = "user2", Password = "pass2", LicenseCountId = 41 });
+                return db.SaveLogin(new Login { UserId = 2, Name = "user2", Password = Login.HashPassword("pass2"), LicenseCountId = 41 });
             });
             RunningApp.Run("tap menu\ntap Log Out");
             Assert.Equal(1, Releases("LicenceCountId = 41 AND AppUserId = 2"));

@@ -116,7 +116,7 @@ namespace WelbeTro.Tests
             {
                 var db = new WelbeTro.Database.TalnoLiaDatabase();
                 db.DeleteAllData("Login");
-                db.SaveLogin(new Login { UserId = 1, Name = "admin", Password = "admin", StoredProcedure = "spJobQuery", InputPrefix = "", LicenseCountId = 0 });
+                db.SaveLogin(new Login { UserId = 1, Name = "admin", Password = Login.HashPassword("admin"), StoredProcedure = "spJobQuery", InputPrefix = "", LicenseCountId = 0 });
                 db.SaveUpdateConfiguration(new DeviceConfiguration { ID = 1, DESCRIPTION = "SETTINGS", SCANNER_NAME = Device, ScannerId = 1, TALNOLIA_SERVER = "127.0.0.1", PORT_NUMBER = Port.ToString(), DATABASE_SERVER = "127.0.0.1", DATABASE_NAME = "TalnoLiaDemo", OFF_LINE = offline, WCFServerVersion = "1.0.0.0", TalnoLiaVersion = "1.0.0.0", VersionCode = 1 });
                 return 0;
             });

@@ -564,7 +564,7 @@ namespace WelbeTro.Views
                 Password.Text = RemoveLogonPrefix(Password.Text);
                 foreach (Models.Login login in lstLogin)
                 {
-                    if ((Username.Text.Trim().ToUpper() == login.Name.ToString().ToUpper()) && (Password.Text.Trim() == login.Password.ToString()))
+                    if ((Username.Text.Trim().ToUpper() == login.Name.ToString().ToUpper()) && login.PasswordMatches(Password.Text.Trim()))
                     {
                         lstCompany =  connection.GetCompany();
                         return;
@@ -831,7 +831,7 @@ namespace WelbeTro.Views
                             {
                                 UserId = result.Result,
                                 Name = Username.Text.Trim(),
-                                Password = Password.Text.Trim(),
+                                Password = Models.Login.HashPassword(Password.Text.Trim()),
                                 StoredProcedure = strStoredProcedure,
                                 ExceptionMessage = strExceptionMessage,
                                 InputPrefix = strPrefix,
