@@ -40,9 +40,7 @@ namespace WelbeTro.Models
             string[] parts = (Password ?? "").Split(':');
             try
             {
-                return parts.Length == 2 && CryptographicOperations.FixedTimeEquals(
-                    System.Text.Encoding.ASCII.GetBytes(HashPassword(strPassword, Convert.FromBase64String(parts[0]))),
-                    System.Text.Encoding.ASCII.GetBytes(Password));
+                return parts.Length == 2 && HashPassword(strPassword, Convert.FromBase64String(parts[0])) == Password;
             }
             catch (FormatException)
             {
