@@ -220,5 +220,23 @@ namespace WelbeTro.Tests
             }
             finally { Server("UPDATE FlowStep SET StepTypeNo = 1, VBPServerExecuteIndicator = 0 WHERE FlowStepId = 11"); }
         }
+
+        [Fact]
+        public void AFailedRetryOfAPostIsShownAndTheStepStays()
+        {
+            RunningApp.BehindTheGate();
+            RunningApp.Run("tap Goods Receiving\nscan SO1001\nscan A100");
+            Assert.Contains("Button btnYes: \"Retry\"", RunningApp.Run("type txtInput 2000"));
+            Server("UPDATE FlowStepValidation SET Validation = 'NoSuchColumn' WHERE FVRID = 6");
+            try
+            {
+                string screen = RunningApp.Run("tap btnYes");
+                Assert.Contains("Alert \"Exception\"", screen);
+                Assert.DoesNotContain("Last Input: 2000", screen);
+                Assert.Equal("Open:SO1001,A100", LastJob(1));
+                RunningApp.Run("tap Ok\ntap btnCancelJob\ntap Yes");
+            }
+            finally { Server("UPDATE FlowStepValidation SET Validation = 'CAST(@scan AS INTEGER) <= 1000' WHERE FVRID = 6"); }
+        }
     }
 }

@@ -57,7 +57,7 @@ namespace WelbeTro.Views
         public async Task<BufferedPost> RetryBufferPost(int intLastCallingStepID, string strScan, int intJobLineId, BufferedPost dictBufferedPost)
         {
             // Copies of the incoming flags. The same object is returned unchanged on every exit
-            // path, including the catch.
+            // path; a failure goes to the caller, which shows it.
             bool blnErrorMessage = dictBufferedPost.blnErrorMessage;
             bool blnErrorCloseJob = dictBufferedPost.blnErrorCloseJob;
             string strSuggestionResult = dictBufferedPost.strSuggestionResult;
@@ -262,9 +262,9 @@ namespace WelbeTro.Views
                 }
                 return dictBufferedPost;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return dictBufferedPost;
+                throw;
             }
 
         }

@@ -538,8 +538,8 @@ namespace WelbeTro.Views
 
         /// <summary>
         /// Replays the step post until no retry is needed. The BufferedPost passed in is always
-        /// returned unchanged; its flags are only read, and exceptions are swallowed so callers
-        /// always get it back.
+        /// returned unchanged; its flags are only read. A failed post or table read goes to the
+        /// caller, which shows it.
         /// </summary>
         public async Task<BufferedPost> RetryBufferPost(Int32 intLastCallingStepID, String strScan, int intJobLineId, BufferedPost dictBufferedPost)
         {
@@ -767,7 +767,7 @@ namespace WelbeTro.Views
             }
             catch (Exception)
             {
-                return dictBufferedPost;
+                throw;
             }
         }
 
