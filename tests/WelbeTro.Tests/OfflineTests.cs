@@ -138,6 +138,24 @@ namespace WelbeTro.Tests
         });
 
         [Fact]
+        public void ADecisionRuleThatAnswersWithAnErrorClosesTheJobWhenSkippedTo() => Offline(() =>
+        {
+            Assert.Contains("== FunctionArea", OfflineLogin());
+            // The decision of the test above, reached by Skip from the product step.
+            using (var db = AppDb())
+            {
+                db.Execute("UPDATE STEP_VALIDATION SET Validation = 'CompareValues' WHERE FVRID = 44");
+                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value1' WHERE FVRId = 44 AND Parameter = 'SourceData'");
+                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value2', FixedValue = '100' WHERE FVRId = 44 AND Parameter = 'StringToFind'");
+                db.InsertOrReplace(new VALIDATION_PARAMETER { ID = 11, FVRId = 44, Parameter = "Operator", FixedValue = ">", StandardValue = "", ValidationType = "D ", Validation = "CompareValues", ScannedData = "" });
+                db.Execute("UPDATE FLOW_STEP SET SkipStepId = 44 WHERE FlowStepId = 42");
+            }
+            Assert.Contains("Button btnYes: \"Ok\"", RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001\ntap btnSkip"));
+            Assert.DoesNotContain("A-range product?", RunningApp.Run("tap Ok"));
+            using (var db = AppDb()) Assert.Equal(3, db.ExecuteScalar<int>("SELECT PROCESS_STATUS FROM JOB ORDER BY ID DESC LIMIT 1"));
+        });
+
+        [Fact]
         public void AStepMappedToASubroutineParameterKeepsItsOwnScan() => Offline(() =>
         {
             Assert.Contains("== FunctionArea", OfflineLogin());

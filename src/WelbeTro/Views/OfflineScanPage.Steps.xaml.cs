@@ -250,6 +250,8 @@ namespace WelbeTro.Views
                         // ";RETRY", ";RETRYBUFFER", or otherwise a plain message.
                         String strMessage = await FlowStepProcessing();
 
+                        blnErrorCloseJob = mblnErrorCloseJob;
+
                         mstrReturnMessage = strMessage;
 
                         // Reloads the table because FlowStepProcessing may have rewritten
@@ -353,9 +355,9 @@ namespace WelbeTro.Views
                                 await Navigation.RemovePopupPageAsync(poplogin, true);
                             }
 
-                            // blnErrorCloseJob is set to false above and nothing in this method
-                            // changes it, so within this method this branch and the FinishJob
-                            // branch below are not reached.
+                            // blnErrorCloseJob is the processing's error-close flag. After a
+                            // retry popup it lets the operator's Cancel, Retry or Buffer choice
+                            // apply; after any other message it finishes the job below.
                             if (blnBufferPost == true && blnErrorCloseJob == true)
                             {
                                 switch (mstrBufferPostSelection)
