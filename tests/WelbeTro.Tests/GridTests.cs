@@ -201,6 +201,23 @@ namespace WelbeTro.Tests
         }
 
         [Fact]
+        public void AnOverrideInsideTheSpecificationLimitsIsShownPassed()
+        {
+            // here pH does not fail outright at its outer limits, so its stored 0 stays open to an override
+            RunningApp.Start();
+            Server("UPDATE QMTestMethodExpectedResult SET ImmediateFailOuter = 0 WHERE TestMethodExpectedResultID = 1");
+            try
+            {
+                LabResults1001();
+                Assert.True(Edit("sfgrdResults", 1, "Result", "0"));
+                Run("tap btnSave\ntap btnYes\ntap OK");
+                Assert.True(Edit("sfgrdResults", 1, "Override", "4.3"));
+                Assert.Contains("pH | 0.0 | 4.30 | 4.8 | 4.6 | 4.0 | 3.8 [#FFBDECBD]", Run("show"));
+            }
+            finally { Server("UPDATE QMTestMethodExpectedResult SET ImmediateFailOuter = 1 WHERE TestMethodExpectedResultID = 1; DELETE FROM QMSampleResult WHERE SampleID = 1001"); }
+        }
+
+        [Fact]
         public void ASampleCheckQuestionAnsweredYesLoadsTheSample()
         {
             Open("Lab Results");
@@ -301,7 +318,8 @@ namespace WelbeTro.Tests
             Assert.Contains("Value entered is outside the allowed Capture Limit.", Run("tap OK"));
             Assert.Contains("Weight | 530 |  |", Run("tap OK"));
             Assert.True(Edit("dataGridLine", 2, "Override", "505"));
-            Assert.Contains("Weight | 505 | 505.00 | 520 | 510 | 500 | 495 [#FFBDECBD]", Run("tap OK\ntap btnSave\ntap btnYes\ntap OK\ntap OK"));
+            Assert.Contains("Weight | 530 | 505.00 | 520 | 510 | 500 | 495 [#FFBDECBD]", Run("tap OK"));
+            Assert.Contains("Weight | 505 | 505.00 | 520 | 510 | 500 | 495 [#FFBDECBD]", Run("tap btnSave\ntap btnYes\ntap OK\ntap OK"));
             Assert.Equal(505.0, Server("SELECT OverrideNumericValue FROM QMSampleResult WHERE TestMethodID = 2 AND SampleID = (SELECT MAX(SampleID) FROM QMSample)"));
             Assert.Contains("== FunctionArea", Run("tap Back"));
         }

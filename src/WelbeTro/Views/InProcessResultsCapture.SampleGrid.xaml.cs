@@ -773,12 +773,12 @@ namespace WelbeTro.Views
                                             }
                                         }
 
-                                        // Outer limits only refine a value already graded against
-                                        // the inner limits. Inside the outer band, an inner pass
-                                        // (20) becomes 15 and anything else is set to 5. Outside
-                                        // the outer band the inner result is left as it is.
-                                        // Example: inner 5..10, outer 3..12. A value of 7 goes 20
-                                        // then 15, 11 goes 5 and stays 5, and 13 stays 5.
+                                        // Outer limits refine a value already graded against
+                                        // the inner limits, as in CalculateProcessStatus. Inside
+                                        // the outer band, an inner pass (20) stays and anything
+                                        // else is set to 5. Outside the outer band it becomes 15.
+                                        // Example: inner 5..10, outer 3..12. A value of 7 stays
+                                        // 20, 11 goes 5 and stays 5, and 13 goes 5 then 15.
                                         if (Convert.ToDecimal(testMethodData.OuterSpecificationMin, CultureInfo.InvariantCulture) != 0 && Convert.ToDecimal(testMethodData.OuterSpecificationMax, CultureInfo.InvariantCulture) != 0)
                                         {
                                             if (Convert.ToDecimal(testMethodData.Override) >= Convert.ToDecimal(testMethodData.OuterSpecificationMin, CultureInfo.InvariantCulture) && Convert.ToDecimal(testMethodData.Override) <= Convert.ToDecimal(testMethodData.OuterSpecificationMax, CultureInfo.InvariantCulture))
@@ -787,10 +787,10 @@ namespace WelbeTro.Views
                                                 {
                                                     testMethodData.ProcessStatus = 5;
                                                 }
-                                                else
-                                                {
-                                                    testMethodData.ProcessStatus = 15;
-                                                }
+                                            }
+                                            else
+                                            {
+                                                testMethodData.ProcessStatus = 15;
                                             }
                                         }
                                         else if (Convert.ToDecimal(testMethodData.OuterSpecificationMin, CultureInfo.InvariantCulture) != 0)
@@ -801,10 +801,10 @@ namespace WelbeTro.Views
                                                 {
                                                     testMethodData.ProcessStatus = 5;
                                                 }
-                                                else
-                                                {
-                                                    testMethodData.ProcessStatus = 15;
-                                                }
+                                            }
+                                            else
+                                            {
+                                                testMethodData.ProcessStatus = 15;
                                             }
                                         }
                                         else if (Convert.ToDecimal(testMethodData.OuterSpecificationMax, CultureInfo.InvariantCulture) != 0)
@@ -815,10 +815,10 @@ namespace WelbeTro.Views
                                                 {
                                                     testMethodData.ProcessStatus = 5;
                                                 }
-                                                else
-                                                {
-                                                    testMethodData.ProcessStatus = 15;
-                                                }
+                                            }
+                                            else
+                                            {
+                                                testMethodData.ProcessStatus = 15;
                                             }
                                         }
                                     }

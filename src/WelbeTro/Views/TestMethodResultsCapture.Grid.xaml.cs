@@ -454,10 +454,9 @@ namespace WelbeTro.Views
                                             }
                                         }
 
-                                        // The outer check here differs from
-                                        // CalculateProcessStatus. Inside the outer limits, 20
-                                        // becomes 15 and anything else becomes 5. Outside the
-                                        // outer limits, the status is left unchanged.
+                                        // The outer check mirrors CalculateProcessStatus too.
+                                        // Inside the outer limits, anything but 20 becomes 5.
+                                        // Outside the outer limits, the status becomes 15.
                                         if ((Convert.ToDecimal(item.OuterSpecificationMin, CultureInfo.InvariantCulture) != 0) && (Convert.ToDecimal(item.OuterSpecificationMax, CultureInfo.InvariantCulture) != 0))
                                         {
                                             if ((Convert.ToDecimal(item.Override) >= Convert.ToDecimal(item.OuterSpecificationMin, CultureInfo.InvariantCulture)) && (Convert.ToDecimal(item.Override) <= Convert.ToDecimal(item.OuterSpecificationMax, CultureInfo.InvariantCulture)))
@@ -466,10 +465,10 @@ namespace WelbeTro.Views
                                                 {
                                                     item.ProcessStatus = 5;
                                                 }
-                                                else
-                                                {
-                                                    item.ProcessStatus = 15;
-                                                }
+                                            }
+                                            else
+                                            {
+                                                item.ProcessStatus = 15;
                                             }
                                         }
                                         else if (Convert.ToDecimal(item.OuterSpecificationMin, CultureInfo.InvariantCulture) != 0)
@@ -480,10 +479,10 @@ namespace WelbeTro.Views
                                                 {
                                                     item.ProcessStatus = 5;
                                                 }
-                                                else
-                                                {
-                                                    item.ProcessStatus = 15;
-                                                }
+                                            }
+                                            else
+                                            {
+                                                item.ProcessStatus = 15;
                                             }
                                         }
                                         else if (Convert.ToDecimal(item.OuterSpecificationMax, CultureInfo.InvariantCulture) != 0)
@@ -494,10 +493,10 @@ namespace WelbeTro.Views
                                                 {
                                                     item.ProcessStatus = 5;
                                                 }
-                                                else
-                                                {
-                                                    item.ProcessStatus = 15;
-                                                }
+                                            }
+                                            else
+                                            {
+                                                item.ProcessStatus = 15;
                                             }
                                         }
                                     }
