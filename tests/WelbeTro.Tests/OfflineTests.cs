@@ -119,18 +119,21 @@ namespace WelbeTro.Tests
             }
         });
 
+        /// <summary>The product's decision made "product code > 100".</summary>
+        static void ProductCodeOverHundred(SQLiteConnection db)
+        {
+            db.Execute("UPDATE STEP_VALIDATION SET Validation = 'CompareValues' WHERE FVRID = 44");
+            db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value1' WHERE FVRId = 44 AND Parameter = 'SourceData'");
+            db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value2', FixedValue = '100' WHERE FVRId = 44 AND Parameter = 'StringToFind'");
+            db.InsertOrReplace(new VALIDATION_PARAMETER { ID = 11, FVRId = 44, Parameter = "Operator", FixedValue = ">", StandardValue = "", ValidationType = "D ", Validation = "CompareValues", ScannedData = "" });
+        }
+
         [Fact]
         public void ADecisionRuleThatAnswersWithAnErrorClosesTheJob() => Offline(() =>
         {
             Assert.Contains("== FunctionArea", OfflineLogin());
             // The product's decision made "product code > 100": a code that is not a number takes no ">", and the rule answers with its error.
-            using (var db = AppDb())
-            {
-                db.Execute("UPDATE STEP_VALIDATION SET Validation = 'CompareValues' WHERE FVRID = 44");
-                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value1' WHERE FVRId = 44 AND Parameter = 'SourceData'");
-                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value2', FixedValue = '100' WHERE FVRId = 44 AND Parameter = 'StringToFind'");
-                db.InsertOrReplace(new VALIDATION_PARAMETER { ID = 11, FVRId = 44, Parameter = "Operator", FixedValue = ">", StandardValue = "", ValidationType = "D ", Validation = "CompareValues", ScannedData = "" });
-            }
+            using (var db = AppDb()) ProductCodeOverHundred(db);
             string screen = RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001\nscan a100\ntap Ok");
             Assert.Contains("Label lblMessage: \"Operator is not valid\"", screen);
             Assert.DoesNotContain("Quantity of A100", screen);
@@ -144,10 +147,7 @@ namespace WelbeTro.Tests
             // The decision of the test above, reached by Skip from the product step.
             using (var db = AppDb())
             {
-                db.Execute("UPDATE STEP_VALIDATION SET Validation = 'CompareValues' WHERE FVRID = 44");
-                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value1' WHERE FVRId = 44 AND Parameter = 'SourceData'");
-                db.Execute("UPDATE VALIDATION_PARAMETER SET Parameter = 'Value2', FixedValue = '100' WHERE FVRId = 44 AND Parameter = 'StringToFind'");
-                db.InsertOrReplace(new VALIDATION_PARAMETER { ID = 11, FVRId = 44, Parameter = "Operator", FixedValue = ">", StandardValue = "", ValidationType = "D ", Validation = "CompareValues", ScannedData = "" });
+                ProductCodeOverHundred(db);
                 db.Execute("UPDATE FLOW_STEP SET SkipStepId = 44 WHERE FlowStepId = 42");
             }
             Assert.Contains("Button btnYes: \"Ok\"", RunningApp.Run("tap Offline Receiving\ntap txtInput\nscan SO1001\ntap btnSkip"));
